@@ -1,0 +1,620 @@
+using System;
+
+using Dorriria.Operations;
+using Dorriria.Operations.Types;
+using Dorriria.Database.Types;
+using Dorriria.IO;
+using Dorriria.IO.Types;
+using Dorriria.Support;
+using Dorriria.Math;
+
+namespace Dorriria.Database
+{
+  /// <summary>
+  /// Provides operation behavior and basic properties.
+  /// </summary>
+  public abstract partial class Operation : Entity
+  {
+    #region Private fields
+
+    private string    m_NCIName;
+
+    private OperationType m_Type;
+    private int           m_GroupNumber;
+    private int           m_LengthOffset;
+    private int           m_DiameterOffset;
+    private int           m_SpindleSpeed;
+    private double        m_FeedRate;
+    private double        m_PlungeRate;
+    private double        m_RetractRate;
+    private bool          m_ForceChangeOn;
+    private bool          m_ToBatch;
+    private bool          m_Locked;
+    private bool          m_ToolDisplayOn;
+    private bool          m_Posting;
+    private bool          m_Selected;
+    private string        m_Name;
+    private int           m_ProgramNum;
+    
+    private bool m_UseToolPlane;
+    public MCView ToolPlane;
+    
+    private bool m_UseConstructionPlane;
+    public MCView ConstructionPlane;
+
+    private bool m_UseWCS;
+    public MCView WCS;
+
+    /// <summary>
+    /// These field initializers run before the constructor calls LoadDefaults. Any non-null default
+    /// must therefore come from LoadDefaults or from a later assignment.
+    /// CreateCoolantCannedTextValue and SetCoolantData dereference Coolant.
+    /// </summary>
+    public LinkingParams       Linking = null;
+    public HomePositionParams  HomePosition = null;
+    public ReferencePointsParams ReferencePoints = null;
+    public MiscValuesParams    MiscValues = null;
+    public CoolantParams       Coolant = null;
+    /// <summary>
+    /// This is a struct, so it is never null and starts with every field at zero or false.
+    /// </summary>
+    public RotaryAxisParams    RotaryAxis;
+
+    private bool m_dirty;
+    
+    private Tool m_OperationTool;
+
+    #endregion // Private fields
+
+    //////////////////////////////////////////////////////////////////////////
+
+    #region Constructors
+
+    /// <summary>
+    /// Initializes a new instance of the Operation class.
+    /// </summary>
+    protected Operation()
+    {
+      // This runs after the field initializers above, so values it assigns are not overwritten by
+      // them.
+      LoadDefaults();
+    }
+    
+    #endregion // Constructors
+
+    //////////////////////////////////////////////////////////////////////////
+
+    #region Private methods
+
+    private bool RunChainManager(OperationType OpType)
+    {
+      // Need to grab reference to the chains
+      Chain[] chains = null;
+      // Exactly one branch can match a given OpType. Each cast throws if this is not that derived
+      // type. Any other OpType leaves chains null when it reaches ChainManager.
+      ContourOperation contour = null;
+      PocketOperation pocket = null;
+      EngraveOperation engrave = null;
+
+      if(OpType == OperationType.Contour)
+      {
+        contour = (ContourOperation)this;
+        chains = contour.m_Chains;
+      }
+      if(OpType == OperationType.Pocket)
+      {
+        pocket = (PocketOperation)this;
+        chains = pocket.m_Chains;
+      }
+      if(OpType == OperationType.Engrave)
+      {
+        engrave = (EngraveOperation)this;
+        chains = engrave.m_Chains;
+      }
+      
+      // display the dialog
+      ChainManager.ManageChains(this,
+        ref chains,
+        ChainManagerMode.DisplayDialog,
+        ChainTypes.AllChains);
+
+      return(true);
+    }
+
+    #endregion // Private methods
+
+    //////////////////////////////////////////////////////////////////////////
+
+    #region Virtual and Internal methods
+
+    /// <summary>
+    /// Checks with the function interface that the operation is valid.
+    /// </summary>
+    /// <param name="Op">Pointer to operation structure.</param>
+    /// <returns>True if valid.</returns>
+    internal virtual unsafe bool Validate(operation* Op)
+    {
+      bool b_RetVal;
+
+      // && short-circuits, so GetOp is not called for an operation that is not valid.
+      if((m_Valid) && (GetOp(Op)))
+      {
+        b_RetVal = true;    
+      }
+      else
+      {
+        b_RetVal = false;
+      }
+
+      return(b_RetVal);
+    }
+
+    /// <summary>
+    /// Overriden in derived classes to complete operation object retrieval.
+    /// </summary>
+    /// <param name="Op">Pointer to operation structure.</param>
+    /// <returns>True if retrieved.</returns>
+    internal virtual unsafe bool Retrieve(operation* Op)
+    {
+      bool b_RetVal;
+
+      if(m_Valid)
+      {
+        // GetOp receives Op before the same pointer is passed to LoadDefaults. The result depends
+        // only on m_Valid.
+        GetOp(Op);
+
+        LoadDefaults(Op);
+
+        b_RetVal = true;
+      }
+      else
+      {
+        b_RetVal = false;
+      }
+
+      return(b_RetVal);
+    }
+
+    /// <summary>
+    /// Encodes the coolant parameters.
+    /// </summary>
+    /// <param name="index">The index of the coolant type.</param>
+    /// <param name="ci">The coolant index to encode.</param>
+    /// <returns>Encoded coolant parameter.</returns>
+    internal short CreateCoolantCannedTextValue(CoolantType index, CoolantIndices ci)
+    {
+      short s_RetVal;
+
+      // The value encodes as -(position * 1000 + |ci| + 3000). If the position converts to 2 and
+      // ci to -7, that is 2000 + 7 + 3000 = 5007, giving -5007. Abs drops the sign of ci, so ci
+      // and -ci encode the same way. The sum must not exceed 32768 to fit short after negation; a
+      // larger sum wraps in the unchecked cast.
+      s_RetVal = (short)((((int)Coolant.Positions[index] * 1000) + System.Math.Abs((int)ci) + 3000) * -1);
+
+      // GC.KeepAlive holds this operation reachable until the encoded value has been computed.
+      GC.KeepAlive(this);
+
+      return(s_RetVal);
+    }
+
+    /// <summary>
+    /// Sets the optional coolant parameters.
+    /// </summary>
+    /// <param name="index">The index of the coolant type.</param>
+    /// <param name="state">The state of the coolant to be set.</param>
+    /// <param name="bwaFlag">Flag signifying before/with/after the operation.</param>
+    internal void SetCoolantData(CoolantType index, CoolantStateType state, int bwaFlag)
+    {
+      this.Coolant.States[index] = state;
+
+      // The state is always stored. The position changes only when bwaFlag is a defined
+      // CoolantPositionType value; otherwise the previous position is kept.
+      if(Enum.IsDefined(typeof(CoolantPositionType), bwaFlag))
+      {
+        this.Coolant.Positions[index] = (CoolantPositionType)bwaFlag;
+      }
+
+      GC.KeepAlive(this);
+    }
+    #endregion // Virtual and Internal methods
+
+    //////////////////////////////////////////////////////////////////////////
+
+    #region Public methods
+
+    /// <summary>
+    /// Shows the operation geometry in the Chain Manager dialog.
+    /// </summary>
+    /// <returns>True if changed accepted.</returns>
+    public bool EditOperationGeometry()
+    {
+      bool b_RetVal;
+
+      // This matches the GUID of the exact runtime type, not inheritance. A class derived from
+      // PocketOperation goes to RunPointManager unless its own type GUID equals this one.
+      if(this.GetType().GUID == TypeLibrary.PocketOperationTypeGuid)
+      {
+        GC.KeepAlive(this);
+
+        b_RetVal = RunChainManager(OperationType.Pocket);
+      }
+      else if(this.GetType().GUID == TypeLibrary.ContourOperationTypeGuid)
+      {
+        GC.KeepAlive(this);
+
+        b_RetVal = RunChainManager(OperationType.Contour);
+      }
+      else if(this.GetType().GUID == TypeLibrary.EngraveOperationTypeGuid)
+      {
+        GC.KeepAlive(this);
+
+        b_RetVal = RunChainManager(OperationType.Engrave);
+      }
+      else
+      {
+        // Every other operation type goes to the point manager, including types not listed here.
+        b_RetVal = RunPointManager();
+      }
+
+      return(b_RetVal);
+    }
+
+    /// <summary>
+    /// Posts an operation.
+    /// </summary>
+    /// <param name="NCDestinationPath">The destination for the NC output.</param>
+    /// <param name="EditNCAfterwords">Whether to edit the NC output after posting.</param>
+    /// <param name="AlsoCreateNCIFile">Whether to create an NCI file while posting.</param>
+    /// <returns>True if posted.</returns>
+    public bool Post(string NCDestinationPath, bool EditNCAfterwords, bool AlsoCreateNCIFile)
+    {
+      bool b_RetVal;
+
+      // The shorter overloads fill each omitted flag with false. None of them passes true as the
+      // fourth argument.
+      b_RetVal = Post(NCDestinationPath, EditNCAfterwords, AlsoCreateNCIFile, false);
+
+      return(b_RetVal);
+    }
+
+    /// <summary>
+    /// Posts an operation.
+    /// </summary>
+    /// <param name="NCDestinationPath">The destination for the NC output.</param>
+    /// <param name="EditNCAfterwords">Whether to edit the NC output after posting.</param>
+    /// <returns>True if posted.</returns>
+    public bool Post(string NCDestinationPath, bool EditNCAfterwords)
+    {
+      bool b_RetVal;
+
+      b_RetVal = Post(NCDestinationPath, EditNCAfterwords, false, false);
+
+      return(b_RetVal);
+    }
+
+    /// <summary>
+    /// Posts an operation.
+    /// </summary>
+    /// <param name="NCDestinationPath">The destination for the NC output.</param>
+    /// <returns>True if posted.</returns>
+    public bool Post(string NCDestinationPath)
+    {
+      bool b_RetVal;
+
+      b_RetVal = Post(NCDestinationPath, false, false, false);
+
+      return(b_RetVal);
+    }
+
+    /// <summary>
+    /// Posts an operation.
+    /// </summary>
+    /// <returns>True if posted.</returns>
+    public bool Post()
+    {
+      bool b_RetVal;
+
+      // This passes a null destination path to the four-argument overload.
+      b_RetVal = Post(null, false, false, false);
+
+      return (b_RetVal);
+    }
+
+    /// <summary>
+    /// Gets the operation's ID number.
+    /// </summary>
+    /// <returns>The operation's ID.</returns>
+    public int GetOperationID()
+    {
+      int i_RetVal;
+
+      // -1 marks an operation that is not valid; otherwise the result is m_OpID.
+      if(m_Valid)
+      {
+        i_RetVal = m_OpID;
+      }
+      else
+      {
+        i_RetVal = -1;
+      }
+
+      return(i_RetVal);
+    }
+
+    /// <summary>
+    /// Assigns the specified tool to the operation.
+    /// </summary>
+    /// <param name="slot">The tool slot number.</param>
+    /// <returns>True if tool assigned.</returns>
+    public bool AssignMillToolBySlot(int slot)
+    {
+      // The assignment happens even when no tool is found in the slot. A failed lookup therefore
+      // replaces the previous tool with null and returns false.
+      this.OperationTool = SearchManager.GetMillTool(slot);
+
+      GC.KeepAlive(this);
+
+      return(OperationTool != null);
+    }
+
+    /// <summary>
+    /// Sets dirty flag.
+    /// </summary>
+    public void MarkDirty()
+    {
+      // Dirty has no setter. This method only sets the flag and never clears it.
+      m_dirty = true;
+    }
+
+    /// <summary>
+    /// Returns the operation's min Z value.
+    /// </summary>
+    /// <returns>The min Z value.</returns>
+    public double GetMinimumZ()
+    {
+      double d_RetVal;
+
+      // One call yields both limits; only ZMin is used here.
+      if(GetMaxAndMinZ(out double ZMax, out double ZMin) == true)
+      {
+        d_RetVal = ZMin;
+      }
+      else
+      {
+        // double.MinValue is the failure result, so callers must test for it rather than treat it
+        // as a real Z.
+        d_RetVal = double.MinValue;
+      }
+
+      return(d_RetVal);
+    }
+
+    /// <summary>
+    /// Returns the operation's max Z value.
+    /// </summary>
+    /// <returns>The max Z value.</returns>
+    public double GetMaximumZ()
+    {
+      double d_RetVal;
+
+      // One call yields both limits; only ZMax is used here.
+      if(GetMaxAndMinZ(out double ZMax, out double ZMin) == true)
+      {
+        d_RetVal = ZMax;
+      }
+      else
+      {
+        // double.MaxValue is the failure result, so callers must test for it rather than treat it
+        // as a real Z.
+        d_RetVal = double.MaxValue;
+      }
+
+      return(d_RetVal);
+    }
+
+    #endregion // Public methods
+    
+    //////////////////////////////////////////////////////////////////////////
+
+    #region Public properties
+
+    /// <summary>
+    /// Type of operation.
+    /// </summary>
+    public OperationType Type
+    { 
+      get { return m_Type; }
+      set { m_Type = value; }
+    }
+    
+    /// <summary>
+    /// Group number.
+    /// </summary>
+    public int GroupNumber
+    { 
+      get { return m_GroupNumber;}
+      set { m_GroupNumber = value; }
+    }
+    
+    /// <summary>
+    /// Tool length offset.
+    /// </summary>
+    public int LengthOffset
+    { 
+      get { return m_LengthOffset; }
+      set { m_LengthOffset = value; }
+    }
+    
+    /// <summary>
+    /// Tool radius offset.
+    /// </summary>
+    public int DiameterOffset
+    { 
+      get { return m_DiameterOffset; }
+      set { m_DiameterOffset = value; }
+    }
+
+    /// <summary>
+    /// Spindle speed.
+    /// </summary>
+    public int SpindleSpeed
+    { 
+      get { return m_SpindleSpeed; }
+      set { m_SpindleSpeed = value; }
+    }
+
+    /// <summary>
+    /// Feed rate.
+    /// </summary>
+    public double FeedRate 
+    { 
+      get { return m_FeedRate; }
+      set { m_FeedRate = value; }
+    }
+
+    /// <summary>
+    /// Plunge rate.
+    /// </summary>
+    public double PlungeRate
+    { 
+      get { return m_PlungeRate; }
+      set { m_PlungeRate = value; }
+    }
+
+    /// <summary>
+    /// Retract rate.
+    /// </summary>
+    public double RetractRate
+    { 
+      get { return m_RetractRate; }
+      set { m_RetractRate = value; }
+    }
+
+    /// <summary>
+    /// Force tool change.
+    /// </summary>
+    public bool ForceToolChangeOn
+    { 
+      get { return m_ForceChangeOn; }
+      set { m_ForceChangeOn = value;}
+    }
+    
+    /// <summary>
+    /// To batch NC later.
+    /// </summary>
+    public bool ToBatch
+    { 
+      get { return m_ToBatch;  }
+      set {  m_ToBatch = value; }
+    }
+
+    /// <summary>
+    /// Lock operation.
+    /// </summary>
+    public bool Locked
+    { 
+      get { return m_Locked; }
+      set { m_Locked = value; }
+    }
+    
+    /// <summary>
+    /// Turn the graphics on or off.
+    /// </summary>
+    public bool ToolDisplayOn
+    { 
+      get { return m_ToolDisplayOn; }
+      set { m_ToolDisplayOn = value; }
+    }
+    
+    /// <summary>
+    /// Enable for Posting.
+    /// </summary>
+    public bool Posting
+    { 
+      get { return m_Posting; }
+      set { m_Posting = value; }
+    }
+
+    /// <summary>
+    /// Selected for editing/toolpaths.
+    /// </summary>
+    public bool Selected
+    { 
+      get { return m_Selected; }
+      set { m_Selected = value; }
+    }
+
+    /// <summary>
+    /// Operation name.
+    /// </summary>
+    public string Name
+    { 
+      get { return m_Name; }
+      set { m_Name = value; }
+    }
+
+    /// <summary>
+    /// Group program number.
+    /// </summary>
+    public int ProgramNumber
+    {
+      get { return m_ProgramNum;  }
+      set { m_ProgramNum = value; }
+    }
+    
+    /// <summary>
+    /// Gets or sets the tool used by the operation.
+    /// </summary>
+    public Tool OperationTool
+    {
+      get { return m_OperationTool; }
+      set { m_OperationTool = value; }
+    }
+
+    /// <summary>
+    /// Gets or sets whether the operation uses its Tool Plane.
+    /// </summary>
+    public bool UseToolPlane
+    {
+      get { return m_UseToolPlane; }
+      set { m_UseToolPlane = value; }
+    }
+
+    /// <summary>
+    /// Gets or sets whether the operation uses its Construction Plane.
+    /// </summary>
+    public bool UseConstructionPlane
+    {
+      get { return m_UseConstructionPlane; }
+      set { m_UseConstructionPlane = value; }
+    }
+
+    /// <summary>
+    /// Gets or sets whether the operation uses its WCS.
+    /// </summary>
+    public bool UseWCS
+    {
+      get { return m_UseWCS; }
+      set { m_UseWCS = value; }
+    }
+
+    /// <summary>
+    /// Gets whether the operation is dirty (used to determine if it needs to be re-created).
+    /// </summary>
+    public bool Dirty
+    {
+      get { return m_dirty; }
+    }
+
+    /// <summary>
+    /// Gets the name of the associated NCI file.
+    /// </summary>
+    public string NCIName
+    {
+      get { return m_NCIName; }
+    }
+
+    #endregion // Public properties
+  }
+} // namespace Dorriria.Database

@@ -1,0 +1,17 @@
+using Dorriria.App;
+using Dorriria.Routers;
+using Dorriria.Support;
+using Dorriria.Support.Collections;
+
+namespace Dorriria.Database
+{
+	/// <summary>
+	/// This type holds no state and has only a public parameterless constructor.
+	/// </summary>
+	public sealed class ThirdPartyDataHelper
+	{
+		public ThirdPartyDataHelper()
+		{
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using Dorriria.Math;
+using Dorriria.GeometryUtility;
+using AC;
+using COEDOTNET;
+using Dorriria.BasicGeometry;
+using Dorriria.Database;
+using Dorriria.Database.Types;
+using Dorriria.Graphics;
+using Dorriria.IO;
+using Dorriria.IO.Types;
+using Dorriria.Math.UCS;
+using Dorriria.Support;
+
+namespace Dorriria.GeometryUtility
+{
+    #region Object Constructors
+    /// <summary>
+    /// The private constructor and the absence of any members mean this class can never be
+    /// instantiated or used from outside.
+    /// </summary>
+    public sealed class LetterCreationManager
+    {
+        // Internal Constructor
+        private LetterCreationManager() { }
+    }
+    #endregion
+}

@@ -1,0 +1,3 @@
+global using System;
+global using Dorriria.Database.Types;
+global using Dorriria.IO;

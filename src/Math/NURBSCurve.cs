@@ -1,0 +1,134 @@
+using System.Runtime.InteropServices;
+using Dorriria.Database;
+
+namespace Dorriria.Math
+{
+    /// <summary>
+    /// This is a struct, but m_NodePoints is an array reference. Copies share the same node array.
+    /// </summary>
+    public struct NURBSCurve : IMathObject3D
+    {
+
+        #region Fields
+
+        internal Point3D Point1;
+
+        internal Point3D Point2;
+
+        internal Point3D[] m_NodePoints;
+
+        #endregion
+
+        #region Constructors and Destructors
+
+        /// <summary>
+        /// <para>The overloaded constructor which creates an instance using the specified points.</para>
+        /// </summary>
+        internal NURBSCurve(Point3D[] Points) : this()
+        {
+            int Count;
+
+            // Points is stored by reference, not copied, and a null array throws on Length. The
+            // end points are fixed here.
+            m_NodePoints = Points;
+            Count = m_NodePoints.Length;
+
+            // With no points, both ends are the origin. For [(0,0,0),(3,0,0)], Point1 is (0,0,0)
+            // and Point2 is (3,0,0).
+            if (Count == 0)
+            {
+                Point3D Point2 = new Point3D(0.0, 0.0, 0.0);
+                Point3D Point1 = new Point3D(0.0, 0.0, 0.0);
+
+                this.Point1 = Point1;
+                this.Point2 = Point2;
+            }
+            else
+            {
+                // A single node gives the same point for both ends.
+                if (Count == 1)
+                {
+                    Point3D FirstPoint = m_NodePoints[0];
+                    Point1 = FirstPoint;
+                    Point3D LastPoint = m_NodePoints[0];
+                    Point2 = LastPoint;
+                }
+                else
+                {
+                    // Length is never negative, so this branch covers every remaining case.
+                    if (Count > 1)
+                    {
+                        Point3D FirstPoint = m_NodePoints[0];
+                        Point1 = FirstPoint;
+                        Point3D LastPoint = m_NodePoints[Count - 1];
+                        Point2 = LastPoint;
+                    }
+                }
+            }
+        }
+
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// <para>Returns a value indicating whether this instance
+        /// is equal to the specified NURBSCurve.</para>
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool Equals(object obj)
+        {
+            // This is an unboxing cast, so a null obj or a non-NURBSCurve obj throws.
+            bool ReturnMe = Equals(this, (NURBSCurve)obj);
+
+            return ReturnMe;
+        }
+
+        /// <summary>
+        /// <para>Returns a value that indicates whether two spline
+        /// have the sames values.</para>
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool Equals(NURBSCurve Spline1, NURBSCurve Spline2)
+        {
+            bool Equals = false;
+
+            return Equals;
+        }
+
+        /// <summary>
+        /// <para>The == operator.</para>
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator ==(NURBSCurve Spline1, NURBSCurve Spline2)
+        {
+            bool AreEqual = Equals(Spline1, Spline2);
+
+            return AreEqual;
+        }
+
+        /// <summary>
+        /// <para>The != operator.</para>
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator !=(NURBSCurve Spline1, NURBSCurve Spline2)
+        {
+            int NotEqual;
+            // != is the negation of Equals, so == and != never agree.
+            if (!Equals(Spline1, Spline2))
+            {
+                NotEqual = 1;
+            }
+            else
+            {
+                NotEqual = 0;
+            }
+
+            bool AreNotEqual = NotEqual != 0;
+
+            return AreNotEqual;
+        }
+
+        #endregion
+    }
+}

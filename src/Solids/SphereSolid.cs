@@ -1,0 +1,96 @@
+using Dorriria.Database;
+using Dorriria.Math;
+
+namespace Dorriria.Solids
+{
+  /// <summary>
+  /// A class for accessing and modifying the geometry of a spherical solid.
+  /// </summary>
+  /// <remarks>
+  /// <B>Note: </B> All objects of this type must be constructed statically, and any attempt to construct an instancec of this type dynamically will fail. 
+  ///  This is because the solid entity is added to main database only through creating this object statically.
+  /// </remarks>
+  public sealed class SphereSolid : SolidGeometry
+  {
+    /// <summary>
+    /// The fields start at zero until LoadDefaults sets them.
+    /// </summary>
+    private double m_Radius;
+    private double m_StartAngle;
+    private double m_EndAngle;
+
+    public SphereSolid()
+    : base()
+    {
+    }
+
+    internal SphereSolid(int ID)
+    : base(ID)
+    {
+    }
+
+    /// <summary>
+    /// Informs the sphere solid to load the default values.
+    /// </summary>
+    protected sealed override void LoadDefaults()
+    {
+      // The frame is the world origin and axes.
+      BasePoint = new Point3D();
+      XAxisVector = new Point3D(1.0, 0.0, 0.0);
+      YAxisVector = new Point3D(0.0, 1.0, 0.0);
+      ZAxisVector = new Point3D(0.0, 0.0, 1.0);
+      // The default radius of 0.5 gives a diameter of 1.0, so the sphere fits the unit block.
+      Radius = 0.5;
+      // Angles appear to be in degrees; 0 to 360 gives the full sphere.
+      StartAngle = 0;
+      EndAngle = 360;
+      // The base runs last, after this type's values are set.
+      base.LoadDefaults();
+    }
+
+    /// <value>
+    /// Radius of the sphere
+    /// </value>
+    public double Radius
+    {
+      get
+      {
+        return m_Radius;
+      }
+      set
+      {
+        m_Radius = value;
+      }
+    }
+
+    /// <value>
+    /// Orientation Angle of the sphere
+    /// </value>
+    public double StartAngle
+    {
+      get
+      {
+        return m_StartAngle;
+      }
+      set
+      {
+        m_StartAngle = value;
+      }
+    }
+
+    /// <value>
+    /// End Angle of the sphere
+    /// </value>
+    public double EndAngle
+    {
+      get
+      {
+        return m_EndAngle;
+      }
+      set
+      {
+        m_EndAngle = value;
+      }
+    }
+  }
+}
