@@ -55,6 +55,14 @@ namespace Dorriria.App
 
         }
 
+        /// <summary>
+        /// Each NetHook created from this class gets Dorriria's number processing on the loading thread.
+        /// </summary>
+        public NetHook3App()
+        {
+            SetDorririaStyleNumericProcessing();
+        }
+
 
 #region NetHook Function Overrides
 

@@ -1,0 +1,38 @@
+// The host program's stand-in: it starts a part, loads a NetHook through the NetHook3 core as
+// Dorriria does, runs it, sends it the events named, closes it and prints what the host holds.
+// Usage: mono DorririaHost.exe NetHook.dll [event names]; the user's answers come from standard input.
+using System;
+using Dorriria.App.Types;
+using Dorriria.NETHook3;
+
+internal static class Program
+{
+    /// <summary>The Dorriria version handed to a NetHook's Version.</summary>
+    private const int DorririaVersion = 2800;
+
+    private static int Main(string[] args)
+    {
+        if (args.Length < 1)
+        {
+            Console.Error.WriteLine("usage: DorririaHost.exe NetHook.dll [event names]");
+            return 2;
+        }
+        HostInput.Source = Console.In;
+
+        if (!InternalDotNetMethods.LoadNetHook(args[0], DorririaVersion))
+        {
+            Console.WriteLine("NetHook not loaded: " + args[0]);
+            return 1;
+        }
+        Console.WriteLine("NetHook loaded: " + args[0]);
+        Console.WriteLine("Run: " + InternalDotNetMethods.Run(0));
+        for (int i = 1; i < args.Length; i++)
+        {
+            MCamEvent Event = (MCamEvent)Enum.Parse(typeof(MCamEvent), args[i]);
+            Console.WriteLine("Notify " + Event + ": " + InternalDotNetMethods.Notify(Event));
+        }
+        Console.WriteLine("Close: " + InternalDotNetMethods.Close(0));
+        Console.Write(HostPart.Describe());
+        return 0;
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using Dorriria.App.Types;
+using Dorriria.NETHook3;
+using Microsoft.CSharp;
+using Xunit;
+
+namespace NETHook3_0.Tests
+{
+    public class NetHookLoaderTests
+    {
+        /// <summary>Compiles a NetHook from C# source into its own assembly, as a NetHook author would.</summary>
+        internal static string CompileNetHook(string name, string body)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "nethooks-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            CompilerParameters options = new CompilerParameters { OutputAssembly = Path.Combine(folder, name + ".dll") };
+            options.ReferencedAssemblies.Add(typeof(InternalDotNetMethods).Assembly.Location);
+            string source = "using Dorriria.App; using Dorriria.App.Types; public class " + name + " : NetHook3App { " + body + " }";
+            CompilerResults results = new CSharpCodeProvider().CompileAssemblyFromSource(options, source);
+            Assert.False(results.Errors.HasErrors, results.Errors.Count > 0 ? results.Errors[0].ToString() : "");
+            return options.OutputAssembly;
+        }
+
+        [Fact]
+        public void LoadsRunsNotifiesAndClosesANetHook()
+        {
+            string path = CompileNetHook("EventHook",
+                "public static string Seen = \"\";" +
+                "public override MCamReturn Init(int p) { Seen += \"init;\"; return MCamReturn.NoErrors; }" +
+                "public override MCamReturn Run(int p) { Seen += \"run\" + p + \";\"; return MCamReturn.NoErrors; }" +
+                "public override MCamReturn Notify(MCamEvent e) { Seen += e + \";\"; return MCamReturn.NoErrors; }" +
+                "public override MCamReturn MultiThreadOpStateNotify(int id, MCamMultiThreadOpState s) { Seen += id + \":\" + s + \";\"; return MCamReturn.NoErrors; }" +
+                "public override MCamReturn Close(int p) { Seen += \"close;\"; return MCamReturn.NoErrors; }");
+
+            Assert.True(InternalDotNetMethods.LoadNetHook(path, 2800));
+            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Run(7));
+            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Notify(MCamEvent.PostToolpathVerify));
+            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.MultiThreadOpStateNotify(3, MCamMultiThreadOpState.StaticUpdate));
+            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Close(0));
+
+            Type hook = System.Reflection.Assembly.LoadFrom(path).GetType("EventHook");
+            Assert.Equal("init;run7;PostToolpathVerify;3:StaticUpdate;close;", hook.GetField("Seen").GetValue(null));
+        }
+
+        [Fact]
+        public void ARunThatThrowsIsReportedAsErrorOccurred()
+        {
+            string path = CompileNetHook("ThrowingHook",
+                "public override MCamReturn Run(int p) { throw new System.InvalidOperationException(\"broken\"); }");
+            StringWriter report = new StringWriter();
+            TextWriter error = Console.Error;
+            Console.SetError(report);
+            try
+            {
+                Assert.True(InternalDotNetMethods.LoadNetHook(path, 2800));
+                Assert.Equal(MCamReturn.ErrorOccurred, InternalDotNetMethods.Run(0));
+            }
+            finally
+            {
+                Console.SetError(error);
+                InternalDotNetMethods.Close(0);
+            }
+            Assert.Contains("broken", report.ToString());
+        }
+
+        [Fact]
+        public void ANetHookWhoseVersionRefusesIsNotLoaded()
+        {
+            string path = CompileNetHook("RefusingHook", "public override int Version(int v) { return -1; }");
+
+            Assert.False(InternalDotNetMethods.LoadNetHook(path, 2800));
+            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Run(0));
+        }
+    }
+}
