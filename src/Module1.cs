@@ -346,28 +346,6 @@ internal partial class Module1
     /// <summary>
     /// Accepts 0 through 255 only, which is the range that fits the byte passed to SetColorIndex.
     /// </summary>
-    internal static bool IsValidColorIndex(int value)
-    {
-        return value >= 0 && value < 256;
-    }
-
-    internal static int ReadColorIndex(Dorriria.Support.Colors.ColorId colorId)
-    {
-        return Dorriria.Support.Colors.GetColorIndex(colorId);
-    }
-
-    /// <summary>
-    /// Out-of-range values are ignored silently. Without the check, the byte cast would wrap a
-    /// value such as 300 to 44 and write the wrong entry.
-    /// </summary>
-    internal static void WriteColorIndex(Dorriria.Support.Colors.ColorId colorId, int colorIndex)
-    {
-        if (IsValidColorIndex(colorIndex))
-        {
-            Dorriria.Support.Colors.SetColorIndex(colorId, (byte)colorIndex);
-        }
-    }
-
     internal static unsafe void ResetProxyHandle(std.ProxyHandle* b)
     {
         jgj((std.ManagerHandle*)b);

@@ -22,6 +22,21 @@ namespace Dorriria.IO
 			}
 		}
 
+		/// <summary>
+		/// The host's system tolerance: values closer than this are taken as equal.
+		/// </summary>
+		public static unsafe double SystemTolerance
+		{
+			get
+			{
+				return *Module1.__imp_system_tolerance;
+			}
+			set
+			{
+				*Module1.__imp_system_tolerance = value;
+			}
+		}
+
 		public static bool Metric
 		{
 			[return: MarshalAs(UnmanagedType.U1)]

@@ -116,6 +116,21 @@ namespace Dorriria.Math
 		}
 
 		/// <summary>
+		/// Rotates about an axis through the origin by RotationAngle radians, counterclockwise
+		/// when seen from the tip of Axis looking back; Axis need not be unit length.
+		/// </summary>
+		public static Point3D Rotate(Point3D Point, Point3D Axis, double RotationAngle)
+		{
+			Point3D point3D;
+			Point3D Unit = Normalize(Axis);
+			double Cosine = System.Math.Cos(RotationAngle);
+			double Sine = System.Math.Sin(RotationAngle);
+			Point3D Point_ = LinearCombination(Point, Cosine, Cross(Unit, Point), Sine);
+			point3D = Add(Point_, Scale(Unit, Dot(Unit, Point) * (1.0 - Cosine)));
+			return point3D;
+		}
+
+		/// <summary>
 		/// Rotates about an axis through AnchorPoint. The anchor is moved to the origin, the point
 		/// is rotated, and the anchor offset is added back.
 		/// </summary>

@@ -86,19 +86,19 @@ namespace Dorriria.Operations
             // not. Because of this the comparison is not transitive: a matches b and b matches c
             // does not mean a matches c.
             if (item1.CutStyle == item2.CutStyle
-                && Math.Abs(item1.AcrossOverlap - item2.AcrossOverlap) < SettingsManager.SystemTolerance
-                && Math.Abs(item1.AlongOverlap - item2.AlongOverlap) < SettingsManager.SystemTolerance
-                && Math.Abs(item1.ApproachDistance - item2.ApproachDistance) < SettingsManager.SystemTolerance
-                && Math.Abs(item1.ExitDistance - item2.ExitDistance) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.AcrossOverlap - item2.AcrossOverlap) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.AlongOverlap - item2.AlongOverlap) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.ApproachDistance - item2.ApproachDistance) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.ExitDistance - item2.ExitDistance) < SettingsManager.SystemTolerance
                 && item1.GeneralStartLocation == item2.GeneralStartLocation
-                && Math.Abs(item1.MaxStepover - item2.MaxStepover) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.MaxStepover - item2.MaxStepover) < SettingsManager.SystemTolerance
                 && item1.ClimbCut == item2.ClimbCut
                 && item1.ReverseDirectionOnLastPass == item2.ReverseDirectionOnLastPass
                 && item1.AutoAngle == item2.AutoAngle
-                && Math.Abs(item1.RoughingAngle - item2.RoughingAngle) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.RoughingAngle - item2.RoughingAngle) < SettingsManager.SystemTolerance
                 && item1.MoveBetweenCuts == item2.MoveBetweenCuts
                 && item1.UseFeedrateBetweenCuts == item2.UseFeedrateBetweenCuts
-                && Math.Abs(item1.FeedrateBetweenCuts - item2.FeedrateBetweenCuts) < SettingsManager.SystemTolerance
+                && System.Math.Abs(item1.FeedrateBetweenCuts - item2.FeedrateBetweenCuts) < SettingsManager.SystemTolerance
                 && item1.LeaveStock == item2.LeaveStock)
                 bRetVal = true;
 

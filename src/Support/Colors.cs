@@ -21,6 +21,19 @@ namespace Dorriria.Support
 			Axis
 		}
 
+		/// <summary>
+		/// The colour index that the host's colour table holds for the slot.
+		/// </summary>
+		public static int GetColorIndex(ColorId colorId)
+		{
+			return Module1.GetColorTableIndex((int)colorId);
+		}
+
+		public static void SetColorIndex(ColorId colorId, byte colorIndex)
+		{
+			Module1.SetColorTableIndex((int)colorId, colorIndex);
+		}
+
 		private Colors()
 		{
 		}

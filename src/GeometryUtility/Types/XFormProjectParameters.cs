@@ -427,9 +427,9 @@ namespace Dorriria.GeometryUtility.Types
 			FindMultiples = true;
 			UseMaximumDistance = false;
 			// MaximumDistance holds 0.1 even though UseMaximumDistance starts false.
-			MaximumDistance = Math.Abs(0.1);
+			MaximumDistance = System.Math.Abs(0.1);
 			JoinResults = false;
-			JoinTolerance = Math.Abs(0.01);
+			JoinTolerance = System.Math.Abs(0.01);
 			CreationMethod = ProjectCreationMethod.OneToOne;
 			EnablePointsLines = false;
 			ProjectPoints = false;
@@ -446,7 +446,7 @@ namespace Dorriria.GeometryUtility.Types
 			// Metric is read only once, here, so a later unit change does not update an existing
 			// instance.
 			Metric = Module1.IsMetric();
-			SurfStepChordDevTol = Math.Abs(0.001);
+			SurfStepChordDevTol = System.Math.Abs(0.001);
 		}
 	}
 }

@@ -185,7 +185,7 @@ namespace Dorriria.Operations.Types
 			// The test uses a strict "<", so a difference exactly equal to the tolerance fails. A
 			// NaN in any compared double makes the result false, even when a value is compared
 			// with itself.
-			if (item1.Enabled == item2.Enabled && Math.Abs(item1.MaxRoughStep - item2.MaxRoughStep) < SettingsManager.SystemTolerance && item1.FinishNumberCuts == item2.FinishNumberCuts && Math.Abs(item1.FinishStep - item2.FinishStep) < SettingsManager.SystemTolerance && item1.KeepToolDown == item2.KeepToolDown && item1.UseSubprogram == item2.UseSubprogram && item1.SubprogramIsIncremental == item2.SubprogramIsIncremental && item1.CutOrderByDepth == item2.CutOrderByDepth && item1.TaperedWalls == item2.TaperedWalls && Math.Abs(item1.TaperAngle - item2.TaperAngle) < SettingsManager.SystemTolerance)
+			if (item1.Enabled == item2.Enabled && System.Math.Abs(item1.MaxRoughStep - item2.MaxRoughStep) < SettingsManager.SystemTolerance && item1.FinishNumberCuts == item2.FinishNumberCuts && System.Math.Abs(item1.FinishStep - item2.FinishStep) < SettingsManager.SystemTolerance && item1.KeepToolDown == item2.KeepToolDown && item1.UseSubprogram == item2.UseSubprogram && item1.SubprogramIsIncremental == item2.SubprogramIsIncremental && item1.CutOrderByDepth == item2.CutOrderByDepth && item1.TaperedWalls == item2.TaperedWalls && System.Math.Abs(item1.TaperAngle - item2.TaperAngle) < SettingsManager.SystemTolerance)
 			{
 				result = true;
 			}

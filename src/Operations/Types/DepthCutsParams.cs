@@ -132,7 +132,7 @@ public struct DepthCutsParams
 		// FinishNumberCuts is an int, so it must match exactly. Only MaxRoughStep and FinishStep
 		// get the tolerance. For example, with a tolerance of 0.001, steps 0.5000 and 0.5004 are
 		// equal, but 3 cuts and 4 cuts never are.
-		if (item1.Enabled == item2.Enabled && Math.Abs(item1.MaxRoughStep - item2.MaxRoughStep) < SettingsManager.SystemTolerance && item1.FinishNumberCuts == item2.FinishNumberCuts && Math.Abs(item1.FinishStep - item2.FinishStep) < SettingsManager.SystemTolerance && item1.KeepToolDown == item2.KeepToolDown && item1.UseSubprogram == item2.UseSubprogram && item1.SubprogramIncremental == item2.SubprogramIncremental)
+		if (item1.Enabled == item2.Enabled && System.Math.Abs(item1.MaxRoughStep - item2.MaxRoughStep) < SettingsManager.SystemTolerance && item1.FinishNumberCuts == item2.FinishNumberCuts && System.Math.Abs(item1.FinishStep - item2.FinishStep) < SettingsManager.SystemTolerance && item1.KeepToolDown == item2.KeepToolDown && item1.UseSubprogram == item2.UseSubprogram && item1.SubprogramIncremental == item2.SubprogramIncremental)
 		{
 			result = true;
 		}

@@ -70,7 +70,7 @@ public struct ExtendShortenContourParams
 	{
 		// Length is matched within SettingsManager.SystemTolerance using a strict less-than. The
 		// two flags must match exactly.
-		if (item1.Enabled == item2.Enabled && item1.Extend == item2.Extend && Math.Abs(item1.Length - item2.Length) < SettingsManager.SystemTolerance)
+		if (item1.Enabled == item2.Enabled && item1.Extend == item2.Extend && System.Math.Abs(item1.Length - item2.Length) < SettingsManager.SystemTolerance)
 		{
 			return true;
 		}

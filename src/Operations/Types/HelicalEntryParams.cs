@@ -159,7 +159,7 @@ public struct HelicalEntryParams
 		// unequal. For example, with a tolerance of 0.001, radii 2.0000 and 2.0009 are equal but
 		// 2.000 and 2.001 are not. Because each step may drift by up to the tolerance, a equal to
 		// b and b equal to c does not make a equal to c.
-		if (item1.Enabled == item2.Enabled && Math.Abs(item1.MinRadius - item2.MinRadius) < SettingsManager.SystemTolerance && Math.Abs(item1.MaxRadius - item2.MaxRadius) < SettingsManager.SystemTolerance && Math.Abs(item1.ClearanceXY - item2.ClearanceXY) < SettingsManager.SystemTolerance && Math.Abs(item1.ClearanceZ - item2.ClearanceZ) < SettingsManager.SystemTolerance && Math.Abs(item1.PlungeAngle - item2.PlungeAngle) < SettingsManager.SystemTolerance && item1.OutputArcMoves == item2.OutputArcMoves && Math.Abs(item1.Tolerance - item2.Tolerance) < SettingsManager.SystemTolerance && item1.SkipOnEntryFailure == item2.SkipOnEntryFailure)
+		if (item1.Enabled == item2.Enabled && System.Math.Abs(item1.MinRadius - item2.MinRadius) < SettingsManager.SystemTolerance && System.Math.Abs(item1.MaxRadius - item2.MaxRadius) < SettingsManager.SystemTolerance && System.Math.Abs(item1.ClearanceXY - item2.ClearanceXY) < SettingsManager.SystemTolerance && System.Math.Abs(item1.ClearanceZ - item2.ClearanceZ) < SettingsManager.SystemTolerance && System.Math.Abs(item1.PlungeAngle - item2.PlungeAngle) < SettingsManager.SystemTolerance && item1.OutputArcMoves == item2.OutputArcMoves && System.Math.Abs(item1.Tolerance - item2.Tolerance) < SettingsManager.SystemTolerance && item1.SkipOnEntryFailure == item2.SkipOnEntryFailure)
 		{
 			result = true;
 		}

@@ -131,7 +131,7 @@ namespace Dorriria.Operations.Types
 		public static bool Equals(MultiPassParams item1, MultiPassParams item2)
 		{
 			bool result = false;
-			if (item1.Enabled == item2.Enabled && item1.RoughNumberCuts == item2.RoughNumberCuts && Math.Abs(item1.RoughCutSpacing - item2.RoughCutSpacing) < SettingsManager.SystemTolerance && item1.FinishNumberCuts == item2.FinishNumberCuts && Math.Abs(item1.FinishCutSpacing - item2.FinishCutSpacing) < SettingsManager.SystemTolerance && item1.FinishPassesAtFinalDepth == item2.FinishPassesAtFinalDepth && item1.KeepToolDown == item2.KeepToolDown)
+			if (item1.Enabled == item2.Enabled && item1.RoughNumberCuts == item2.RoughNumberCuts && System.Math.Abs(item1.RoughCutSpacing - item2.RoughCutSpacing) < SettingsManager.SystemTolerance && item1.FinishNumberCuts == item2.FinishNumberCuts && System.Math.Abs(item1.FinishCutSpacing - item2.FinishCutSpacing) < SettingsManager.SystemTolerance && item1.FinishPassesAtFinalDepth == item2.FinishPassesAtFinalDepth && item1.KeepToolDown == item2.KeepToolDown)
 			{
 				result = true;
 			}

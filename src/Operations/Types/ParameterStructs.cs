@@ -36,7 +36,7 @@ namespace Dorriria.Operations.Types
             // A decimal setting matches only when the difference is strictly below
             // SystemTolerance. A difference exactly equal to the tolerance counts as unequal. A
             // NaN on either side never matches, so a set holding NaN is unequal even to itself.
-            if (item1.Enabled == item2.Enabled && item1.CuttingMethod == item2.CuttingMethod && ModifiedOperationMethods.abs(item1.StepOverDistance - item2.StepOverDistance) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.RoughingAngle - item2.RoughingAngle) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpiralOut == item2.SpiralOut && item1.DisplayStock == item2.DisplayStock && item1.MinimizeToolBurial == item2.MinimizeToolBurial && ModifiedOperationMethods.abs(item1.ConstantOverlapTolerance - item2.ConstantOverlapTolerance) < Dorriria.IO.SettingsManager.SystemTolerance)
+            if (item1.Enabled == item2.Enabled && item1.CuttingMethod == item2.CuttingMethod && Module1.abs(item1.StepOverDistance - item2.StepOverDistance) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.RoughingAngle - item2.RoughingAngle) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpiralOut == item2.SpiralOut && item1.DisplayStock == item2.DisplayStock && item1.MinimizeToolBurial == item2.MinimizeToolBurial && Module1.abs(item1.ConstantOverlapTolerance - item2.ConstantOverlapTolerance) < Dorriria.IO.SettingsManager.SystemTolerance)
                 flag = true;
             return flag;
         }
@@ -176,7 +176,7 @@ namespace Dorriria.Operations.Types
             // FeedRate is compared within tolerance and SpindleSpeed exactly, regardless of
             // OverrideFeedrate and OverrideSpindleSpeed. Two sets that differ only in an override
             // value that is switched off still compare unequal.
-            if (item1.Enabled == item2.Enabled && (int)item1.FinishNumberPasses == (int)item2.FinishNumberPasses && ModifiedOperationMethods.abs(item1.FinishPassSpacing - item2.FinishPassSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && (int)item1.SpringNumberPasses == (int)item2.SpringNumberPasses && item1.FinishOuterBounday == item2.FinishOuterBounday && item1.StartFinishAtClosest == item2.StartFinishAtClosest && item1.KeepToolDown == item2.KeepToolDown && item1.OptimizeCutterComp == item2.OptimizeCutterComp && item1.CutterComp == item2.CutterComp && item1.FinishOnlyAtFinalDepth == item2.FinishOnlyAtFinalDepth && item1.FinishAfterAllPockets == item2.FinishAfterAllPockets && item1.OverrideFeedrate == item2.OverrideFeedrate && item1.OverrideSpindleSpeed == item2.OverrideSpindleSpeed && ModifiedOperationMethods.abs(item1.FeedRate - item2.FeedRate) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpindleSpeed == item2.SpindleSpeed && item1.ThinWall == item2.ThinWall)
+            if (item1.Enabled == item2.Enabled && (int)item1.FinishNumberPasses == (int)item2.FinishNumberPasses && Module1.abs(item1.FinishPassSpacing - item2.FinishPassSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && (int)item1.SpringNumberPasses == (int)item2.SpringNumberPasses && item1.FinishOuterBounday == item2.FinishOuterBounday && item1.StartFinishAtClosest == item2.StartFinishAtClosest && item1.KeepToolDown == item2.KeepToolDown && item1.OptimizeCutterComp == item2.OptimizeCutterComp && item1.CutterComp == item2.CutterComp && item1.FinishOnlyAtFinalDepth == item2.FinishOnlyAtFinalDepth && item1.FinishAfterAllPockets == item2.FinishAfterAllPockets && item1.OverrideFeedrate == item2.OverrideFeedrate && item1.OverrideSpindleSpeed == item2.OverrideSpindleSpeed && Module1.abs(item1.FeedRate - item2.FeedRate) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpindleSpeed == item2.SpindleSpeed && item1.ThinWall == item2.ThinWall)
                 flag = true;
             return flag;
         }
@@ -293,7 +293,7 @@ namespace Dorriria.Operations.Types
             bool flag = false;
             // Entry and Exit are compared through LeadInOutEntryExitParams' own == operator.
             // OverLap uses the shared tolerance.
-            if (item1.Enabled == item2.Enabled && ModifiedOperationMethods.abs(item1.OverLap - item2.OverLap) < Dorriria.IO.SettingsManager.SystemTolerance && (item1.Entry == item2.Entry && item1.Exit == item2.Exit))
+            if (item1.Enabled == item2.Enabled && Module1.abs(item1.OverLap - item2.OverLap) < Dorriria.IO.SettingsManager.SystemTolerance && (item1.Entry == item2.Entry && item1.Exit == item2.Exit))
                 flag = true;
             return flag;
         }
@@ -329,7 +329,7 @@ namespace Dorriria.Operations.Types
             // Mode must match exactly. The three radii and spacings each match within
             // SystemTolerance on their own, so every one must be within it for the sets to be
             // equal.
-            if ((int)item1.Mode == (int)item2.Mode && ModifiedOperationMethods.abs(item1.LoopRadius - item2.LoopRadius) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.LoopSpacing - item2.LoopSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.SmoothingRadius - item2.SmoothingRadius) < Dorriria.IO.SettingsManager.SystemTolerance)
+            if ((int)item1.Mode == (int)item2.Mode && Module1.abs(item1.LoopRadius - item2.LoopRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.LoopSpacing - item2.LoopSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.SmoothingRadius - item2.SmoothingRadius) < Dorriria.IO.SettingsManager.SystemTolerance)
                 flag = true;
             return flag;
         }
@@ -381,7 +381,7 @@ namespace Dorriria.Operations.Types
             bool flag = false;
             // LeaveStock is compared through LeaveStockParams' == operator. The three distances
             // use the shared tolerance, and the subtype and look-ahead flag must match exactly.
-            if (item1.ContourSubtype == item2.ContourSubtype && item1.InfiniteLookAhead == item2.InfiniteLookAhead && ModifiedOperationMethods.abs(item1.InternalCornerRoundingRadius - item2.InternalCornerRoundingRadius) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.ExternalCornerBreakRadius - item2.ExternalCornerBreakRadius) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.MaxDepthVariance - item2.MaxDepthVariance) < Dorriria.IO.SettingsManager.SystemTolerance && item1.LeaveStock == item2.LeaveStock)
+            if (item1.ContourSubtype == item2.ContourSubtype && item1.InfiniteLookAhead == item2.InfiniteLookAhead && Module1.abs(item1.InternalCornerRoundingRadius - item2.InternalCornerRoundingRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.ExternalCornerBreakRadius - item2.ExternalCornerBreakRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.MaxDepthVariance - item2.MaxDepthVariance) < Dorriria.IO.SettingsManager.SystemTolerance && item1.LeaveStock == item2.LeaveStock)
                 flag = true;
             return flag;
         }
@@ -432,7 +432,7 @@ namespace Dorriria.Operations.Types
         {
             bool flag = false;
             // All three dimensions must each be within SystemTolerance for the sets to match.
-            if (ModifiedOperationMethods.abs(item1.Width - item2.Width) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.ToolTipOffset - item2.ToolTipOffset) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.Depth - item2.Depth) < Dorriria.IO.SettingsManager.SystemTolerance)
+            if (Module1.abs(item1.Width - item2.Width) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.ToolTipOffset - item2.ToolTipOffset) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.Depth - item2.Depth) < Dorriria.IO.SettingsManager.SystemTolerance)
                 flag = true;
             return flag;
         }
@@ -506,7 +506,7 @@ namespace Dorriria.Operations.Types
             bool flag = false;
             // The stock method and DisplayStock must match exactly. Tool diameter, clearance and
             // tolerance each match within SystemTolerance.
-            if (item1.RemainingStockMethod == item2.RemainingStockMethod && ModifiedOperationMethods.abs(item1.RoughingToolDiameter - item2.RoughingToolDiameter) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.Clearance - item2.Clearance) < Dorriria.IO.SettingsManager.SystemTolerance && ModifiedOperationMethods.abs(item1.RemachiningTolerance - item2.RemachiningTolerance) < Dorriria.IO.SettingsManager.SystemTolerance && item1.DisplayStock == item2.DisplayStock)
+            if (item1.RemainingStockMethod == item2.RemainingStockMethod && Module1.abs(item1.RoughingToolDiameter - item2.RoughingToolDiameter) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.Clearance - item2.Clearance) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.RemachiningTolerance - item2.RemachiningTolerance) < Dorriria.IO.SettingsManager.SystemTolerance && item1.DisplayStock == item2.DisplayStock)
                 flag = true;
             return flag;
         }

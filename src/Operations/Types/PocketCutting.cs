@@ -7,7 +7,6 @@ namespace Dorriria.Operations.Types
     using System;
     using System.Runtime.InteropServices;
     using Dorriria;
-    using Dorriria.Database.Internal;
 
 
     /// <summary>

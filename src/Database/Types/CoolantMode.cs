@@ -1,0 +1,13 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// The coolant that a tool or an operation uses.
+	/// </summary>
+	public enum CoolantMode
+	{
+		Off,
+		Flood,
+		Mist,
+		ThroughTool
+	}
+}

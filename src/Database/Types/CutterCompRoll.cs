@@ -1,0 +1,12 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// Which corners the tool rolls around.
+	/// </summary>
+	public enum CutterCompRoll
+	{
+		None,
+		Sharp,
+		All
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// The cutting direction of a toolpath.
+	/// </summary>
+	public enum MachiningDirectionType
+	{
+		Climb,
+		Conventional
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// How a depth is given.
+	/// </summary>
+	public enum DepthMethod
+	{
+		Absolute,
+		Incremental
+	}
+}

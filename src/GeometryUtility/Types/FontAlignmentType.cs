@@ -1,0 +1,13 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// How letters are laid out.
+	/// </summary>
+	public enum FontAlignmentType
+	{
+		Horizontal,
+		Vertical,
+		TopOfArc,
+		BottomOfArc
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// The kind of font that letters are made with.
+	/// </summary>
+	public enum FontModeType
+	{
+		Dorriria,
+		TrueType
+	}
+}

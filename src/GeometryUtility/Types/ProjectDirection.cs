@@ -1,0 +1,11 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// The direction that geometry is projected in.
+	/// </summary>
+	public enum ProjectDirection
+	{
+		View,
+		Normal
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// The axis that geometry is rolled about.
+	/// </summary>
+	public enum RollAxisDefinition
+	{
+		X,
+		Y
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// Whether geometry is rolled onto a cylinder or unrolled from it.
+	/// </summary>
+	public enum RollMode
+	{
+		Roll,
+		Unroll
+	}
+}

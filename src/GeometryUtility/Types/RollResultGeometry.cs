@@ -1,0 +1,11 @@
+namespace Dorriria.GeometryUtility.Types
+{
+	/// <summary>
+	/// The kind of geometry that a roll creates.
+	/// </summary>
+	public enum RollResultGeometry
+	{
+		LinesAndArcs,
+		Splines
+	}
+}

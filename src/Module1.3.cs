@@ -1,0 +1,27 @@
+/// <summary>
+/// The parts of the module that the built classes call.
+/// </summary>
+internal partial class Module1
+{
+    internal static bool IsValidColorIndex(int value)
+    {
+        return value >= 0 && value < 256;
+    }
+
+    internal static int ReadColorIndex(Dorriria.Support.Colors.ColorId colorId)
+    {
+        return Dorriria.Support.Colors.GetColorIndex(colorId);
+    }
+
+    /// <summary>
+    /// Out-of-range values are ignored silently. Without the check, the byte cast would wrap a
+    /// value such as 300 to 44 and write the wrong entry.
+    /// </summary>
+    internal static void WriteColorIndex(Dorriria.Support.Colors.ColorId colorId, int colorIndex)
+    {
+        if (IsValidColorIndex(colorIndex))
+        {
+            Dorriria.Support.Colors.SetColorIndex(colorId, (byte)colorIndex);
+        }
+    }
+}

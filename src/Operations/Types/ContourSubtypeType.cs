@@ -1,0 +1,16 @@
+namespace Dorriria.Operations.Types
+{
+	/// <summary>
+	/// The subtype of a contour toolpath: the 2D ones, and those that suit 3D chains.
+	/// </summary>
+	public enum ContourSubtypeType
+	{
+		Basic,
+		Chamfer2D,
+		Ramp2D,
+		Remachining2D,
+		Oscillate2D,
+		Basic3D,
+		Chamfer3D
+	}
+}

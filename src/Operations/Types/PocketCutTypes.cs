@@ -1,0 +1,17 @@
+namespace Dorriria.Operations.Types
+{
+	/// <summary>
+	/// The cutting method of a pocket's roughing.
+	/// </summary>
+	public enum PocketCutTypes
+	{
+		ZigZag,
+		ConstantOverlapSpiral,
+		ParallelSpiral,
+		ParallelSpiralCleanCorners,
+		MorphSpiral,
+		HighSpeed,
+		OneWay,
+		TrueSpiral
+	}
+}

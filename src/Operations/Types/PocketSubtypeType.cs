@@ -1,0 +1,14 @@
+namespace Dorriria.Operations.Types
+{
+	/// <summary>
+	/// The subtype of a pocket toolpath.
+	/// </summary>
+	public enum PocketSubtypeType
+	{
+		Standard,
+		Facing,
+		Island,
+		Remachining,
+		OpenPocket
+	}
+}

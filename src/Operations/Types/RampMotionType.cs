@@ -1,0 +1,13 @@
+namespace Dorriria.Operations.Types
+{
+	/// <summary>
+	/// How a ramp contour goes down.
+	/// </summary>
+	public enum RampMotionType
+	{
+		Angle,
+		Depth,
+		PlungeZig,
+		PlungeZigZag
+	}
+}

@@ -1,0 +1,11 @@
+namespace Dorriria.Operations.Types
+{
+	/// <summary>
+	/// How the tool enters and leaves a tab.
+	/// </summary>
+	public enum TabEntryExitType
+	{
+		Vertical,
+		Ramp
+	}
+}
