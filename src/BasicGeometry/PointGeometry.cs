@@ -1,7 +1,6 @@
 namespace Dorriria.BasicGeometry
 {
     using Dorriria.Database;
-    using Dorriria.Geometry;
     using Dorriria.IO.Types;
     using Dorriria.Math;
     using Dorriria.NETHook;
@@ -52,6 +51,19 @@ namespace Dorriria.BasicGeometry
             text1 = string.Format("{0}", this.Data);
             GC.KeepAlive(this);
             return text1;
+        }
+
+        internal override unsafe bool Commit(ent* Ent)
+        {
+            Ent->kind = ent_kind.POINT;
+            this.Data.ConvertDorriria(&Ent->p1);
+            return base.Commit(Ent);
+        }
+
+        internal override unsafe void LoadDefaults(ent* Ent)
+        {
+            base.LoadDefaults(Ent);
+            this.Data = new Point3D(&Ent->p1);
         }
 
         // Fields

@@ -1,7 +1,6 @@
 namespace Dorriria.Curves
 {
     using Dorriria.Database;
-    using Dorriria.Geometry;
     using Dorriria.Math;
     using Dorriria.Support;
     using System;
@@ -133,6 +132,28 @@ namespace Dorriria.Curves
             }
         }
 
+        /// <summary>
+        /// The start point of the arc, in world coordinates.
+        /// </summary>
+        public override Point3D EndPoint1
+        {
+            get
+            {
+                return PointAtAngle(this.Data, this.m_ViewNumber, this.Data.StartAngleDegrees);
+            }
+        }
+
+        /// <summary>
+        /// The end point of the arc, in world coordinates.
+        /// </summary>
+        public override Point3D EndPoint2
+        {
+            get
+            {
+                return PointAtAngle(this.Data, this.m_ViewNumber, this.Data.EndAngleDegrees);
+            }
+        }
+
         public short ViewNumber
         {
             get
@@ -152,6 +173,38 @@ namespace Dorriria.Curves
             text1 = string.Format("{0}", this.Data);
             GC.KeepAlive(this);
             return text1;
+        }
+
+        /// <summary>
+        /// The point of the arc at the angle, in world coordinates; the arc's center is in the
+        /// coordinates of its view.
+        /// </summary>
+        internal static Point3D PointAtAngle(Arc3D Arc, short ViewNumber, double AngleDegrees)
+        {
+            double Angle = VectorManager.DegreesToRadians(AngleDegrees);
+            Point3D Point = new Point3D(Arc.CenterPoint.x + Arc.Radius * System.Math.Cos(Angle),
+                Arc.CenterPoint.y + Arc.Radius * System.Math.Sin(Angle), Arc.CenterPoint.z);
+
+            return Dorriria.IO.ViewManager.ConvertToWorldCoordinates(Point, ViewNumber);
+        }
+
+        internal override unsafe bool Commit(ent* Ent)
+        {
+            Ent->kind = ent_kind.ARC;
+            this.Data.CenterPoint.ConvertDorriria(&Ent->p1);
+            Ent->radius = this.Data.Radius;
+            Ent->start_angle = this.Data.StartAngleDegrees;
+            Ent->end_angle = this.Data.EndAngleDegrees;
+            Ent->view = this.m_ViewNumber;
+            return base.Commit(Ent);
+        }
+
+        internal override unsafe void LoadDefaults(ent* Ent)
+        {
+            base.LoadDefaults(Ent);
+            this.Data = new Arc3D(new Point3D(&Ent->p1), Ent->radius, Ent->start_angle, Ent->end_angle);
+            this.m_ViewNumber = Ent->view;
+            this.m_View = new MCView(Ent->view);
         }
 
         // Fields

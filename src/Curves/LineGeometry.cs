@@ -107,6 +107,20 @@ namespace Dorriria.Curves
 
         #region Methods
 
+        internal override unsafe bool Commit(ent* Ent)
+        {
+            Ent->kind = ent_kind.LINE;
+            Data.Point1.ConvertDorriria(&Ent->p1);
+            Data.Point2.ConvertDorriria(&Ent->p2);
+            return base.Commit(Ent);
+        }
+
+        internal override unsafe void LoadDefaults(ent* Ent)
+        {
+            base.LoadDefaults(Ent);
+            Data = new Line3D(new Point3D(&Ent->p1), new Point3D(&Ent->p2));
+        }
+
         /// <summary>
         /// <p>Returns a preformatted string representing this object.</p>
         /// </summary>

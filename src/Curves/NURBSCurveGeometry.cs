@@ -94,7 +94,7 @@ namespace Dorriria.Curves
         #region Methods
 
         [return: MarshalAs(UnmanagedType.U1)]
-        internal unsafe bool GetValidEntity(NativeEntity* entity)
+        internal unsafe bool GetValidEntity(ent* entity)
         {
             // Validation comes first. Commit runs only when validation fails, and its result is
             // returned.
@@ -105,6 +105,38 @@ namespace Dorriria.Curves
             }
 
             return GetValidEntity;
+        }
+
+        /// <summary>
+        /// The node points go to the host's node list; the record keeps the end points too.
+        /// </summary>
+        internal override unsafe bool Commit(ent* Ent)
+        {
+            Point3D[] Points = Data.m_NodePoints;
+            Point3D2* Nodes = stackalloc Point3D2[Points.Length];
+
+            for (int Index = 0; Index < Points.Length; Index++)
+            {
+                Points[Index].ConvertDorriria(&Nodes[Index]);
+            }
+            Ent->kind = ent_kind.NURBS;
+            Ent->nodes = Module1.store_nodes(Nodes, Points.Length);
+            Data.Point1.ConvertDorriria(&Ent->p1);
+            Data.Point2.ConvertDorriria(&Ent->p2);
+            return base.Commit(Ent);
+        }
+
+        internal override unsafe void LoadDefaults(ent* Ent)
+        {
+            Point3D[] Points = new Point3D[Module1.node_count(Ent->nodes)];
+
+            base.LoadDefaults(Ent);
+            for (int Index = 0; Index < Points.Length; Index++)
+            {
+                Point3D2 Node = Module1.get_node(Ent->nodes, Index);
+                Points[Index] = new Point3D(&Node);
+            }
+            Data = new NURBSCurve(Points);
         }
 
         #endregion

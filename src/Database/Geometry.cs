@@ -3,6 +3,9 @@ using Dorriria.App.Types;
 using System.Runtime.InteropServices;
 using Dorriria.IO.Types;
 using Dorriria.Math;
+using Dorriria.App.Exceptions;
+using Dorriria.Curves;
+using Dorriria.Support;
 
 namespace Dorriria.Database
 {
@@ -22,6 +25,277 @@ namespace Dorriria.Database
             LoadDefaults();
         }
 
+
+
+        /// <summary>
+        /// Wraps the stored entity with the ID; the wrapper stays invalid when the part holds none.
+        /// </summary>
+        internal unsafe Geometry(int ID)
+        {
+            ent Ent;
+
+            LoadDefaults();
+            m_ID = ID;
+            m_Valid = true;
+            m_Valid = GetEntity(&Ent);
+            if (m_Valid == true)
+            {
+                LoadDefaults(&Ent);
+            }
+        }
+
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Commit()
+        {
+            ent Ent = new ent();
+
+            return Commit(&Ent);
+        }
+
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Validate()
+        {
+            ent Ent;
+
+            return Validate(&Ent);
+        }
+
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Retrieve()
+        {
+            ent Ent;
+
+            return Retrieve(&Ent);
+        }
+
+
+        /// <summary>
+        /// A new entity takes the main colour and level, with a solid line of width 1.
+        /// </summary>
+        protected override void LoadDefaults()
+        {
+            m_EntityType = EntityIDType.GeometryID;
+            m_iColor = SettingsManager.MainColor;
+            m_iLevel = SettingsManager.MainLevel;
+            m_dLineWidth = 1.0;
+            m_iLineStyle = LineStyleType.Solid;
+            m_iPenStyle = 0;
+            m_iPointStyle = PointStyleType.Star;
+            Selected = false;
+            Blanked = false;
+        }
+
+
+        /// <summary>
+        /// Writes the attributes into Ent, whose data the derived class has filled, and adds it to
+        /// the part, or updates the stored entity when this wrapper is valid.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal virtual unsafe bool Commit(ent* Ent)
+        {
+            Ent->color = m_iColor;
+            Ent->level = m_iLevel;
+            Ent->line_width = m_dLineWidth;
+            Ent->line_style = (int)m_iLineStyle;
+            Ent->pen_style = m_iPenStyle;
+            Ent->point_style = (int)m_iPointStyle;
+            Ent->selected = (byte)(Selected ? 1 : 0);
+            Ent->blanked = (byte)(Blanked ? 1 : 0);
+            if (m_Valid == true)
+            {
+                Ent->ent_idn = m_ID;
+                if (Module1.write_ent(Ent) == false)
+                {
+                    throw new EntityWriteFailedException();
+                }
+            }
+            else
+            {
+                m_ID = Module1.add_ent(Ent);
+            }
+            m_EntityType = EntityIDType.GeometryID;
+            m_Valid = true;
+            return true;
+        }
+
+
+        /// <summary>
+        /// Reads the attributes from Ent; the derived classes read their data.
+        /// </summary>
+        internal virtual unsafe void LoadDefaults(ent* Ent)
+        {
+            m_iColor = Ent->color;
+            m_iLevel = Ent->level;
+            m_dLineWidth = Ent->line_width;
+            m_iLineStyle = (LineStyleType)Ent->line_style;
+            m_iPenStyle = Ent->pen_style;
+            m_iPointStyle = (PointStyleType)Ent->point_style;
+            Selected = Ent->selected != 0;
+            Blanked = Ent->blanked != 0;
+        }
+
+
+        /// <summary>
+        /// Copies the stored entity into Ent; false when the part holds none with this ID.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool GetEntity(ent* Ent)
+        {
+            return Module1.get_ent(m_ID, Ent);
+        }
+
+
+        /// <summary>
+        /// Removes the stored entity from the part; Redraw asks the host to redraw the graphics.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool Delete(bool Redraw)
+        {
+            if ((m_Valid == false) || (Module1.delete_ent(m_ID, Redraw) == false))
+            {
+                return false;
+            }
+            DatabaseReinitialize();
+            return true;
+        }
+
+
+        internal Geometry XformTranslate(Point3D From, Point3D To, MCView FromView, MCView ToView, bool Copy)
+        {
+            Point3D Shift = VectorManager.Subtract(ViewManager.ConvertToWorldCoordinates(To, ToView.ViewNumber),
+                ViewManager.ConvertToWorldCoordinates(From, FromView.ViewNumber));
+
+            return Xform(delegate (Point3D Point) { return VectorManager.Add(Point, Shift); }, false, Copy);
+        }
+
+
+        /// <summary>
+        /// Mirrors about the plane through Axis that holds the view's Z axis; the axis is given in
+        /// the view's coordinates.
+        /// </summary>
+        internal Geometry XformMirror(Line3D Axis, MCView View, bool Copy, out bool Result)
+        {
+            Geometry retval = null;
+            Point3D Start = ViewManager.ConvertToWorldCoordinates(Axis.Point1, View.ViewNumber);
+            Point3D Direction = VectorManager.Subtract(ViewManager.ConvertToWorldCoordinates(Axis.Point2, View.ViewNumber), Start);
+            Point3D Normal = VectorManager.Normalize(VectorManager.Cross(Direction, View.ViewMatrix.Row3));
+
+            if (VectorManager.Length(Normal) == 0.0)
+            {
+                Result = false;
+                return null;
+            }
+            retval = Xform(delegate (Point3D Point)
+            {
+                return VectorManager.LinearCombination(Point, 1.0, Normal, -2.0 * VectorManager.Dot(VectorManager.Subtract(Point, Start), Normal));
+            }, true, Copy);
+            Result = (retval != null);
+            return retval;
+        }
+
+
+        /// <summary>
+        /// Rotates by RotationAngle degrees about the view's Z axis through RotationOrigin, which is
+        /// given in the view's coordinates.
+        /// </summary>
+        internal Geometry XformRotate(Point3D RotationOrigin, double RotationAngle, MCView View, bool Copy)
+        {
+            Point3D Origin = ViewManager.ConvertToWorldCoordinates(RotationOrigin, View.ViewNumber);
+            double Angle = VectorManager.DegreesToRadians(RotationAngle);
+
+            return Xform(delegate (Point3D Point) { return VectorManager.Rotate(Point, Origin, View.ViewMatrix.Row3, Angle); }, false, Copy);
+        }
+
+
+        internal Geometry XformScaleXYZ(Point3D ScalingOrigin, Point3D ScalingFactors, bool Copy)
+        {
+            return Xform(delegate (Point3D Point)
+            {
+                return new Point3D(ScalingOrigin.x + (Point.x - ScalingOrigin.x) * ScalingFactors.x,
+                    ScalingOrigin.y + (Point.y - ScalingOrigin.y) * ScalingFactors.y,
+                    ScalingOrigin.z + (Point.z - ScalingOrigin.z) * ScalingFactors.z);
+            }, false, Copy);
+        }
+
+
+        internal Geometry XformScale(Point3D ScalingOrigin, double ScaleFactor, bool Copy)
+        {
+            return Xform(delegate (Point3D Point)
+            {
+                return VectorManager.Add(ScalingOrigin, VectorManager.Scale(VectorManager.Subtract(Point, ScalingOrigin), ScaleFactor));
+            }, false, Copy);
+        }
+
+
+        /// <summary>
+        /// Maps the stored entity's points, which are committed first when this wrapper is not
+        /// valid, and updates it, or adds the result as a new entity when Copy is set. Returns the
+        /// geometry changed or created, or null when nothing could be stored.
+        /// </summary>
+        private unsafe Geometry Xform(Func<Point3D, Point3D> Map, bool Mirrored, bool Copy)
+        {
+            ent Ent;
+
+            if ((Validate() == false) && (Commit() == false))
+            {
+                return null;
+            }
+            GetEntity(&Ent);
+            TransformEntity(&Ent, Map, Mirrored);
+            if (Copy == true)
+            {
+                return Typecaster.GeometryCaster(new IntPtr(Module1.add_ent(&Ent)), false);
+            }
+            if (Module1.write_ent(&Ent) == false)
+            {
+                return null;
+            }
+            Retrieve();
+            return this;
+        }
+
+
+        /// <summary>
+        /// Maps the points of an entity record. An arc keeps its view: its new center and angles
+        /// are taken from its mapped center and end points, the ends swapping when Mirrored.
+        /// </summary>
+        internal virtual unsafe void TransformEntity(ent* Ent, Func<Point3D, Point3D> Map, bool Mirrored)
+        {
+            if (Ent->kind != ent_kind.ARC)
+            {
+                Map(new Point3D(&Ent->p1)).ConvertDorriria(&Ent->p1);
+                Map(new Point3D(&Ent->p2)).ConvertDorriria(&Ent->p2);
+            }
+            if (Ent->kind == ent_kind.ARC)
+            {
+                Arc3D Arc = new Arc3D(new Point3D(&Ent->p1), Ent->radius, Ent->start_angle, Ent->end_angle);
+                double Sweep = Ent->end_angle - Ent->start_angle;
+                Point3D Center = Map(ViewManager.ConvertToWorldCoordinates(Arc.CenterPoint, Ent->view));
+                Point3D Start = ViewManager.ConvertToViewCoordinates(Map(ArcGeometry.PointAtAngle(Arc, Ent->view,
+                    Mirrored ? Arc.EndAngleDegrees : Arc.StartAngleDegrees)), Ent->view);
+
+                Center = ViewManager.ConvertToViewCoordinates(Center, Ent->view);
+                Center.ConvertDorriria(&Ent->p1);
+                Ent->radius = VectorManager.Distance(new Point3D(Center.x, Center.y, 0.0), new Point3D(Start.x, Start.y, 0.0));
+                Ent->start_angle = VectorManager.AngleDegrees(new Point2D(Start.x - Center.x, Start.y - Center.y));
+                Ent->end_angle = Ent->start_angle + Sweep;
+            }
+            else if ((Ent->kind == ent_kind.SPLINE) || (Ent->kind == ent_kind.NURBS))
+            {
+                int Count = Module1.node_count(Ent->nodes);
+                Point3D2* Nodes = stackalloc Point3D2[Count];
+
+                for (int Index = 0; Index < Count; Index++)
+                {
+                    Point3D2 Node = Module1.get_node(Ent->nodes, Index);
+                    Map(new Point3D(&Node)).ConvertDorriria(&Nodes[Index]);
+                }
+                Ent->nodes = Module1.store_nodes(Nodes, Count);
+            }
+        }
 
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -2,6 +2,8 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Dorriria.Math;
+using Dorriria.App.Exceptions;
+using static Module1;
 
 namespace Dorriria.Database
 {
@@ -18,6 +20,152 @@ namespace Dorriria.Database
         {
             LoadDefaults();
         }
+
+        /// <summary>
+        /// Wraps the stored view with the number; the wrapper stays invalid when the part holds none.
+        /// </summary>
+        public unsafe MCView(short ViewNumber)
+        {
+            view_ent ViewEnt;
+
+            LoadDefaults();
+            m_ViewID = ViewNumber;
+            m_ViewNumber = ViewNumber;
+            m_Valid = true;
+            m_Valid = GetView(&ViewEnt);
+            if (m_Valid == true)
+            {
+                LoadDefaults(&ViewEnt);
+            }
+        }
+
+
+        /// <summary>
+        /// Adds the view to the part under a new number, or updates the stored view when this
+        /// wrapper is valid.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Commit()
+        {
+            view_ent ViewEnt = new view_ent();
+
+            m_ViewMatrix.Row1.ConvertDorriria(&ViewEnt.row1);
+            m_ViewMatrix.Row2.ConvertDorriria(&ViewEnt.row2);
+            m_ViewMatrix.Row3.ConvertDorriria(&ViewEnt.row3);
+            m_ViewOrigin.ConvertDorriria(&ViewEnt.origin);
+            ViewEnt.work_offset = m_WorkOffsetNumber;
+            for (int Index = 0; Index < m_ViewName.Length; Index++)
+            {
+                ViewEnt.name[Index] = m_ViewName[Index];
+            }
+            for (int Index = 0; Index < m_ViewComment.Length; Index++)
+            {
+                ViewEnt.comment[Index] = m_ViewComment[Index];
+            }
+            if (m_Valid == true)
+            {
+                ViewEnt.view_number = m_ViewID;
+                if (write_view(&ViewEnt) == false)
+                {
+                    throw new EntityWriteFailedException();
+                }
+            }
+            else
+            {
+                m_ViewID = add_view(&ViewEnt);
+                m_ViewNumber = m_ViewID;
+            }
+            m_EntityType = EntityIDType.ViewID;
+            m_Valid = true;
+            return true;
+        }
+
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Validate()
+        {
+            view_ent ViewEnt;
+
+            return Validate(&ViewEnt);
+        }
+
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Retrieve()
+        {
+            view_ent ViewEnt;
+
+            return Retrieve(&ViewEnt);
+        }
+
+
+        /// <summary>
+        /// Removes the stored view from the part; the system views stay.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool Delete()
+        {
+            if ((m_Valid == false) || (delete_view(m_ViewID) == false))
+            {
+                return false;
+            }
+            m_Valid = false;
+            return true;
+        }
+
+
+        /// <summary>
+        /// A new view lies as the top view does, at the origin, with no name.
+        /// </summary>
+        protected override void LoadDefaults()
+        {
+            m_EntityType = EntityIDType.ViewID;
+            m_ViewMatrix = new Matrix3D(new Point3D(1.0, 0.0, 0.0), new Point3D(0.0, 1.0, 0.0), new Point3D(0.0, 0.0, 1.0));
+            m_ViewOrigin = new Point3D();
+            m_ViewNumber = -1;
+            m_WorkOffsetNumber = -1;
+            m_ViewName = "";
+            m_ViewComment = "";
+        }
+
+
+        internal virtual unsafe void LoadDefaults(view_ent* ViewEnt)
+        {
+            m_ViewMatrix = new Matrix3D(new Point3D(&ViewEnt->row1), new Point3D(&ViewEnt->row2), new Point3D(&ViewEnt->row3));
+            m_ViewOrigin = new Point3D(&ViewEnt->origin);
+            m_ViewNumber = ViewEnt->view_number;
+            m_ViewID = ViewEnt->view_number;
+            m_WorkOffsetNumber = ViewEnt->work_offset;
+            m_ViewName = new string(ViewEnt->name);
+            m_ViewComment = new string(ViewEnt->comment);
+        }
+
+
+        /// <summary>
+        /// Copies the stored view into ViewEnt; false when the part holds none with this number.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool GetView(view_ent* ViewEnt)
+        {
+            return get_view(m_ViewID, ViewEnt);
+        }
+
+
+        /// <summary>
+        /// A name is okay when no other stored view has it.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool IsViewNameOkay(string Name)
+        {
+            short Number;
+
+            fixed (char* NamePtr = Name)
+            {
+                Number = find_view_by_name(NamePtr);
+            }
+            return (Number == -1) || ((m_Valid == true) && (Number == m_ViewID));
+        }
+
 
         public override void DatabaseReinitialize()
         {
@@ -88,11 +236,10 @@ namespace Dorriria.Database
             get { return m_ViewName; }
             set
             {
-                // Names over 40 characters are cut to their first 39, not 40; a name of exactly 40
-                // is kept whole.
+                // Names over 40 characters are cut to their first 40.
                 if (value.Length > 40)
                 {
-                    m_ViewName = value.Substring(0, 39);
+                    m_ViewName = value.Substring(0, 40);
                 }
                 else
                 {
@@ -110,11 +257,10 @@ namespace Dorriria.Database
             get { return m_ViewComment; }
             set
             {
-                // Comments over 255 characters are cut to their first 254; exactly 255 is kept
-                // whole.
+                // Comments over 255 characters are cut to their first 255.
                 if (value.Length > 255)
                 {
-                    m_ViewComment = value.Substring(0, 254);
+                    m_ViewComment = value.Substring(0, 255);
                 }
                 else
                 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 using Dorriria.Math;
 using Dorriria.Support;
-using Dorriria.Drawing;
 using Dorriria.Database;
 
 
@@ -220,6 +219,38 @@ namespace Dorriria.IO
             // construction plane, so a round trip matches only if CPlane does not change in
             // between.
             return returnValue;
+        }
+
+        /// <summary>
+        /// Convert the specified coordinates of a view to World coordinates
+        /// </summary>
+        /// <param name="ViewCoordinates">The coordinates to convert from the View</param>
+        /// <param name="ViewNumber">The number of the view</param>
+        /// <returns>The point in World coordinates; the point itself when the view is not stored</returns>
+        public static Point3D ConvertToWorldCoordinates(Point3D ViewCoordinates, short ViewNumber)
+        {
+            MCView View = new MCView(ViewNumber);
+            Matrix3D Matrix = View.ViewMatrix;
+
+            // The matrix rows are the view's X, Y and Z axes in world coordinates.
+            return new Point3D(View.ViewOrigin.x + ViewCoordinates.x * Matrix.Row1.x + ViewCoordinates.y * Matrix.Row2.x + ViewCoordinates.z * Matrix.Row3.x,
+                View.ViewOrigin.y + ViewCoordinates.x * Matrix.Row1.y + ViewCoordinates.y * Matrix.Row2.y + ViewCoordinates.z * Matrix.Row3.y,
+                View.ViewOrigin.z + ViewCoordinates.x * Matrix.Row1.z + ViewCoordinates.y * Matrix.Row2.z + ViewCoordinates.z * Matrix.Row3.z);
+        }
+
+        /// <summary>
+        /// Convert the specified World coordinates to the coordinates of a view
+        /// </summary>
+        /// <param name="WorldCoordinates">The point in World coordinates</param>
+        /// <param name="ViewNumber">The number of the view</param>
+        /// <returns>The point in the View's coordinates; the point itself when the view is not stored</returns>
+        public static Point3D ConvertToViewCoordinates(Point3D WorldCoordinates, short ViewNumber)
+        {
+            MCView View = new MCView(ViewNumber);
+            Point3D Offset = VectorManager.Subtract(WorldCoordinates, View.ViewOrigin);
+
+            return new Point3D(VectorManager.Dot(Offset, View.ViewMatrix.Row1), VectorManager.Dot(Offset, View.ViewMatrix.Row2),
+                VectorManager.Dot(Offset, View.ViewMatrix.Row3));
         }
 
         /// <summary>

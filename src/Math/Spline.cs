@@ -93,8 +93,13 @@ namespace Dorriria.Math
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool Equals(Spline Spline1, Spline Spline2)
         {
-            bool Equals = false;
+            // Equal when both have the same node points, each within SettingsManager.SystemTolerance.
+            bool Equals = Spline1.m_NodePoints.Length == Spline2.m_NodePoints.Length;
 
+            for (int Index = 0; Equals && Index < Spline1.m_NodePoints.Length; Index++)
+            {
+                Equals = Point3D.Equals(Spline1.m_NodePoints[Index], Spline2.m_NodePoints[Index]);
+            }
             return Equals;
         }
 

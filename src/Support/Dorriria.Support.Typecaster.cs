@@ -1,4 +1,7 @@
 using System;
+using Dorriria.App.Exceptions;
+using Dorriria.BasicGeometry;
+using Dorriria.Curves;
 using Dorriria.Database;
 
 namespace Dorriria.Support
@@ -12,6 +15,56 @@ namespace Dorriria.Support
         public unsafe static Dorriria.Database.Geometry GeometryCaster(IntPtr dbEntityPtr)
         {
             return GeometryCaster(dbEntityPtr, false);
+        }
+
+        /// <summary>
+        /// Wraps the stored entity whose ID dbEntityPtr holds in the class of its kind. When the
+        /// part holds no such entity, null is returned, or a TypeCasterException thrown when
+        /// ThrowOnFailure is set.
+        /// </summary>
+        public unsafe static Dorriria.Database.Geometry GeometryCaster(IntPtr dbEntityPtr, bool ThrowOnFailure)
+        {
+            ent Ent;
+            Dorriria.Database.Geometry geometry = null;
+            int ID = dbEntityPtr.ToInt32();
+
+            if (Module1.get_ent(ID, &Ent))
+            {
+                switch (Ent.kind)
+                {
+                    case ent_kind.POINT:
+                        geometry = new PointGeometry(ID);
+                        break;
+                    case ent_kind.LINE:
+                        geometry = new LineGeometry(ID);
+                        break;
+                    case ent_kind.ARC:
+                        geometry = new ArcGeometry(ID);
+                        break;
+                    case ent_kind.SPLINE:
+                        geometry = new SplineGeometry(ID);
+                        break;
+                    case ent_kind.NURBS:
+                        geometry = new NURBSCurveGeometry(ID);
+                        break;
+                }
+            }
+            if ((geometry == null) && ThrowOnFailure)
+            {
+                throw new TypeCasterException();
+            }
+            return geometry;
+        }
+
+        /// <summary>
+        /// The stored view with the number, or null.
+        /// </summary>
+        public unsafe static MCView ViewCaster(short ViewNumber)
+        {
+            view_ent ViewEnt = new view_ent();
+
+            ViewEnt.view_number = ViewNumber;
+            return ViewCaster(&ViewEnt);
         }
 
         public unsafe static MCView ViewCaster(view_ent* ViewEnt)

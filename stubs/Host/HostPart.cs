@@ -1,5 +1,7 @@
 // The host's stand-in: the one part that Dorriria holds in memory, which the native functions of
 // the stand-in read and change, and which the host program prints.
+using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -28,6 +30,25 @@ public static unsafe partial class HostPart
     /// <summary>The host's settings; their place in memory stays while the host runs.</summary>
     internal static readonly HostSettings* Settings = NewSettings();
 
+    /// <summary>The part's entities by id.</summary>
+    internal static readonly HostTable<ent> Entities = new HostTable<ent>();
+
+    /// <summary>The node point lists of splines and NURBS curves; an entity's nodes handle is its place here plus one.</summary>
+    internal static readonly List<Point3D2[]> NodeLists = new List<Point3D2[]>();
+
+    /// <summary>The part's views by view number.</summary>
+    internal static readonly HostTable<view_ent> Views = new HostTable<view_ent>();
+
+    /// <summary>The planes manager of the part.</summary>
+    internal static readonly DorririaPlanes* Planes = (DorririaPlanes*)Marshal.AllocHGlobal(sizeof(DorririaPlanes));
+
+    private static readonly string[] SystemViewNames = { "Top", "Front", "Back", "Bottom", "Right", "Left", "Isometric" };
+
+    static HostPart()
+    {
+        New();
+    }
+
     private static HostSettings* NewSettings()
     {
         HostSettings* settings = (HostSettings*)Marshal.AllocHGlobal(sizeof(HostSettings));
@@ -45,12 +66,118 @@ public static unsafe partial class HostPart
         return settings;
     }
 
+    /// <summary>Starts an empty part: no entities, and the seven system views with Top as every plane.</summary>
+    public static void New()
+    {
+        Entities.Clear();
+        NodeLists.Clear();
+        Views.Clear();
+        double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);
+        Point3D2[][] rows =
+        {
+            new[] { P(1, 0, 0), P(0, 1, 0), P(0, 0, 1) },
+            new[] { P(1, 0, 0), P(0, 0, 1), P(0, -1, 0) },
+            new[] { P(-1, 0, 0), P(0, 0, 1), P(0, 1, 0) },
+            new[] { P(1, 0, 0), P(0, -1, 0), P(0, 0, -1) },
+            new[] { P(0, 1, 0), P(0, 0, 1), P(1, 0, 0) },
+            new[] { P(0, -1, 0), P(0, 0, 1), P(-1, 0, 0) },
+            new[] { P(c, c, 0), P(-c * s, c * s, 2 * c * s), P(s, -s, s) },
+        };
+        for (short number = 1; number <= SystemViewNames.Length; number++)
+        {
+            view_ent view = new view_ent();
+            view.view_number = number;
+            view.row1 = rows[number - 1][0];
+            view.row2 = rows[number - 1][1];
+            view.row3 = rows[number - 1][2];
+            view.system = 1;
+            SetText(view.name, 41, SystemViewNames[number - 1]);
+            Views.Put(number, view);
+        }
+        *Planes = new DorririaPlanes();
+        for (int type = 0; type < 4; type++)
+        {
+            Planes->view_of[type] = 1;
+        }
+    }
+
+    private static Point3D2 P(double x, double y, double z)
+    {
+        return new Point3D2 { x = x, y = y, z = z };
+    }
+
+    /// <summary>Copies text into a fixed native character buffer, cut to fit with its terminating zero.</summary>
+    internal static void SetText(char* buffer, int size, string text)
+    {
+        int length = System.Math.Min(text == null ? 0 : text.Length, size - 1);
+        for (int i = 0; i < length; i++)
+        {
+            buffer[i] = text[i];
+        }
+        buffer[length] = '\0';
+    }
+
+    /// <summary>The text of a native character buffer, up to its terminating zero.</summary>
+    internal static string GetText(char* buffer, int size)
+    {
+        int length = 0;
+        while (length < size && buffer[length] != '\0')
+        {
+            length++;
+        }
+        return new string(buffer, 0, length);
+    }
+
+    private static string Format(Point3D2 p)
+    {
+        return string.Format(CultureInfo.InvariantCulture, "({0:0.####}, {1:0.####}, {2:0.####})", p.x, p.y, p.z);
+    }
+
+    private static string Describe(ent* e)
+    {
+        string text = e->kind.ToString();
+        switch (e->kind)
+        {
+            case ent_kind.POINT:
+                text += " " + Format(e->p1);
+                break;
+            case ent_kind.LINE:
+                text += " " + Format(e->p1) + " " + Format(e->p2);
+                break;
+            case ent_kind.ARC:
+                text += string.Format(CultureInfo.InvariantCulture, " center {0} radius {1:0.####} angles {2:0.####} {3:0.####} view {4}", Format(e->p1), e->radius, e->start_angle, e->end_angle, e->view);
+                break;
+            case ent_kind.SPLINE:
+            case ent_kind.NURBS:
+                text += " nodes";
+                foreach (Point3D2 node in NodeLists[e->nodes - 1])
+                {
+                    text += " " + Format(node);
+                }
+                break;
+        }
+        return text + " colour " + e->color + " level " + e->level + (e->selected != 0 ? " selected" : "") + (e->blanked != 0 ? " blanked" : "");
+    }
+
     /// <summary>What the host holds, as the host program prints it at the end.</summary>
     public static string Describe()
     {
         StringBuilder text = new StringBuilder();
         text.AppendLine("Part:");
         text.AppendLine("  settings: main level " + Settings->main_level + ", " + (Settings->metric != 0 ? "metric" : "inch") + ", tolerance " + Settings->tolerance + ", main colour " + Settings->colors[0]);
+        foreach (int id in Entities.Ids)
+        {
+            text.AppendLine("  entity " + id + ": " + Describe(Entities.Find(id)));
+        }
+        foreach (int number in Views.Ids)
+        {
+            view_ent* view = Views.Find(number);
+            if (view->system == 0)
+            {
+                text.AppendLine("  view " + number + ": " + GetText(view->name, 41) + " origin " + Format(view->origin) + " axes " + Format(view->row1) + " " + Format(view->row2) + " " + Format(view->row3));
+            }
+        }
+        text.AppendLine("  planes: graphics " + Planes->view_of[0] + ", construction " + Planes->view_of[1] + ", tool " + Planes->view_of[2] + ", WCS " + Planes->view_of[3]);
         return text.ToString();
     }
 }

@@ -11,7 +11,7 @@ internal struct Point2D2
 
 /// <summary>The host's native 3D point.</summary>
 [StructLayout(LayoutKind.Sequential)]
-internal struct Point3D2
+public struct Point3D2
 {
     public double x;
     public double y;

@@ -1,0 +1,14 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// The line style of an entity.
+	/// </summary>
+	public enum LineStyleType
+	{
+		Solid,
+		Hidden,
+		Center,
+		Phantom,
+		Zigzag
+	}
+}

@@ -1,0 +1,15 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// The style that a point entity is drawn in.
+	/// </summary>
+	public enum PointStyleType
+	{
+		Star,
+		Dot,
+		Plus,
+		X,
+		Circle,
+		Square
+	}
+}
