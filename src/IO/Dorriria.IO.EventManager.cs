@@ -24,5 +24,21 @@ namespace Dorriria.IO
         {
             Module1.ShowDorririaEventLog();
         }
+
+        /// <summary>
+        /// Writes an event to the host's event log.
+        /// </summary>
+        /// <param name="Severity">How serious the event is</param>
+        /// <param name="Source">Where the event comes from</param>
+        /// <param name="Message">What happened</param>
+        public static unsafe void LogEvent(MessageSeverityType Severity, string Source, string Message)
+        {
+            char* NativeSource = ConversionUtil.ToChar(Source);
+            char* NativeMessage = ConversionUtil.ToChar(Message);
+
+            Module1.LogDorririaEvent((int)Severity, NativeSource, NativeMessage);
+            ConversionUtil.FreeChar(NativeSource);
+            ConversionUtil.FreeChar(NativeMessage);
+        }
     }
 }

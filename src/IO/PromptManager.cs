@@ -19,7 +19,7 @@ namespace Dorriria.IO
 		{
             System.Char* nativeText = ConversionUtil.ToChar(DisplayText);
             Module1.write_str(nativeText);
-            ConversionUtil.phu(nativeText);
+            ConversionUtil.FreeChar(nativeText);
 		}
 		
 		public static void WriteInteger(int DisplayValue)

@@ -478,7 +478,7 @@ namespace Dorriria.Operations
 					// SetToolLibrary returns.
 					char* ptr = ConversionUtil.ToChar(value);
 					NativeMethods.SetToolLibrary(ptr, 0L);
-					ConversionUtil.FreeChars(ptr);
+					ConversionUtil.FreeChar(ptr);
 				}
 			}
 		}
@@ -509,7 +509,7 @@ namespace Dorriria.Operations
 				{
 					char* ptr = ConversionUtil.ToChar(value);
 					NativeMethods.SetPostProcFile(ptr);
-					ConversionUtil.FreeChars(ptr);
+					ConversionUtil.FreeChar(ptr);
 				}
 			}
 		}

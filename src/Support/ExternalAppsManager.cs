@@ -37,7 +37,7 @@ namespace Dorriria.Support
             System.Char* nativeCommand = ConversionUtil.ToChar(CommandString);
             // The WaitForReturn flag decides whether this call blocks until the command finishes.
             Module1.l_dos_cmd(nativeCommand, false, WaitForReturn, true);
-            ConversionUtil.phu(nativeCommand);
+            ConversionUtil.FreeChar(nativeCommand);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
