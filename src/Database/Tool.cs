@@ -1,9 +1,6 @@
 namespace Dorriria.Database
 {
-    using DorririaUI;
-    using Dorriria.Database.Internal;
     using Dorriria.Database.Types;
-    using Dorriria.Geometry;
     using Dorriria.IO;
     using Dorriria.IO.Types;
     using Dorriria.Math;
@@ -13,7 +10,7 @@ namespace Dorriria.Database
     using Dorriria.App.Exceptions;
     using System;
     using System.Text;
-    using System.Windows.Forms;
+    using System.Runtime.InteropServices;
 
     public abstract partial class Tool : Entity
     {
@@ -128,6 +125,257 @@ namespace Dorriria.Database
             }
             this.GetTool(Tl);
             this.LoadDefaults(Tl);
+            return true;
+        }
+
+        /// <summary>
+        /// Wraps the stored tool in the slot ID; the wrapper stays invalid when the part holds none.
+        /// </summary>
+        internal unsafe Tool(int ID)
+        {
+            tp_tool Tl;
+
+            this.m_MillToolAttribs = new MillToolSpecificAttribs();
+            this.m_DrillToolAttribs = new DrillToolSpecificAttribs();
+            this.LoadDefaults();
+            this.m_SlotID = ID;
+            this.m_Valid = true;
+            this.m_Valid = this.GetTool(&Tl);
+            if (this.m_Valid == true)
+            {
+                this.LoadDefaults(&Tl);
+            }
+        }
+
+        /// <summary>
+        /// Adds the tool to the part's tool list in a new slot, or updates the stored tool when
+        /// this wrapper is valid.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Commit()
+        {
+            tp_tool Tl = new tp_tool();
+
+            this.SettingsTo(&Tl);
+            if (this.m_Valid == true)
+            {
+                Tl.slot = this.m_SlotID;
+                if (Module1.write_tool(&Tl) == false)
+                {
+                    throw new EntityWriteFailedException();
+                }
+            }
+            else
+            {
+                this.m_SlotID = Module1.add_tool(&Tl);
+            }
+            this.Slot = this.m_SlotID;
+            this.m_EntityType = EntityIDType.ToolID;
+            this.m_Valid = true;
+            return true;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Validate()
+        {
+            tp_tool Tl;
+
+            return this.Validate(&Tl);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override unsafe bool Retrieve()
+        {
+            tp_tool Tl;
+
+            return this.Retrieve(&Tl);
+        }
+
+        /// <summary>
+        /// Removes the stored tool from the part's tool list.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public override bool Delete()
+        {
+            if ((this.m_Valid == false) || (Module1.delete_tool(this.m_SlotID) == false))
+            {
+                return false;
+            }
+            this.DatabaseReinitialize();
+            return true;
+        }
+
+        /// <summary>
+        /// Loads the defaults that the host gives a new tool of the type.
+        /// </summary>
+        internal unsafe void LoadDefaults(ToolType ToolTypeID)
+        {
+            tp_tool Tl;
+
+            Module1.default_tool((short) ToolTypeID, &Tl);
+            this.m_EntityType = EntityIDType.ToolID;
+            this.LoadDefaults(&Tl);
+        }
+
+        /// <summary>
+        /// Copies the native tool record into this tool's fields.
+        /// </summary>
+        internal unsafe void SettingsFrom(tp_tool* Tl)
+        {
+            this.Slot = Tl->slot;
+            this.m_toolTypeID = (ToolType) Tl->type;
+            this.m_Number = Tl->number;
+            this.m_LengthOffset = Tl->length_offset;
+            this.m_DiameterOffset = Tl->diameter_offset;
+            this.m_Diameter = Tl->diameter;
+            this.m_CornerRadius = Tl->corner_radius;
+            this.m_Length = Tl->length;
+            this.m_FluteLength = Tl->flute_length;
+            this.m_ShoulderLength = Tl->shoulder_length;
+            this.m_ShoulderDia = Tl->shoulder_dia;
+            this.m_TaperLength = Tl->taper_length;
+            this.m_ShankDia = Tl->shank_dia;
+            this.m_HolderDia = Tl->holder_dia;
+            this.m_HolderLength = Tl->holder_length;
+            this.m_PilotDia = Tl->pilot_dia;
+            this.m_TipAngle = Tl->tip_angle;
+            this.m_Flutes = Tl->flutes;
+            this.m_ToolRadiusType = (ToolRadiusType) Tl->radius_type;
+            this.m_Coolant = (CoolantMode) Tl->coolant;
+            this.m_Material = Tl->material;
+            this.m_MatlFeedPerTooth = Tl->matl_feed_per_tooth;
+            this.m_materialSFM = Tl->matl_sfm;
+            this.m_spindleRotation = Tl->spindle_rotation;
+            this.m_Feed = Tl->feed;
+            this.m_PlungeFeed = Tl->plunge_feed;
+            this.m_RetractFeed = Tl->retract_feed;
+            this.m_RPM = Tl->rpm;
+            this.m_Threads = Tl->threads;
+            this.m_IsMetric = Tl->metric != 0;
+            this.m_LevelNumber = Tl->level;
+            this.m_ToolDisplay = Tl->tool_display;
+            this.m_MillToolAttribs.CapableOf = (MillCutterCapableOf) Tl->capable_of;
+            this.m_MillToolAttribs.RoughXY = Tl->rough_xy;
+            this.m_MillToolAttribs.RoughZ = Tl->rough_z;
+            this.m_MillToolAttribs.FinishXY = Tl->finish_xy;
+            this.m_MillToolAttribs.FinishZ = Tl->finish_z;
+            this.m_MillToolAttribs.TipDia = Tl->tip_dia;
+            this.m_MillToolAttribs.ThrdMillRootDia = Tl->thread_mill_root_dia;
+            this.m_MillToolAttribs.ThrdMillFaceAngle = Tl->thread_mill_face_angle;
+            this.m_DrillToolAttribs.DrillCycle = (DrillCycleType) Tl->drill_cycle;
+            this.m_DrillToolAttribs.Peck1 = Tl->peck1;
+            this.m_DrillToolAttribs.Peck2 = Tl->peck2;
+            this.m_DrillToolAttribs.PeckClear = Tl->peck_clear;
+            this.m_DrillToolAttribs.ChipBreak = Tl->chip_break;
+            this.m_DrillToolAttribs.Dwell = Tl->dwell;
+            this.m_DrillToolAttribs.SpotShldrAngle = Tl->spot_shoulder_angle;
+            this.m_DrillToolAttribs.TapRootDia = Tl->tap_root_dia;
+            this.m_DrillToolAttribs.FineBoreShift = Tl->fine_bore_shift;
+            this.m_Name = new string(Tl->name);
+            this.m_MfgToolCode = new string(Tl->mfg_tool_code);
+            this.m_Chuck = new string(Tl->chuck);
+            this.m_FileName = new string(Tl->file_name);
+        }
+
+        /// <summary>
+        /// Copies this tool's fields into the native tool record.
+        /// </summary>
+        private unsafe void SettingsTo(tp_tool* Tl)
+        {
+            Tl->slot = this.m_Slot;
+            Tl->type = (short) this.m_toolTypeID;
+            Tl->number = this.m_Number;
+            Tl->length_offset = this.m_LengthOffset;
+            Tl->diameter_offset = this.m_DiameterOffset;
+            Tl->diameter = this.m_Diameter;
+            Tl->corner_radius = this.m_CornerRadius;
+            Tl->length = this.m_Length;
+            Tl->flute_length = this.m_FluteLength;
+            Tl->shoulder_length = this.m_ShoulderLength;
+            Tl->shoulder_dia = this.m_ShoulderDia;
+            Tl->taper_length = this.m_TaperLength;
+            Tl->shank_dia = this.m_ShankDia;
+            Tl->holder_dia = this.m_HolderDia;
+            Tl->holder_length = this.m_HolderLength;
+            Tl->pilot_dia = this.m_PilotDia;
+            Tl->tip_angle = this.m_TipAngle;
+            Tl->flutes = this.m_Flutes;
+            Tl->radius_type = (int) this.m_ToolRadiusType;
+            Tl->coolant = (int) this.m_Coolant;
+            Tl->material = this.m_Material;
+            Tl->matl_feed_per_tooth = this.m_MatlFeedPerTooth;
+            Tl->matl_sfm = this.m_materialSFM;
+            Tl->spindle_rotation = this.m_spindleRotation;
+            Tl->feed = this.m_Feed;
+            Tl->plunge_feed = this.m_PlungeFeed;
+            Tl->retract_feed = this.m_RetractFeed;
+            Tl->rpm = this.m_RPM;
+            Tl->threads = this.m_Threads;
+            Tl->metric = (byte) (this.m_IsMetric ? 1 : 0);
+            Tl->level = this.m_LevelNumber;
+            Tl->tool_display = this.m_ToolDisplay;
+            Tl->capable_of = (int) this.m_MillToolAttribs.CapableOf;
+            Tl->rough_xy = this.m_MillToolAttribs.RoughXY;
+            Tl->rough_z = this.m_MillToolAttribs.RoughZ;
+            Tl->finish_xy = this.m_MillToolAttribs.FinishXY;
+            Tl->finish_z = this.m_MillToolAttribs.FinishZ;
+            Tl->tip_dia = this.m_MillToolAttribs.TipDia;
+            Tl->thread_mill_root_dia = this.m_MillToolAttribs.ThrdMillRootDia;
+            Tl->thread_mill_face_angle = this.m_MillToolAttribs.ThrdMillFaceAngle;
+            Tl->drill_cycle = (int) this.m_DrillToolAttribs.DrillCycle;
+            Tl->peck1 = this.m_DrillToolAttribs.Peck1;
+            Tl->peck2 = this.m_DrillToolAttribs.Peck2;
+            Tl->peck_clear = this.m_DrillToolAttribs.PeckClear;
+            Tl->chip_break = this.m_DrillToolAttribs.ChipBreak;
+            Tl->dwell = this.m_DrillToolAttribs.Dwell;
+            Tl->spot_shoulder_angle = this.m_DrillToolAttribs.SpotShldrAngle;
+            Tl->tap_root_dia = this.m_DrillToolAttribs.TapRootDia;
+            Tl->fine_bore_shift = this.m_DrillToolAttribs.FineBoreShift;
+            CopyText(Tl->name, 121, this.m_Name);
+            CopyText(Tl->mfg_tool_code, 121, this.m_MfgToolCode);
+            CopyText(Tl->chuck, 121, this.m_Chuck);
+            CopyText(Tl->file_name, 256, this.m_FileName);
+        }
+
+        /// <summary>
+        /// Copies text into a native character buffer of Size characters, cut to fit with its
+        /// terminating zero; null gives an empty text.
+        /// </summary>
+        private static unsafe void CopyText(char* Buffer, int Size, string Text)
+        {
+            int Length = (Text == null) ? 0 : System.Math.Min(Text.Length, Size - 1);
+
+            for (int Index = 0; Index < Length; Index++)
+            {
+                Buffer[Index] = Text[Index];
+            }
+            Buffer[Length] = '\0';
+        }
+
+        /// <summary>
+        /// Copies the stored tool in this tool's slot into Tl; false when the slot is empty.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal unsafe bool GetTool(tp_tool* Tl)
+        {
+            return Module1.get_tool(this.m_SlotID, Tl);
+        }
+
+        /// <summary>
+        /// Shows the host's tool dialog with this tool's values; when the user accepts, the values
+        /// of the dialog become this tool's. The tool is not committed.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool EditTool()
+        {
+            tp_tool Tl = new tp_tool();
+
+            this.SettingsTo(&Tl);
+            if (Module1.edit_tool(&Tl) == false)
+            {
+                return false;
+            }
+            this.SettingsFrom(&Tl);
             return true;
         }
 

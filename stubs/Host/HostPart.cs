@@ -72,6 +72,7 @@ public static unsafe partial class HostPart
         Entities.Clear();
         NodeLists.Clear();
         Views.Clear();
+        Tools.Clear();
         double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);
         Point3D2[][] rows =
         {
@@ -178,6 +179,7 @@ public static unsafe partial class HostPart
             }
         }
         text.AppendLine("  planes: graphics " + Planes->view_of[0] + ", construction " + Planes->view_of[1] + ", tool " + Planes->view_of[2] + ", WCS " + Planes->view_of[3]);
+        DescribeTools(text);
         return text.ToString();
     }
 }

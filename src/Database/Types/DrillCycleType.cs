@@ -1,0 +1,14 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// The drilling cycle of a drill tool or a drill operation.
+	/// </summary>
+	public enum DrillCycleType
+	{
+		Drill,
+		PeckDrill,
+		ChipBreak,
+		Tap,
+		Bore
+	}
+}
