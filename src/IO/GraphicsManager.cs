@@ -41,6 +41,15 @@ namespace Dorriria.IO
 
 
         /// <summary>
+        /// This method causes the Dorriria Graphics Window to 'zoom in' to show the
+        /// rectangle from the upper left coordinate to the lower right coordinate.
+        /// </summary>
+        public static void FitScreen(double UpperLeftX, double UpperLeftY, double LowerRightX, double LowerRightY)
+        {
+            MCAMAPI.zoom_window(UpperLeftX, UpperLeftY, LowerRightX, LowerRightY);
+        }
+
+        /// <summary>
         /// Zoom in to fit the graphics on the screen.
         /// </summary>
         public static void FitScreen()

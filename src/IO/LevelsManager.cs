@@ -19,7 +19,7 @@ namespace Dorriria.IO
         /// </summary>
         public static void RefreshLevelsManager()
         {
-            NETHook3.UpdateLevelsManager();
+            Module1.UpdateLevelsManager();
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Dorriria.IO
             // sides, which has no side effect here.
             if ((LevelNumber >= 1) & (LevelNumber <= 4294967295L))
             {
-                returnValue = NETHook3.is_level_visible(LevelNumber);
+                returnValue = Module1.is_level_visible(LevelNumber);
             }
             else
             {
@@ -173,6 +173,75 @@ namespace Dorriria.IO
             }
 
             return returnValue;
+        }
+
+        /// <summary>
+        /// Makes a level either visible or hidden within Dorriria.
+        /// </summary>
+        /// <param name="LevelNumber">Level number.</param>
+        /// <param name="Visible">Visible (true) or hidden (false) level display state.</param>
+        /// <returns>Returns True if the level display state was set.</returns>
+        public static bool SetLevelVisible(int LevelNumber, bool Visible)
+        {
+            return Module1.set_level_visible(LevelNumber, Visible);
+        }
+
+        /// <summary>
+        /// Returns the name of a level.
+        /// </summary>
+        /// <param name="LevelNumber">Level number.</param>
+        /// <returns>The level's name, empty when the level has none.</returns>
+        public static unsafe string GetLevelName(int LevelNumber)
+        {
+            char* LevelName = stackalloc char[256];
+
+            Module1.get_level_name(LevelNumber, LevelName, 256);
+            return new string(LevelName);
+        }
+
+        /// <summary>
+        /// Returns all active level numbers: the levels in use in the part.
+        /// </summary>
+        /// <returns>Returns an array of level numbers, in ascending order.</returns>
+        public static unsafe int[] GetActiveLevelNumbers()
+        {
+            // The first call, with no array, only counts the levels.
+            int[] LevelNumbers = new int[Module1.get_active_levels(null)];
+
+            fixed (int* Numbers = LevelNumbers)
+            {
+                Module1.get_active_levels(Numbers);
+            }
+            return LevelNumbers;
+        }
+
+        /// <summary>
+        /// Returns the numbers of all active levels with a specified name.
+        /// </summary>
+        /// <param name="LevelName">The name of the levels to find.</param>
+        /// <returns>Returns an array of level numbers, empty when no level has the name.</returns>
+        public static int[] GetLevelNumbersByName(string LevelName)
+        {
+            System.Collections.Generic.List<int> LevelNumbers = new System.Collections.Generic.List<int>();
+
+            foreach (int LevelNumber in GetActiveLevelNumbers())
+            {
+                if (GetLevelName(LevelNumber) == LevelName)
+                {
+                    LevelNumbers.Add(LevelNumber);
+                }
+            }
+            return LevelNumbers.ToArray();
+        }
+
+        /// <summary>
+        /// Deletes a level.
+        /// </summary>
+        /// <param name="LevelNumber">Level number.</param>
+        /// <returns>Returns True if the level was deleted.</returns>
+        public static bool DeleteLevel(int LevelNumber)
+        {
+            return Module1.delete_level(LevelNumber);
         }
     }
 }

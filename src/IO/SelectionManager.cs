@@ -101,6 +101,32 @@ namespace Dorriria.IO
         }
 
         /// <summary>
+        /// Asks the user to pick a point, with the prompt shown in the prompt area.
+        /// </summary>
+        /// <param name="values">Further values of the pick; they are left as they are here.</param>
+        /// <returns>True if a point was selected, false if the pick was cancelled, which leaves
+        /// every ref argument as it was.</returns>
+        public static unsafe bool AskForPoint(string PromptText, [MarshalAs(UnmanagedType.U1)] bool allowCreatePoint, [MarshalAs(UnmanagedType.U1)] bool allowSolid, ref Database.Geometry geometry, ref Types.PointMask pointType, ref Math.Point3D point, ref double[] values)
+        {
+            bool flag;
+            Point3D2 NativePoint;
+            int EntityID = 0;
+            int PointType = 0;
+            char* NativePrompt = ConversionUtil.ToChar(PromptText);
+
+            flag = MCAMAPI.ask_point(NativePrompt, allowCreatePoint, allowSolid, &NativePoint, &EntityID, &PointType);
+            ConversionUtil.FreeChar(NativePrompt);
+            if (flag)
+            {
+                point = new Math.Point3D(&NativePoint);
+                pointType = (Types.PointMask)PointType;
+                // An ID of 0, a pick in space, gives no geometry.
+                geometry = Typecaster.GeometryCaster(new IntPtr(EntityID), false);
+            }
+            return flag;
+        }
+
+        /// <summary>
         /// This routine <a href="#selectall">selects</a> all entities visible
         /// from entsel, based upon the settings of the parameters used by 
         /// entsel.  Note that entsel will deselect any currently selected 

@@ -72,6 +72,7 @@ public static unsafe partial class HostPart
         Entities.Clear();
         NodeLists.Clear();
         Views.Clear();
+        NewLevels();
         double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);
         Point3D2[][] rows =
         {
@@ -169,6 +170,7 @@ public static unsafe partial class HostPart
         {
             text.AppendLine("  entity " + id + ": " + Describe(Entities.Find(id)));
         }
+        text.Append(DescribeLevels());
         foreach (int number in Views.Ids)
         {
             view_ent* view = Views.Find(number);

@@ -1,4 +1,3 @@
-using Cnc.Dorriria.Api.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
