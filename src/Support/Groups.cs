@@ -77,7 +77,7 @@ namespace Dorriria.Support
 
                 // new string copies the native characters into managed memory, so the returned
                 // path does not depend on the native buffer afterwards.
-                directory = new string(NETHook3.kad((NodeSource*)NETHook3.NCPrefix(CurOpNode)));
+                directory = new string(Module1.kad((NodeSource*)Module1.NCPrefix(CurOpNode)));
             }
             else
             {
