@@ -260,7 +260,8 @@ namespace Dorriria.Database
 
         /// <summary>
         /// Maps the points of an entity record. An arc keeps its view: its new center and angles
-        /// are taken from its mapped center and end points, the ends swapping when Mirrored.
+        /// are taken from its mapped center and end points, the ends swapping when Mirrored. A
+        /// solid's axes turn as directions.
         /// </summary>
         internal virtual unsafe void TransformEntity(ent* Ent, Func<Point3D, Point3D> Map, bool Mirrored)
         {
@@ -294,6 +295,14 @@ namespace Dorriria.Database
                     Map(new Point3D(&Node)).ConvertDorriria(&Nodes[Index]);
                 }
                 Ent->nodes = Module1.store_nodes(Nodes, Count);
+            }
+            else if ((Ent->kind >= ent_kind.BLOCK) && (Ent->kind <= ent_kind.TORUS))
+            {
+                Point3D Origin = Map(new Point3D(0.0, 0.0, 0.0));
+
+                VectorManager.Normalize(VectorManager.Subtract(Map(new Point3D(&Ent->x_axis)), Origin)).ConvertDorriria(&Ent->x_axis);
+                VectorManager.Normalize(VectorManager.Subtract(Map(new Point3D(&Ent->y_axis)), Origin)).ConvertDorriria(&Ent->y_axis);
+                VectorManager.Normalize(VectorManager.Subtract(Map(new Point3D(&Ent->z_axis)), Origin)).ConvertDorriria(&Ent->z_axis);
             }
         }
 

@@ -35,6 +35,44 @@ namespace Dorriria.Database
 			this.Name = "";
 		}
 
+		/// <summary>
+		/// Wraps the stored solid with the ID.
+		/// </summary>
+		internal SolidGeometry(int ID)
+			: base(ID)
+		{
+		}
+
+		/// <summary>
+		/// Writes the frame and the name, cut to fit the record, into Ent.
+		/// </summary>
+		internal override unsafe bool Commit(ent* Ent)
+		{
+			string Text = (this.mName == null) ? "" : this.mName;
+			int Length = System.Math.Min(Text.Length, 40);
+
+			this.mBasePoint.ConvertDorriria(&Ent->p1);
+			this.mXAxisVector.ConvertDorriria(&Ent->x_axis);
+			this.mYAxisVector.ConvertDorriria(&Ent->y_axis);
+			this.mZAxisVector.ConvertDorriria(&Ent->z_axis);
+			for (int Index = 0; Index < Length; Index++)
+			{
+				Ent->name[Index] = Text[Index];
+			}
+			Ent->name[Length] = '\0';
+			return base.Commit(Ent);
+		}
+
+		internal override unsafe void LoadDefaults(ent* Ent)
+		{
+			base.LoadDefaults(Ent);
+			this.mBasePoint = new Math.Point3D(&Ent->p1);
+			this.mXAxisVector = new Math.Point3D(&Ent->x_axis);
+			this.mYAxisVector = new Math.Point3D(&Ent->y_axis);
+			this.mZAxisVector = new Math.Point3D(&Ent->z_axis);
+			this.mName = new string(Ent->name);
+		}
+
         /// <summary>
         /// Indicates the point on the entity where the local coordinate 
         /// system of the entity is located.
@@ -162,6 +200,86 @@ namespace Dorriria.Database
         internal SurfaceGeometry(int ID)
             : base(ID)
         { 
+        }
+
+
+        /// <summary>
+        /// The stored entity with the ID that a surface is made from, or null.
+        /// </summary>
+        internal static Geometry MadeFrom(int ID)
+        {
+            return Typecaster.GeometryCaster(new IntPtr(ID), false);
+        }
+
+
+        internal static int MadeFromID(Geometry MadeFrom)
+        {
+            return (MadeFrom == null) ? 0 : MadeFrom.GetEntityID();
+        }
+
+
+        /// <summary>
+        /// Writes the values common to surfaces into Ent, the flags a bit each.
+        /// </summary>
+        internal override unsafe bool Commit(ent* Ent)
+        {
+            Ent->density = mDensity;
+            Ent->shaded = mShaded;
+            Ent->surface_flags = (mIsUClosed ? 1 : 0) | (mIsVClosed ? 2 : 0) | (mIsNormalReversed ? 4 : 0)
+                | (mIsMovingAlongV ? 8 : 0) | (mIsMovingLowToHighInU ? 16 : 0) | (mIsMovingLowToHighInV ? 32 : 0)
+                | (mIsReady ? 64 : 0) | (mIsBad ? 128 : 0) | (mIsBadLowU ? 256 : 0) | (mIsBadHighU ? 512 : 0)
+                | (mIsBadLowV ? 1024 : 0) | (mIsBadHighV ? 2048 : 0);
+            Ent->min_u = mMinU;
+            Ent->max_u = mMaxU;
+            Ent->min_v = mMinV;
+            Ent->max_v = mMaxV;
+            new Math.Point3D(mMinX, mMinY, mMinZ).ConvertDorriria(&Ent->box_min);
+            new Math.Point3D(mMaxX, mMaxY, mMaxZ).ConvertDorriria(&Ent->box_max);
+            Ent->radius = mRadius;
+            Ent->curvature_u = mMaxCurvatureU;
+            Ent->curvature_v = mMaxCurvatureV;
+            Ent->curvature_high = mMaxCurvatureHigh;
+            Ent->curvature_low = mMaxCurvatureLow;
+            Ent->check_surface_info = mCheckSurfaceInfo;
+            mCenter.ConvertDorriria(&Ent->center);
+            return base.Commit(Ent);
+        }
+
+
+        internal override unsafe void LoadDefaults(ent* Ent)
+        {
+            base.LoadDefaults(Ent);
+            mDensity = Ent->density;
+            mShaded = Ent->shaded;
+            mIsUClosed = (Ent->surface_flags & 1) != 0;
+            mIsVClosed = (Ent->surface_flags & 2) != 0;
+            mIsNormalReversed = (Ent->surface_flags & 4) != 0;
+            mIsMovingAlongV = (Ent->surface_flags & 8) != 0;
+            mIsMovingLowToHighInU = (Ent->surface_flags & 16) != 0;
+            mIsMovingLowToHighInV = (Ent->surface_flags & 32) != 0;
+            mIsReady = (Ent->surface_flags & 64) != 0;
+            mIsBad = (Ent->surface_flags & 128) != 0;
+            mIsBadLowU = (Ent->surface_flags & 256) != 0;
+            mIsBadHighU = (Ent->surface_flags & 512) != 0;
+            mIsBadLowV = (Ent->surface_flags & 1024) != 0;
+            mIsBadHighV = (Ent->surface_flags & 2048) != 0;
+            mMinU = Ent->min_u;
+            mMaxU = Ent->max_u;
+            mMinV = Ent->min_v;
+            mMaxV = Ent->max_v;
+            mMinX = Ent->box_min.x;
+            mMinY = Ent->box_min.y;
+            mMinZ = Ent->box_min.z;
+            mMaxX = Ent->box_max.x;
+            mMaxY = Ent->box_max.y;
+            mMaxZ = Ent->box_max.z;
+            mRadius = Ent->radius;
+            mMaxCurvatureU = Ent->curvature_u;
+            mMaxCurvatureV = Ent->curvature_v;
+            mMaxCurvatureHigh = Ent->curvature_high;
+            mMaxCurvatureLow = Ent->curvature_low;
+            mCheckSurfaceInfo = Ent->check_surface_info;
+            mCenter = new Math.Point3D(&Ent->center);
         }
 
 

@@ -1,23 +1,21 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Dorriria.BaseTypes;
 using Dorriria.Database;
-using Dorriria.Database.Internal;
 using Dorriria.GeometryUtility.Types;
 using Dorriria.Math;
 using Dorriria.Support;
-using Dorriria.Support.Collections;
 
 namespace Dorriria.Mesh
 {
 	public sealed class MeshGeometry : Geometry
 	{
 		internal MeshGeometry(int ID)
+			: base(ID)
 		{
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal sealed override unsafe bool Commit(NativeEntity* Ent)
+		internal sealed override unsafe bool Commit(ent* Ent)
 		{
 			if (!m_Valid || !GetEntity(Ent))
 			{
@@ -26,7 +24,7 @@ namespace Dorriria.Mesh
 			return base.Commit(Ent);
 		}
 
-		internal sealed override unsafe void LoadDefaults(NativeEntity* Ent)
+		internal sealed override unsafe void LoadDefaults(ent* Ent)
 		{
 			base.LoadDefaults(Ent);
 		}

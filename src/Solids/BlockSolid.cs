@@ -45,5 +45,22 @@ namespace Dorriria.Solids
       // The base runs last, after this type's values are set.
       base.LoadDefaults();
     }
+
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.BLOCK;
+      Ent->x_width = XWidth;
+      Ent->y_width = YWidth;
+      Ent->z_width = ZWidth;
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      XWidth = Ent->x_width;
+      YWidth = Ent->y_width;
+      ZWidth = Ent->z_width;
+    }
   }
 }

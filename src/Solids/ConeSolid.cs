@@ -54,6 +54,27 @@ namespace Dorriria.Solids
       base.LoadDefaults();
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.CONE;
+      Ent->radius = BaseRadius;
+      Ent->top_radius = TopRadius;
+      Ent->height = Height;
+      Ent->start_angle = StartAngle;
+      Ent->end_angle = EndAngle;
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      BaseRadius = Ent->radius;
+      TopRadius = Ent->top_radius;
+      Height = Ent->height;
+      StartAngle = Ent->start_angle;
+      EndAngle = Ent->end_angle;
+    }
+
     /// <value>
     /// Base Radius of the cone
     /// </value>

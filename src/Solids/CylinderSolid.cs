@@ -51,6 +51,25 @@ namespace Dorriria.Solids
       base.LoadDefaults();
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.CYLINDER;
+      Ent->radius = Radius;
+      Ent->height = Height;
+      Ent->start_angle = StartAngle;
+      Ent->end_angle = EndAngle;
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      Radius = Ent->radius;
+      Height = Ent->height;
+      StartAngle = Ent->start_angle;
+      EndAngle = Ent->end_angle;
+    }
+
     /// <value>
     /// Cylinder's Radius
     /// </value>

@@ -48,6 +48,23 @@ namespace Dorriria.Solids
       base.LoadDefaults();
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.SPHERE;
+      Ent->radius = Radius;
+      Ent->start_angle = StartAngle;
+      Ent->end_angle = EndAngle;
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      Radius = Ent->radius;
+      StartAngle = Ent->start_angle;
+      EndAngle = Ent->end_angle;
+    }
+
     /// <value>
     /// Radius of the sphere
     /// </value>

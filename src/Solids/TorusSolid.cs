@@ -51,6 +51,25 @@ namespace Dorriria.Solids
       base.LoadDefaults();
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.TORUS;
+      Ent->radius = MajorRadius;
+      Ent->minor_radius = MinorRadius;
+      Ent->start_angle = StartAngle;
+      Ent->end_angle = EndAngle;
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      MajorRadius = Ent->radius;
+      MinorRadius = Ent->minor_radius;
+      StartAngle = Ent->start_angle;
+      EndAngle = Ent->end_angle;
+    }
+
     /// <value>
     /// Major Radius of the torus
     /// </value>

@@ -3,6 +3,9 @@ using Dorriria.App.Exceptions;
 using Dorriria.BasicGeometry;
 using Dorriria.Curves;
 using Dorriria.Database;
+using Dorriria.Mesh;
+using Dorriria.Solids;
+using Dorriria.Surfaces;
 
 namespace Dorriria.Support
 {
@@ -46,6 +49,48 @@ namespace Dorriria.Support
                         break;
                     case ent_kind.NURBS:
                         geometry = new NURBSCurveGeometry(ID);
+                        break;
+                    case ent_kind.BLOCK:
+                        geometry = new BlockSolid(ID);
+                        break;
+                    case ent_kind.CONE:
+                        geometry = new ConeSolid(ID);
+                        break;
+                    case ent_kind.CYLINDER:
+                        geometry = new CylinderSolid(ID);
+                        break;
+                    case ent_kind.SPHERE:
+                        geometry = new SphereSolid(ID);
+                        break;
+                    case ent_kind.TORUS:
+                        geometry = new TorusSolid(ID);
+                        break;
+                    case ent_kind.DRAFT_SURFACE:
+                        geometry = new DraftSurface(ID);
+                        break;
+                    case ent_kind.FILLET_SURFACE:
+                        geometry = new FilletSurface(ID);
+                        break;
+                    case ent_kind.OFFSET_SURFACE:
+                        geometry = new OffsetSurface(ID);
+                        break;
+                    case ent_kind.REVOLVED_SURFACE:
+                        geometry = new RevolvedSurface(ID);
+                        break;
+                    case ent_kind.LOFTED_SURFACE:
+                        geometry = new LoftedSurface(ID);
+                        break;
+                    case ent_kind.NURBS_SURFACE:
+                        geometry = new NURBSSurface(ID);
+                        break;
+                    case ent_kind.TRIMMED_SURFACE:
+                        geometry = new TrimmedSurface(ID);
+                        break;
+                    case ent_kind.POLYNOMIAL_SURFACE:
+                        geometry = new PiecewisePolynomialSurface(ID);
+                        break;
+                    case ent_kind.MESH:
+                        geometry = new MeshGeometry(ID);
                         break;
                 }
             }

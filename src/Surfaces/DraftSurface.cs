@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
-using Dorriria.BaseTypes;
 using Dorriria.Database;
-using Dorriria.Database.Internal;
 using Dorriria.GeometryUtility;
 using Dorriria.Math;
 using Dorriria.Support;
@@ -59,6 +57,23 @@ namespace Dorriria.Surfaces
 		internal DraftSurface(int ID)
 			: base(ID)
 		{
+		}
+
+		internal sealed override unsafe bool Commit(ent* Ent)
+		{
+			Ent->kind = ent_kind.DRAFT_SURFACE;
+			lzk.ConvertDorriria(&Ent->direction);
+			Ent->value = lzl;
+			Ent->geometry1 = MadeFromID(lzm);
+			return base.Commit(Ent);
+		}
+
+		internal sealed override unsafe void LoadDefaults(ent* Ent)
+		{
+			base.LoadDefaults(Ent);
+			lzk = new Point3D(&Ent->direction);
+			lzl = Ent->value;
+			lzm = MadeFrom(Ent->geometry1);
 		}
 	}
 }

@@ -27,6 +27,23 @@ namespace Dorriria.Surfaces
     {
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.FILLET_SURFACE;
+      Ent->geometry1 = MadeFromID(m_Center);
+      Ent->geometry2 = MadeFromID(m_Tangency1);
+      Ent->geometry3 = MadeFromID(m_Tangency2);
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      m_Center = MadeFrom(Ent->geometry1);
+      m_Tangency1 = MadeFrom(Ent->geometry2);
+      m_Tangency2 = MadeFrom(Ent->geometry3);
+    }
+
     /// <summary>
     ///  The Fillet center curve.
     /// </summary>

@@ -28,6 +28,23 @@ namespace Dorriria.Surfaces
     {
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.OFFSET_SURFACE;
+      m_NormalDirection.ConvertDorriria(&Ent->direction);
+      Ent->value = m_DistanceOffset;
+      Ent->geometry1 = MadeFromID(m_BaseSurface);
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      m_NormalDirection = new Point3D(&Ent->direction);
+      m_DistanceOffset = Ent->value;
+      m_BaseSurface = MadeFrom(Ent->geometry1);
+    }
+
     /// <summary>
     ///  The Offset normal direction.
     /// </summary>

@@ -31,6 +31,29 @@ namespace Dorriria.Surfaces
     {
     }
 
+    internal sealed override unsafe bool Commit(ent* Ent)
+    {
+      Ent->kind = ent_kind.REVOLVED_SURFACE;
+      m_Vector.ConvertDorriria(&Ent->direction);
+      m_Origin.ConvertDorriria(&Ent->origin);
+      Ent->start_angle = m_StartAngle;
+      Ent->end_angle = m_EndAngle;
+      Ent->geometry1 = MadeFromID(m_Axis);
+      Ent->geometry2 = MadeFromID(m_BaseCurve);
+      return base.Commit(Ent);
+    }
+
+    internal sealed override unsafe void LoadDefaults(ent* Ent)
+    {
+      base.LoadDefaults(Ent);
+      m_Vector = new Point3D(&Ent->direction);
+      m_Origin = new Point3D(&Ent->origin);
+      m_StartAngle = Ent->start_angle;
+      m_EndAngle = Ent->end_angle;
+      m_Axis = MadeFrom(Ent->geometry1);
+      m_BaseCurve = MadeFrom(Ent->geometry2);
+    }
+
     /// <summary>
     ///  The Revolution Axis line.
     /// </summary>

@@ -155,6 +155,23 @@ public static unsafe partial class HostPart
                     text += " " + Format(node);
                 }
                 break;
+            case ent_kind.BLOCK:
+            case ent_kind.CONE:
+            case ent_kind.CYLINDER:
+            case ent_kind.SPHERE:
+            case ent_kind.TORUS:
+                text += DescribeSolid(e);
+                break;
+            case ent_kind.DRAFT_SURFACE:
+            case ent_kind.FILLET_SURFACE:
+            case ent_kind.OFFSET_SURFACE:
+            case ent_kind.REVOLVED_SURFACE:
+            case ent_kind.LOFTED_SURFACE:
+            case ent_kind.NURBS_SURFACE:
+            case ent_kind.TRIMMED_SURFACE:
+            case ent_kind.POLYNOMIAL_SURFACE:
+                text += DescribeSurface(e);
+                break;
         }
         return text + " colour " + e->color + " level " + e->level + (e->selected != 0 ? " selected" : "") + (e->blanked != 0 ? " blanked" : "");
     }

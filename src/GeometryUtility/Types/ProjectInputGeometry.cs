@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Dorriria.BasicGeometry;
 using Dorriria.Database;
+using Dorriria.Mesh;
 
 namespace Dorriria.GeometryUtility.Types
 {
