@@ -1,6 +1,5 @@
 namespace Dorriria.Database
 {
-    using Dorriria.Database.Internal;
     using Dorriria.Database.Types;
     using Dorriria.IO;
     using Dorriria.IO.Types;

@@ -1,4 +1,3 @@
-using System.Windows.Markup;
 using Dorriria.App;
 using Dorriria.Support;
 

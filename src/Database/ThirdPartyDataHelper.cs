@@ -1,7 +1,5 @@
 using Dorriria.App;
-using Dorriria.Routers;
 using Dorriria.Support;
-using Dorriria.Support.Collections;
 
 namespace Dorriria.Database
 {

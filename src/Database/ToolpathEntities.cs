@@ -1,10 +1,7 @@
 using System.Runtime.CompilerServices;
-using Dorriria.BaseTypes;
-using Dorriria.Database.Internal;
 using Dorriria.Database.Types;
 using Dorriria.GeometryUtility;
 using Dorriria.Support;
-using Dorriria.Support.Collections;
 
 namespace Dorriria.Database
 {

@@ -53,6 +53,26 @@ namespace Dorriria.Support
             bool result = ExternalAppsManager.RunFTCommand("Dorriria", CommandString);
             return result;
         }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool PostFTCommand(string application, string command)
+        {
+            System.Char* nativeApplication = ConversionUtil.ToChar(application);
+            System.Char* nativeCommand = ConversionUtil.ToChar(command);
+            bool result = Module1.PostFTCommand(nativeApplication, nativeCommand);
+            ConversionUtil.FreeChar(nativeCommand);
+            ConversionUtil.FreeChar(nativeApplication);
+            return result;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool RunFTCommand(string application, string command)
+        {
+            System.Char* nativeApplication = ConversionUtil.ToChar(application);
+            System.Char* nativeCommand = ConversionUtil.ToChar(command);
+            bool result = Module1.RunFTCommand(nativeApplication, nativeCommand);
+            ConversionUtil.FreeChar(nativeCommand);
+            ConversionUtil.FreeChar(nativeApplication);
+            return result;
+        }
         #endregion
     }
 }

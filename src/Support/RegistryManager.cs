@@ -30,7 +30,7 @@ namespace Dorriria.Support
             localMachine = null;
             // Default used when any key on the path is missing, so the method never returns null
             // from an absent key.
-            String dorririaVersion = ResourceStrings.ApplicationStrings.GetString("RegistryError1");
+            String dorririaVersion = Dorriria.NETHook.ResourceStrings.ApplicationStrings.GetString("RegistryError1");
 
             subKey2 = Registry.LocalMachine;
             if (subKey2 != null)

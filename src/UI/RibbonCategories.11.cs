@@ -1,4 +1,3 @@
-using Dorriria.Base;
 
 namespace Dorriria.UI
 {

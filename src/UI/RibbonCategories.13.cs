@@ -1,21 +1,13 @@
 using Dorriria.App;
-using Dorriria.App.Types;
-using Dorriria.Geometry;
 using Dorriria.Database;
 using Dorriria.Database.Types;
 using Dorriria.Support;
 using Dorriria.BasicGeometry;
-using Dorriria.CADCAM;
 using Dorriria.Curves;
 using Dorriria.IO;
 using Dorriria.IO.Types;
-using Dorriria.MaterialLib_NET.IO;
-using Dorriria.MathUtility;
 using Dorriria.Operations;
 using Dorriria.Operations.Types;
-using Dorriria.Postprocessor_NET;
-using Dorriria.Surfaces;
-using Dorriria.Surfaces.Types;
 using Dorriria.UI;
 
 namespace Dorriria.UI

@@ -1,6 +1,3 @@
-using Dorriria.Ribbon;
-using static Dorriria.Ribbon.ToolTabRibbon;
-
 namespace Dorriria.UI
 {
 	public partial class RibbonCategories

@@ -3,10 +3,6 @@ namespace Dorriria.UI
     using System.Drawing;
     using System.Windows.Forms;
 
-    using ModelessDialogTabHandler;
-
-    using Dorriria.UI.RibbonTabs;
-
     public partial class RibbonCategories
     {
         #region MeshSelectionToolsTab

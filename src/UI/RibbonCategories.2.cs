@@ -1,4 +1,3 @@
-using Dorriria.IO.Toolpaths;
 
 namespace Dorriria.UI
 {

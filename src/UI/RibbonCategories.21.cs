@@ -1,4 +1,3 @@
-using Dorriria.App.UI;
 
 namespace Dorriria.UI
 {

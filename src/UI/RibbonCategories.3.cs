@@ -1,4 +1,3 @@
-using uiModelessTabHandler;
 
 namespace Dorriria.UI
 {

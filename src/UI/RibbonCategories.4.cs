@@ -1,8 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Media;
-using System.Windows.Markup;
-using System.Windows.Controls;
 
 namespace Dorriria.UI
 {

@@ -1,4 +1,3 @@
-using Dorriria.Controller;
 using Dorriria.IO;
 using Dorriria.Support;
 using Dorriria.UI;

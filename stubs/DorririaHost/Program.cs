@@ -4,6 +4,7 @@
 using System;
 using Dorriria.App.Types;
 using Dorriria.NETHook3;
+using Microsoft.Win32;
 
 internal static class Program
 {
@@ -18,6 +19,11 @@ internal static class Program
             return 2;
         }
         HostInput.Source = Console.In;
+        // As an installed Dorriria has, the host's version stands where RegistryManager reads it.
+        using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\CNC Software"))
+        {
+            key.SetValue("LastInstalledVersion", DorririaVersion.ToString());
+        }
 
         if (!InternalDotNetMethods.LoadNetHook(args[0], DorririaVersion))
         {
@@ -26,10 +32,12 @@ internal static class Program
         }
         Console.WriteLine("NetHook loaded: " + args[0]);
         Console.WriteLine("Run: " + InternalDotNetMethods.Run(0));
+        HostCommands.TakePosted();
         for (int i = 1; i < args.Length; i++)
         {
             MCamEvent Event = (MCamEvent)Enum.Parse(typeof(MCamEvent), args[i]);
             Console.WriteLine("Notify " + Event + ": " + InternalDotNetMethods.Notify(Event));
+            HostCommands.TakePosted();
         }
         Console.WriteLine("Close: " + InternalDotNetMethods.Close(0));
         Console.Write(HostPart.Describe());

@@ -99,6 +99,7 @@ public static unsafe partial class HostPart
         {
             Planes->view_of[type] = 1;
         }
+        SupportExtNative.New();
     }
 
     private static Point3D2 P(double x, double y, double z)

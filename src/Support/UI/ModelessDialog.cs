@@ -39,5 +39,21 @@ namespace Dorriria.Support.UI
 
       return result;
     }
+    private static bool PostDialogResult(DialogResult result)
+    {
+      // The NetHook's form opened last takes the result, which its caller reads, and closes;
+      // false when none is open.
+      for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+      {
+        ModelessDialog dialog = Application.OpenForms[i] as ModelessDialog;
+        if (dialog != null)
+        {
+          dialog.DialogResult = result;
+          dialog.Close();
+          return true;
+        }
+      }
+      return false;
+    }
   }
 }
