@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using ModelessDialogTabHandler;
-using Dorriria.App.Types;
 using Dorriria.Support;
 using Dorriria.Math;
 
@@ -167,6 +164,108 @@ namespace Dorriria.IO
 					result = ".emcam";
 				}
 				return result;
+			}
+		}
+
+		/// <summary>
+		/// The host starts an empty part, asking first whether to save the current one when told to
+		/// prompt; Silent keeps it from showing what it did.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool New([MarshalAs(UnmanagedType.U1)] bool PromptUserToSaveCurrentFile, [MarshalAs(UnmanagedType.U1)] bool Silent)
+		{
+			bool result = Module1.FileNew(PromptUserToSaveCurrentFile, Silent);
+			return result;
+		}
+
+		/// <summary>
+		/// Opens the part file in place of the current part, or merges it into the current part.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static unsafe bool Open([MarshalAs(UnmanagedType.U1)] bool PromptUserToSaveCurrentFile, string FilePath, [MarshalAs(UnmanagedType.U1)] bool MergeWithCurrent, [MarshalAs(UnmanagedType.U1)] bool Silent)
+		{
+			char* ptr = ConversionUtil.ToChar(FilePath);
+			bool result = Module1.FileOpen(ptr, PromptUserToSaveCurrentFile, MergeWithCurrent, Silent);
+			ConversionUtil.FreeChar(ptr);
+			return result;
+		}
+
+		/// <summary>
+		/// Opens the part file that the user picks; returns its path, or null when the user cancels
+		/// or the file is not opened.
+		/// </summary>
+		public static unsafe string Open([MarshalAs(UnmanagedType.U1)] bool PromptUserToSaveCurrentFile)
+		{
+			string result = null;
+			char* ptr = stackalloc char[260];
+			if (Module1.GetPartFileName(ptr, 260) && Open(PromptUserToSaveCurrentFile, new string(ptr), false, false))
+			{
+				result = new string(ptr);
+			}
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static unsafe bool SaveToBitmap(string FilePath, [MarshalAs(UnmanagedType.U1)] bool Color)
+		{
+			char* ptr = ConversionUtil.ToChar(FilePath);
+			bool result = Module1.SaveScreenToBitmap(ptr, Color, false, false);
+			ConversionUtil.FreeChar(ptr);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static unsafe bool SaveGraphicScreenToBitmap(string FilePath, [MarshalAs(UnmanagedType.U1)] bool Color, [MarshalAs(UnmanagedType.U1)] bool WhiteBackground, [MarshalAs(UnmanagedType.U1)] bool HighResolution)
+		{
+			char* ptr = ConversionUtil.ToChar(FilePath);
+			bool result = Module1.SaveScreenToBitmap(ptr, Color, WhiteBackground, HighResolution);
+			ConversionUtil.FreeChar(ptr);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static unsafe bool SaveAs(string FilePath, [MarshalAs(UnmanagedType.U1)] bool SaveWithThumbnailImage)
+		{
+			char* ptr = ConversionUtil.ToChar(FilePath);
+			bool result = Module1.FileSaveAs(ptr, SaveWithThumbnailImage);
+			ConversionUtil.FreeChar(ptr);
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public static bool Save([MarshalAs(UnmanagedType.U1)] bool SaveWithThumbnailImage)
+		{
+			bool result = Module1.FileSave(SaveWithThumbnailImage);
+			return result;
+		}
+
+		/// <summary>
+		/// The recent files list, the most recent first.
+		/// </summary>
+		public static unsafe List<string> GetRecentFilesList()
+		{
+			List<string> strings = new List<string>();
+			char* ptr = stackalloc char[260];
+			int count = Module1.GetMRUFileCount();
+			for (int i = 0; i < count; i++)
+			{
+				Module1.GetMRUFile(i, ptr, 260);
+				strings.Add(new string(ptr));
+			}
+			return strings;
+		}
+
+		/// <summary>
+		/// Adds the paths to the top of the recent files list in their order: the host puts each path
+		/// it is given first, so the last is given first.
+		/// </summary>
+		public static unsafe void RecentFilesListAdd(List<string> strings)
+		{
+			for (int i = strings.Count - 1; i >= 0; i--)
+			{
+				char* ptr = ConversionUtil.ToChar(strings[i]);
+				Module1.AddFileToMRU(ptr);
+				ConversionUtil.FreeChar(ptr);
 			}
 		}
 	}

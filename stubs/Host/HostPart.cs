@@ -20,6 +20,12 @@ internal unsafe struct HostSettings
     public short gradient_direction;
     public byte constr_view_is_3d;
     public fixed byte colors[11];
+    public int prod_enable_bits;
+    public ProductLevel router_level;
+    public ProductLevel mill_level;
+    public ProductLevel lathe_level;
+    public ProductLevel mt_level;
+    public ProductLevel wire_level;
 }
 
 public static unsafe partial class HostPart
@@ -63,6 +69,8 @@ public static unsafe partial class HostPart
         {
             settings->colors[slot] = colors[slot];
         }
+        settings->prod_enable_bits = 8;
+        settings->mill_level = ProductLevel.PRODUCT_LEVEL_3;
         return settings;
     }
 
@@ -74,6 +82,7 @@ public static unsafe partial class HostPart
         Views.Clear();
         Tools.Clear();
         NewLevels();
+        NewFile();
         double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);
         Point3D2[][] rows =
         {

@@ -36,6 +36,7 @@ namespace NETHook3_0.Tests
             }
             finally
             {
+                SettingsManager.MainLevel = 1;
                 SettingsManager.Metric = false;
                 SettingsManager.SystemTolerance = 0.00005;
             }
