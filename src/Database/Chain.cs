@@ -36,6 +36,47 @@ namespace Dorriria.Database
         internal unsafe CHAIN* Data;
 
         /// <summary>
+        /// Wraps a chain record of the host and keeps what is read from it.
+        /// </summary>
+        internal unsafe Chain(CHAIN* ChainData)
+        {
+            Data = ChainData;
+            m_Area = Data->area;
+            m_Flat = Data->flat != 0;
+            m_Depth = Data->depth;
+            m_Perimeter = Data->perimeter;
+            m_View = Data->view;
+            m_ContainsSplines = Data->splines != 0;
+            m_FirstEntityId = Data->first_ent;
+            SavedDirection = GetDirection();
+        }
+
+        /// <summary>
+        /// The direction of the chain as the host's record holds it now.
+        /// </summary>
+        internal unsafe ChainDirectionType GetDirection()
+        {
+            ChainDirectionType GetDirection;
+            if (Data->direction > 0)
+            {
+                GetDirection = ChainDirectionType.CounterClockwise;
+            }
+            else
+            {
+                if (Data->direction < 0)
+                {
+                    GetDirection = ChainDirectionType.Clockwise;
+                }
+                else
+                {
+                    GetDirection = ChainDirectionType.Undefined;
+                }
+            }
+
+            return GetDirection;
+        }
+
+        /// <summary>
         /// @~english <para>Offsets the chain in 2D using the current
         /// main color and level for the new geometry.</para>
         /// </summary>
@@ -44,6 +85,24 @@ namespace Dorriria.Database
             // Forwards to the full overload with the main color and level as they are at call
             // time. New geometry takes whatever is current then.
             Chain NewChain = OffsetChain2D(Side, Radius, CornerRoll, Depth, IncrementalDepth, Tolerance, InfiniteLookAhead, Module1.main_color, Module1.main_level);
+
+            return NewChain;
+        }
+
+        /// <summary>
+        /// @~english <para>Offsets the chain in 2D, a chain of lines and arcs, with the new
+        /// geometry at the color and level given.</para>
+        /// @return The chain of the new geometry, or null if the chain cannot be offset.
+        /// </summary>
+        public unsafe Chain OffsetChain2D(OffsetSideType Side, double Radius, OffsetRollCornerType CornerRoll, double Depth, [MarshalAs(UnmanagedType.U1)] bool IncrementalDepth, double Tolerance, [MarshalAs(UnmanagedType.U1)] bool InfiniteLookAhead, int color, int level)
+        {
+            CHAIN* NewData = null;
+            Chain NewChain = null;
+
+            if (Module1.offset_chain(Data, (short)Side, Radius, (short)CornerRoll, Depth, IncrementalDepth, Tolerance, InfiniteLookAhead, color, level, &NewData))
+            {
+                NewChain = new Chain(NewData);
+            }
 
             return NewChain;
         }

@@ -216,6 +216,7 @@ namespace Dorriria.Database
             return ChainGeometry;
         }
 
+#if OPERATION
         /// <summary>
         /// <para>Allows the user to interactively select a chain set
         /// using the existing chains appended to the Toolpath Operation
@@ -240,6 +241,7 @@ namespace Dorriria.Database
 
             return ReturnMe;
         }
+#endif
 
         /// @~english <para>Sorts an array of chains
         /// based on the sort type and the sort order.</para>
@@ -285,6 +287,7 @@ namespace Dorriria.Database
             return SortChains;
         }
 
+#if OPERATION
         /// <summary>
         /// <para>Indicates if all the chains are 2D (flat)</para>
         /// </summary>
@@ -301,6 +304,7 @@ namespace Dorriria.Database
 
             return ReturnMe;
         }
+#endif
 
         /// <summary>
         /// <para>Compares both chain arrays if they are the same or
@@ -469,6 +473,232 @@ namespace Dorriria.Database
             }
 
             IComparer ReturnMe = GetChainsComparer;
+
+            return ReturnMe;
+        }
+
+        /// <summary>
+        /// <para>Lets the user pick chains; only closed chains are kept when OnlyClosedChains is
+        /// set.</para>
+        /// @return The chains picked, or null if none was picked or the picking was cancelled.
+        /// </summary>
+        public static unsafe Chain[] GetMultipleChains(string Prompt, [MarshalAs(UnmanagedType.U1)] bool OnlyClosedChains)
+        {
+            CHAIN* Chains = null;
+            Chain[] ReturnMe = null;
+            char* NativePrompt = ConversionUtil.ToChar(Prompt);
+
+            if (Module1.get_chains(NativePrompt, OnlyClosedChains, &Chains) > 0)
+            {
+                ReturnMe = MakeChainArray(Chains);
+            }
+
+            ConversionUtil.FreeChar(NativePrompt);
+            return ReturnMe;
+        }
+
+        /// <summary>
+        /// <para>Chains all the shown geometry on the levels given (a level -1 is any level), only the
+        /// chains flat in View when a View is given, and turns each chain to ChainDirection unless
+        /// it is Undefined.</para>
+        /// @return The chains made, or null if no chain was made.
+        /// </summary>
+        public static unsafe Chain[] ChainAll([MarshalAs(UnmanagedType.U1)] bool OnlyClosedChains, [MarshalAs(UnmanagedType.U1)] bool OnlyZDepthZeroChains, MCView View, ChainDirectionType ChainDirection, int[] LevelID)
+        {
+            CHAIN* Chains = null;
+            short ViewNumber = 0;
+            int i;
+
+            if (View != null)
+            {
+                ViewNumber = View.ViewNumber;
+            }
+
+            fixed (int* Levels = LevelID)
+            {
+                Module1.chain_all(Levels, LevelID.Length, ViewNumber, OnlyClosedChains, OnlyZDepthZeroChains, &Chains);
+            }
+
+            Chain[] ReturnMe = MakeChainArray(Chains);
+            for (i = 0; ReturnMe != null && i < ReturnMe.Length; i += 1)
+            {
+                ReturnMe[i].Direction = ChainDirection;
+            }
+
+            return ReturnMe;
+        }
+
+        /// <summary>
+        /// <para>Chains the selected geometry; only closed chains are kept when
+        /// OnlyClosedChains is set.</para>
+        /// @return The chains made, or null if no chain was made.
+        /// </summary>
+        public static unsafe Chain[] ChainAllSelected([MarshalAs(UnmanagedType.U1)] bool OnlyClosedChains)
+        {
+            CHAIN* Chains = null;
+
+            Module1.chain_selected(OnlyClosedChains, &Chains);
+            Chain[] ReturnMe = MakeChainArray(Chains);
+
+            return ReturnMe;
+        }
+
+#if OPERATION
+        /// <summary>
+        /// <para>Works on the chains of an operation as Mode says: the user edits them in the
+        /// host's chain manager (DisplayDialog), they are read into Chains (GetOperationChains),
+        /// deleted (DeleteChains), or Chains are added to them (AddChains).</para>
+        /// @return True if it was done.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool ManageChains(Operation OperationToChain, ref Chain[] Chains, ChainManagerMode Mode, ChainTypes ChainType)
+        {
+            bool ReturnMe = false;
+            CHAIN* OpChains = null;
+            int OpID = OperationToChain.GetOperationID();
+
+            switch (Mode)
+            {
+                case ChainManagerMode.DisplayDialog:
+                    if (Module1.chain_manager_dlg(OpID, &OpChains))
+                    {
+                        Chains = MakeChainArray(OpChains);
+                        ReturnMe = true;
+                    }
+                    break;
+
+                case ChainManagerMode.GetOperationChains:
+                    ReturnMe = GetChainsInOperation(OperationToChain, ref Chains, ChainType);
+                    break;
+
+                case ChainManagerMode.DeleteChains:
+                    ReturnMe = Module1.delete_op_chains(OpID);
+                    break;
+
+                case ChainManagerMode.AddChains:
+                    // Chains are handed to the host as one list, so they are linked in their order.
+                    RelinkChains(ref Chains);
+                    ReturnMe = Module1.add_op_chains(OpID, Chains.Length == 0 ? null : Chains[0].Data);
+                    break;
+            }
+
+            return ReturnMe;
+        }
+
+        /// <summary>
+        /// <para>Reads the chains of an operation into Chains, which is left as it is when the
+        /// operation has none.</para>
+        /// @return False if the operation is not in the part.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool GetChainsInOperation(Operation OperationToChain, ref Chain[] Chains, ChainTypes ChainType)
+        {
+            CHAIN* OpChains = null;
+
+            int Count = Module1.get_op_chains(OperationToChain.GetOperationID(), &OpChains);
+            if (Count > 0)
+            {
+                Chains = MakeChainArray(OpChains);
+            }
+
+            return Count >= 0;
+        }
+#endif
+
+        /// <summary>
+        /// Releases the host's records of the chains; the array is set to null.
+        /// </summary>
+        internal static unsafe void FreeChainArray(ref Chain[] Chains)
+        {
+            int i;
+            for (i = 0; i < Chains.Length; i += 1)
+            {
+                Module1.free_chain(Chains[i].Data);
+                Chains[i].Data = null;
+            }
+
+            Chains = null;
+        }
+
+        /// <summary>
+        /// Links the host's records of the chains in the order of the array.
+        /// </summary>
+        internal static unsafe void RelinkChains(ref Chain[] Chains)
+        {
+            int i;
+            for (i = 0; i < Chains.Length; i += 1)
+            {
+                if (i + 1 < Chains.Length)
+                {
+                    Chains[i].Data->next = Chains[i + 1].Data;
+                }
+                else
+                {
+                    Chains[i].Data->next = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// <para>Indicates if all the chains are 2D (flat)</para>
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal static bool IsChainArray2D(Chain[] Chains)
+        {
+            int i;
+            for (i = 0; i < Chains.Length; i += 1)
+            {
+                if (!Chains[i].IsFlat)
+                {
+                    return false;
+                }
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Two chains are equal when they run along the same curves in the same order and way.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        internal static unsafe bool ChainsAreEqual(CHAIN* Chain1, CHAIN* Chain2)
+        {
+            CHAIN_ENT* Curve1 = Chain1->start;
+            CHAIN_ENT* Curve2 = Chain2->start;
+
+            while (Curve1 != null && Curve2 != null)
+            {
+                if (Curve1->ent_idn != Curve2->ent_idn || Curve1->reversed != Curve2->reversed)
+                {
+                    return false;
+                }
+
+                Curve1 = Curve1->next;
+                Curve2 = Curve2->next;
+            }
+
+            return Curve1 == null && Curve2 == null;
+        }
+
+        /// <summary>
+        /// The chains of a list of the host's chain records, linked by next; null if there are
+        /// none.
+        /// </summary>
+        internal static unsafe Chain[] MakeChainArray(CHAIN* Chains)
+        {
+            ArrayList ChainList = new ArrayList();
+            CHAIN* Record;
+
+            for (Record = Chains; Record != null; Record = Record->next)
+            {
+                ChainList.Add(new Chain(Record));
+            }
+
+            Chain[] ReturnMe = null;
+            if (ChainList.Count > 0)
+            {
+                ReturnMe = (Chain[])ChainList.ToArray(typeof(Chain));
+            }
 
             return ReturnMe;
         }

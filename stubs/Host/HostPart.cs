@@ -73,6 +73,7 @@ public static unsafe partial class HostPart
         NodeLists.Clear();
         Views.Clear();
         Tools.Clear();
+        OperationChains.Clear();
         NewLevels();
         double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);
         Point3D2[][] rows =

@@ -1,0 +1,11 @@
+namespace Dorriria.Database.Types
+{
+	/// <summary>
+	/// The chains of an operation that ChainManager works on.
+	/// </summary>
+	public enum ChainTypes
+	{
+		AllChains,
+		DriveChains
+	}
+}
