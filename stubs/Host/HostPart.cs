@@ -81,6 +81,7 @@ public static unsafe partial class HostPart
         NodeLists.Clear();
         Views.Clear();
         Tools.Clear();
+        OperationChains.Clear();
         NewLevels();
         NewFile();
         double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);

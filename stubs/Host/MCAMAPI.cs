@@ -9,9 +9,6 @@ internal static unsafe class MCAMAPI
     /// <summary>The host's selection bit (4) and chaining bit (0x200): both are the selected flag of an entity here.</summary>
     private const int SelectionBits = 0x204;
 
-    /// <summary>The bit of the second flag word that hides an entity: the blanked flag here.</summary>
-    private const int BlankBit = 1;
-
     /// <summary>The window's rectangle (left, bottom, right, top) in world XY.</summary>
     private static double[] Window = { -5, -5, 5, 5 };
 
@@ -45,7 +42,8 @@ internal static unsafe class MCAMAPI
 
     /// <summary>
     /// Sets and clears the flags of every entity whose kind is in ent_mask (only the shown ones
-    /// when visible_only): the selection bits of the first word, the blank bit of the second.
+    /// when visible_only): the selection bits of the first word. The stand-in keeps no group or
+    /// result colours and none of the second word's highlights, so those bits change nothing.
     /// </summary>
     internal static void set_clr_sel_bits(int set_sel, int clr_sel, int set_x, int clr_x, int ent_mask, bool visible_only, bool redraw)
     {
@@ -63,14 +61,6 @@ internal static unsafe class MCAMAPI
             if ((set_sel & SelectionBits) != 0)
             {
                 e->selected = 1;
-            }
-            if ((clr_x & BlankBit) != 0)
-            {
-                e->blanked = 0;
-            }
-            if ((set_x & BlankBit) != 0)
-            {
-                e->blanked = 1;
             }
         }
     }

@@ -115,9 +115,8 @@ namespace NETHook3_0.Tests
         }
 
         [Fact]
-        public void TheGraphicsWindowKeepsItsFlagsAndClearColorsShowsBlankedGeometry()
+        public void TheGraphicsWindowKeepsItsFlags()
         {
-            LineGeometry blanked = Line(1, true);
             bool viewAxes = GraphicsManager.ViewAxesOn, wcsAxes = GraphicsManager.WCSAxesOn, toolpaths = GraphicsManager.ToolpathDisplayOn;
 
             GraphicsManager.ViewAxesOn = !viewAxes;
@@ -136,9 +135,7 @@ namespace NETHook3_0.Tests
             GraphicsManager.ScreenUnzoomByScale(0.5);
             GraphicsManager.Repaint(true);
             GraphicsManager.SetFocusToGraphicsWindow();
-
             GraphicsManager.ClearColors(new GroupSelectionMask(true));
-            Assert.False(Stored(blanked).Blanked);
         }
 
         [Fact]
