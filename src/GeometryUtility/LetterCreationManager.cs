@@ -1,15 +1,11 @@
 using System;
 using Dorriria.Math;
 using Dorriria.GeometryUtility;
-using AC;
-using COEDOTNET;
 using Dorriria.BasicGeometry;
 using Dorriria.Database;
 using Dorriria.Database.Types;
-using Dorriria.Graphics;
 using Dorriria.IO;
 using Dorriria.IO.Types;
-using Dorriria.Math.UCS;
 using Dorriria.Support;
 
 namespace Dorriria.GeometryUtility

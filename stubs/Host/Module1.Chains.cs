@@ -32,14 +32,14 @@ internal unsafe partial class Module1
         return HostPart.LinkChains(HostPart.MakeChains(ids, view, only_closed, view != 0, only_zero_depth), chains);
     }
 
-    /// <summary>Chains the selected curves (only the closed chains when asked); returns their number.</summary>
+    /// <summary>Chains the selected curves that are shown (only the closed chains when asked); returns their number.</summary>
     internal static int chain_selected(bool only_closed, CHAIN** chains)
     {
         List<int> ids = new List<int>();
         foreach (int id in HostPart.Entities.Ids)
         {
             ent* e = HostPart.Entities.Find(id);
-            if (HostPart.IsCurve(e) && e->selected != 0)
+            if (HostPart.IsCurve(e) && HostPart.IsShown(e) && e->selected != 0)
             {
                 ids.Add(id);
             }
