@@ -603,6 +603,13 @@ public static unsafe partial class HostPart
             ends.Add(end);
         }
         OffsetCurve[] rolls = new OffsetCurve[curves.Count];
+        Point2D2[] directions = new Point2D2[curves.Count];
+        double[] sweeps = new double[curves.Count];
+        for (int i = 0; i < curves.Count; i++)
+        {
+            directions[i] = curves[i].Tangent(false);
+            sweeps[i] = curves[i].a1 - curves[i].a0;
+        }
         for (int i = 0; i < (chain->closed != 0 ? curves.Count : curves.Count - 1); i++)
         {
             OffsetCurve a = curves[i], b = curves[(i + 1) % curves.Count];
@@ -637,6 +644,15 @@ public static unsafe partial class HostPart
             {
                 a.SetEnd(meet);
                 b.SetStart(meet);
+            }
+        }
+        // An offset too large for the chain turns a trimmed curve round: then it cannot be offset.
+        for (int i = 0; i < curves.Count; i++)
+        {
+            Point2D2 direction = curves[i].Tangent(false);
+            if (curves[i].arc ? sweeps[i] * (curves[i].a1 - curves[i].a0) <= 0 : !(direction.x * directions[i].x + direction.y * directions[i].y > 0))
+            {
+                return null;
             }
         }
         List<Link> made = new List<Link>();

@@ -70,6 +70,7 @@ namespace NETHook3_0.Tests
             Assert.Equal(ChainDirectionType.Clockwise, outside.Direction);
             Chain rounded = rectangle.OffsetChain2D(OffsetSideType.Left, 1, OffsetRollCornerType.All, 0, true, 0.001, false, 3, 9);
             Assert.Equal(20 + Math.PI, rounded.Area, 9);
+            Assert.Null(rectangle.OffsetChain2D(OffsetSideType.Right, 5, OffsetRollCornerType.None, 0, true, 0.001, false, 3, 9));
 
             HostInput.Give("6 5", "1,2", "");
             Assert.Equal(new[] { 6, 1 }, FirstIds(ChainManager.GetMultipleChains("Pick")));
