@@ -112,15 +112,8 @@ namespace Dorriria.Curves
         /// </summary>
         internal override unsafe bool Commit(ent* Ent)
         {
-            Point3D[] Points = Data.m_NodePoints;
-            Point3D2* Nodes = stackalloc Point3D2[Points.Length];
-
-            for (int Index = 0; Index < Points.Length; Index++)
-            {
-                Points[Index].ConvertDorriria(&Nodes[Index]);
-            }
             Ent->kind = ent_kind.NURBS;
-            Ent->nodes = Module1.store_nodes(Nodes, Points.Length);
+            Ent->nodes = StoreNodes(Data.m_NodePoints);
             Data.Point1.ConvertDorriria(&Ent->p1);
             Data.Point2.ConvertDorriria(&Ent->p2);
             return base.Commit(Ent);
@@ -128,15 +121,8 @@ namespace Dorriria.Curves
 
         internal override unsafe void LoadDefaults(ent* Ent)
         {
-            Point3D[] Points = new Point3D[Module1.node_count(Ent->nodes)];
-
             base.LoadDefaults(Ent);
-            for (int Index = 0; Index < Points.Length; Index++)
-            {
-                Point3D2 Node = Module1.get_node(Ent->nodes, Index);
-                Points[Index] = new Point3D(&Node);
-            }
-            Data = new NURBSCurve(Points);
+            Data = new NURBSCurve(LoadNodes(Ent->nodes));
         }
 
         #endregion

@@ -259,6 +259,37 @@ namespace Dorriria.Database
 
 
         /// <summary>
+        /// Hands node points to the host's node lists; returns the handle that a record keeps.
+        /// </summary>
+        internal static unsafe int StoreNodes(Point3D[] Points)
+        {
+            Point3D2* Nodes = stackalloc Point3D2[Points.Length];
+
+            for (int Index = 0; Index < Points.Length; Index++)
+            {
+                Points[Index].ConvertDorriria(&Nodes[Index]);
+            }
+            return Module1.store_nodes(Nodes, Points.Length);
+        }
+
+
+        /// <summary>
+        /// The node points of the host's node list with the handle.
+        /// </summary>
+        internal static unsafe Point3D[] LoadNodes(int Handle)
+        {
+            Point3D[] Points = new Point3D[Module1.node_count(Handle)];
+
+            for (int Index = 0; Index < Points.Length; Index++)
+            {
+                Point3D2 Node = Module1.get_node(Handle, Index);
+                Points[Index] = new Point3D(&Node);
+            }
+            return Points;
+        }
+
+
+        /// <summary>
         /// Maps the points of an entity record. An arc keeps its view: its new center and angles
         /// are taken from its mapped center and end points, the ends swapping when Mirrored. A
         /// solid's axes turn as directions.
@@ -286,15 +317,13 @@ namespace Dorriria.Database
             }
             else if ((Ent->kind == ent_kind.SPLINE) || (Ent->kind == ent_kind.NURBS))
             {
-                int Count = Module1.node_count(Ent->nodes);
-                Point3D2* Nodes = stackalloc Point3D2[Count];
+                Point3D[] Points = LoadNodes(Ent->nodes);
 
-                for (int Index = 0; Index < Count; Index++)
+                for (int Index = 0; Index < Points.Length; Index++)
                 {
-                    Point3D2 Node = Module1.get_node(Ent->nodes, Index);
-                    Map(new Point3D(&Node)).ConvertDorriria(&Nodes[Index]);
+                    Points[Index] = Map(Points[Index]);
                 }
-                Ent->nodes = Module1.store_nodes(Nodes, Count);
+                Ent->nodes = StoreNodes(Points);
             }
             else if ((Ent->kind >= ent_kind.BLOCK) && (Ent->kind <= ent_kind.TORUS))
             {

@@ -71,16 +71,7 @@ namespace Dorriria.NETHook3
         /// <returns>ErrorOccurred if any NetHook's Run did not succeed</returns>
         public static MCamReturn Run(int Param)
         {
-            MCamReturn Result = MCamReturn.NoErrors;
-
-            foreach (AssemblyInfo Info in AssemblyInfo.LoadedAssemblies ?? new AssemblyInfo[0])
-            {
-                if (Info.CallRun(Param) != MCamReturn.NoErrors)
-                {
-                    Result = MCamReturn.ErrorOccurred;
-                }
-            }
-            return Result;
+            return CallEach(delegate (AssemblyInfo Info) { return Info.CallRun(Param); });
         }
 
         /// <summary>
@@ -88,16 +79,7 @@ namespace Dorriria.NETHook3
         /// </summary>
         public static MCamReturn Notify(MCamEvent Param)
         {
-            MCamReturn Result = MCamReturn.NoErrors;
-
-            foreach (AssemblyInfo Info in AssemblyInfo.LoadedAssemblies ?? new AssemblyInfo[0])
-            {
-                if (Info.CallNotify(Param) != MCamReturn.NoErrors)
-                {
-                    Result = MCamReturn.ErrorOccurred;
-                }
-            }
-            return Result;
+            return CallEach(delegate (AssemblyInfo Info) { return Info.CallNotify(Param); });
         }
 
         /// <summary>
@@ -105,16 +87,7 @@ namespace Dorriria.NETHook3
         /// </summary>
         public static MCamReturn MultiThreadOpStateNotify(int opId, MCamMultiThreadOpState opState)
         {
-            MCamReturn Result = MCamReturn.NoErrors;
-
-            foreach (AssemblyInfo Info in AssemblyInfo.LoadedAssemblies ?? new AssemblyInfo[0])
-            {
-                if (Info.CallMultiThreadOpStateNotify(opId, opState) != MCamReturn.NoErrors)
-                {
-                    Result = MCamReturn.ErrorOccurred;
-                }
-            }
-            return Result;
+            return CallEach(delegate (AssemblyInfo Info) { return Info.CallMultiThreadOpStateNotify(opId, opState); });
         }
 
         /// <summary>
@@ -122,16 +95,26 @@ namespace Dorriria.NETHook3
         /// </summary>
         public static MCamReturn Close(int Param)
         {
+            MCamReturn Result = CallEach(delegate (AssemblyInfo Info) { return Info.CallClose(Param); });
+
+            AssemblyInfo.LoadedAssemblies = null;
+            return Result;
+        }
+
+        /// <summary>
+        /// Calls every loaded NetHook; ErrorOccurred if any call did not succeed.
+        /// </summary>
+        private static MCamReturn CallEach(Func<AssemblyInfo, MCamReturn> Call)
+        {
             MCamReturn Result = MCamReturn.NoErrors;
 
             foreach (AssemblyInfo Info in AssemblyInfo.LoadedAssemblies ?? new AssemblyInfo[0])
             {
-                if (Info.CallClose(Param) != MCamReturn.NoErrors)
+                if (Call(Info) != MCamReturn.NoErrors)
                 {
                     Result = MCamReturn.ErrorOccurred;
                 }
             }
-            AssemblyInfo.LoadedAssemblies = null;
             return Result;
         }
 
