@@ -1,8 +1,6 @@
 namespace Dorriria.Database
 {
     using Dorriria.Database.Types;
-    using Dorriria.Drawing;
-    using Dorriria.Geometry;
     using Dorriria.Math;
     using Dorriria.NETHook;
     using Dorriria.Support;

@@ -216,7 +216,6 @@ namespace Dorriria.Database
             return ChainGeometry;
         }
 
-#if OPERATION
         /// <summary>
         /// <para>Allows the user to interactively select a chain set
         /// using the existing chains appended to the Toolpath Operation
@@ -241,7 +240,6 @@ namespace Dorriria.Database
 
             return ReturnMe;
         }
-#endif
 
         /// @~english <para>Sorts an array of chains
         /// based on the sort type and the sort order.</para>
@@ -287,7 +285,6 @@ namespace Dorriria.Database
             return SortChains;
         }
 
-#if OPERATION
         /// <summary>
         /// <para>Indicates if all the chains are 2D (flat)</para>
         /// </summary>
@@ -304,7 +301,6 @@ namespace Dorriria.Database
 
             return ReturnMe;
         }
-#endif
 
         /// <summary>
         /// <para>Compares both chain arrays if they are the same or
@@ -543,7 +539,6 @@ namespace Dorriria.Database
             return ReturnMe;
         }
 
-#if OPERATION
         /// <summary>
         /// <para>Works on the chains of an operation as Mode says: the user edits them in the
         /// host's chain manager (DisplayDialog), they are read into Chains (GetOperationChains),
@@ -603,7 +598,6 @@ namespace Dorriria.Database
 
             return Count >= 0;
         }
-#endif
 
         /// <summary>
         /// Releases the host's records of the chains; the array is set to null.

@@ -51,8 +51,8 @@ namespace Dorriria.Database
     /// CreateCoolantCannedTextValue and SetCoolantData dereference Coolant.
     /// </summary>
     public LinkingParams       Linking = null;
-    public HomePositionParams  HomePosition = null;
-    public ReferencePointsParams ReferencePoints = null;
+    public HomePositionParams  HomePosition;
+    public ReferencePointsParams ReferencePoints;
     public MiscValuesParams    MiscValues = null;
     public CoolantParams       Coolant = null;
     /// <summary>
@@ -78,6 +78,23 @@ namespace Dorriria.Database
       // This runs after the field initializers above, so values it assigns are not overwritten by
       // them.
       LoadDefaults();
+    }
+
+    /// <summary>
+    /// Wraps the stored operation with the ID; the wrapper stays invalid when the part holds none.
+    /// </summary>
+    internal unsafe Operation(int ID)
+    {
+      operation Op;
+
+      LoadDefaults();
+      m_OpID = ID;
+      m_Valid = true;
+      m_Valid = GetOp(&Op);
+      if(m_Valid == true)
+      {
+        LoadDefaults(&Op);
+      }
     }
     
     #endregion // Constructors
@@ -121,11 +138,177 @@ namespace Dorriria.Database
       return(true);
     }
 
+    /// <summary>
+    /// Shows the host's point manager for the stored operation.
+    /// </summary>
+    /// <returns>True if the user accepted.</returns>
+    private bool RunPointManager()
+    {
+      return((m_Valid == true) && Module1.point_manager_dlg(m_OpID));
+    }
+
+    /// <summary>
+    /// The kind of operation that this object's class makes; a class not named here makes a
+    /// contour.
+    /// </summary>
+    private OperationType ClassType()
+    {
+      switch(this)
+      {
+        case PocketOperation _:   return(OperationType.Pocket);
+        case EngraveOperation _:  return(OperationType.Engrave);
+        case FacingOperation _:   return(OperationType.Facing);
+        case SlotMillOperation _: return(OperationType.SlotMill);
+      }
+      return(OperationType.Contour);
+    }
+
     #endregion // Private methods
 
     //////////////////////////////////////////////////////////////////////////
 
     #region Virtual and Internal methods
+
+    /// <summary>
+    /// Copies the stored operation into Op.
+    /// </summary>
+    /// <param name="Op">Pointer to operation structure.</param>
+    /// <returns>False when the part holds no operation with this ID.</returns>
+    internal unsafe bool GetOp(operation* Op)
+    {
+      return(Module1.get_op(m_OpID, Op));
+    }
+
+    /// <summary>
+    /// Writes the common values into Op, whose parameter groups the derived class has filled, and
+    /// adds it to the part, or updates the stored operation when this wrapper is valid. The groups
+    /// that the record cannot hold are kept by the host with it.
+    /// </summary>
+    /// <param name="Op">Pointer to operation structure.</param>
+    /// <returns>True if committed.</returns>
+    internal virtual unsafe bool Commit(operation* Op)
+    {
+      Op->type = (int)m_Type;
+      Tool.CopyText(Op->name, 121, m_Name);
+      Op->group_number = m_GroupNumber;
+      Op->length_offset = m_LengthOffset;
+      Op->diameter_offset = m_DiameterOffset;
+      Op->spindle_speed = m_SpindleSpeed;
+      Op->feed = m_FeedRate;
+      Op->plunge = m_PlungeRate;
+      Op->retract = m_RetractRate;
+      Op->force_tool_change = (byte)(m_ForceChangeOn ? 1 : 0);
+      Op->to_batch = (byte)(m_ToBatch ? 1 : 0);
+      Op->locked = (byte)(m_Locked ? 1 : 0);
+      Op->tool_display = (byte)(m_ToolDisplayOn ? 1 : 0);
+      Op->posting = (byte)(m_Posting ? 1 : 0);
+      Op->selected = (byte)(m_Selected ? 1 : 0);
+      Op->dirty = (byte)(m_dirty ? 1 : 0);
+      Op->program_number = m_ProgramNum;
+      Op->tool_plane = (ToolPlane == null) ? (short)0 : ToolPlane.ViewNumber;
+      Op->construction_plane = (ConstructionPlane == null) ? (short)0 : ConstructionPlane.ViewNumber;
+      Op->wcs = (WCS == null) ? (short)0 : WCS.ViewNumber;
+      Op->use_tool_plane = (byte)(m_UseToolPlane ? 1 : 0);
+      Op->use_construction_plane = (byte)(m_UseConstructionPlane ? 1 : 0);
+      Op->use_wcs = (byte)(m_UseWCS ? 1 : 0);
+      Op->tool = (m_OperationTool == null) ? 0 : m_OperationTool.GetToolID();
+      Op->rotary_axis = RotaryAxis;
+      if(m_Valid == true)
+      {
+        Op->op_idn = m_OpID;
+        if(Module1.write_op(Op) == false)
+        {
+          throw new App.Exceptions.EntityWriteFailedException();
+        }
+      }
+      else
+      {
+        m_OpID = Module1.add_op(Op);
+      }
+      Module1.put_op_group(m_OpID, Linking);
+      Module1.put_op_group(m_OpID, HomePosition);
+      Module1.put_op_group(m_OpID, ReferencePoints);
+      Module1.put_op_group(m_OpID, MiscValues);
+      Module1.put_op_group(m_OpID, Coolant);
+      m_EntityType = EntityIDType.OperationID;
+      m_Valid = true;
+
+      return(true);
+    }
+
+    /// <summary>
+    /// Reads the common values from Op; the derived classes read their parameter groups.
+    /// </summary>
+    /// <param name="Op">Pointer to operation structure.</param>
+    internal virtual unsafe void LoadDefaults(operation* Op)
+    {
+      m_Type = (OperationType)Op->type;
+      m_Name = new string(Op->name);
+      m_GroupNumber = Op->group_number;
+      m_LengthOffset = Op->length_offset;
+      m_DiameterOffset = Op->diameter_offset;
+      m_SpindleSpeed = Op->spindle_speed;
+      m_FeedRate = Op->feed;
+      m_PlungeRate = Op->plunge;
+      m_RetractRate = Op->retract;
+      m_ForceChangeOn = Op->force_tool_change != 0;
+      m_ToBatch = Op->to_batch != 0;
+      m_Locked = Op->locked != 0;
+      m_ToolDisplayOn = Op->tool_display != 0;
+      m_Posting = Op->posting != 0;
+      m_Selected = Op->selected != 0;
+      m_dirty = Op->dirty != 0;
+      m_ProgramNum = Op->program_number;
+      ToolPlane = Typecaster.ViewCaster(Op->tool_plane);
+      ConstructionPlane = Typecaster.ViewCaster(Op->construction_plane);
+      WCS = Typecaster.ViewCaster(Op->wcs);
+      m_UseToolPlane = Op->use_tool_plane != 0;
+      m_UseConstructionPlane = Op->use_construction_plane != 0;
+      m_UseWCS = Op->use_wcs != 0;
+      m_OperationTool = SearchManager.GetMillTool(Op->tool);
+      RotaryAxis = Op->rotary_axis;
+      Linking = Module1.get_op_group<LinkingParams>(Op->op_idn);
+      HomePosition = Module1.get_op_group<HomePositionParams>(Op->op_idn);
+      ReferencePoints = Module1.get_op_group<ReferencePointsParams>(Op->op_idn);
+      MiscValues = Module1.get_op_group<MiscValuesParams>(Op->op_idn);
+      Coolant = Module1.get_op_group<CoolantParams>(Op->op_idn);
+    }
+
+    /// <summary>
+    /// Commits the operation, with its chains or points when includeGeometry is set.
+    /// </summary>
+    /// <param name="includeGeometry">Whether the chains or points are committed too.</param>
+    /// <returns>True if committed.</returns>
+    internal unsafe bool CommitOperation(bool includeGeometry)
+    {
+      operation Op = new operation();
+      ChainBasedOperation ChainBased = this as ChainBasedOperation;
+
+      if((includeGeometry == false) && (ChainBased != null))
+      {
+        return(ChainBased.Commit(&Op, false));
+      }
+
+      return(Commit(&Op));
+    }
+
+    /// <summary>
+    /// Gets the Z range of the operation from the host.
+    /// </summary>
+    /// <param name="ZMax">The highest Z.</param>
+    /// <param name="ZMin">The lowest Z.</param>
+    /// <returns>False when the operation is not in the part or has no Z range.</returns>
+    internal unsafe bool GetMaxAndMinZ(out double ZMax, out double ZMin)
+    {
+      double Max = 0.0;
+      double Min = 0.0;
+      bool b_RetVal = (m_Valid == true) && Module1.get_op_z_range(m_OpID, &Max, &Min);
+
+      ZMax = Max;
+      ZMin = Min;
+
+      return(b_RetVal);
+    }
 
     /// <summary>
     /// Checks with the function interface that the operation is valid.
@@ -224,6 +407,77 @@ namespace Dorriria.Database
     #region Public methods
 
     /// <summary>
+    /// Commits the operation with its chains or points.
+    /// </summary>
+    /// <returns>True if committed.</returns>
+    public override bool Commit()
+    {
+      return(CommitOperation(true));
+    }
+
+    /// <summary>
+    /// Commits the operation.
+    /// </summary>
+    /// <param name="includeGeometry">Whether the chains or points are committed too.</param>
+    /// <returns>True if committed.</returns>
+    public virtual bool Commit(bool includeGeometry)
+    {
+      return(CommitOperation(includeGeometry));
+    }
+
+    /// <summary>
+    /// Checks with the host that the operation is valid.
+    /// </summary>
+    /// <returns>True if valid.</returns>
+    public override unsafe bool Validate()
+    {
+      operation Op;
+
+      return(Validate(&Op));
+    }
+
+    /// <summary>
+    /// Reads the stored operation back into this object.
+    /// </summary>
+    /// <returns>True if retrieved.</returns>
+    public override unsafe bool Retrieve()
+    {
+      operation Op;
+
+      return(Retrieve(&Op));
+    }
+
+    /// <summary>
+    /// Removes the stored operation, its chains and points from the part.
+    /// </summary>
+    /// <returns>True if deleted.</returns>
+    public override bool Delete()
+    {
+      if((m_Valid == false) || (Module1.delete_op(m_OpID) == false))
+      {
+        return(false);
+      }
+      DatabaseReinitialize();
+
+      return(true);
+    }
+
+    /// <summary>
+    /// Shows the host's operation dialog for the stored operation; when the user accepts, the
+    /// host keeps the values of the dialog and this object reads them back.
+    /// </summary>
+    /// <returns>True if changes accepted.</returns>
+    public bool EditOperation()
+    {
+      if((m_Valid == false) || (Module1.edit_op(m_OpID) == false))
+      {
+        return(false);
+      }
+
+      return(Retrieve());
+    }
+
+    /// <summary>
     /// Shows the operation geometry in the Chain Manager dialog.
     /// </summary>
     /// <returns>True if changed accepted.</returns>
@@ -260,6 +514,7 @@ namespace Dorriria.Database
       return(b_RetVal);
     }
 
+#if POSTING
     /// <summary>
     /// Posts an operation.
     /// </summary>
@@ -320,6 +575,7 @@ namespace Dorriria.Database
 
       return (b_RetVal);
     }
+#endif
 
     /// <summary>
     /// Gets the operation's ID number.
@@ -414,6 +670,24 @@ namespace Dorriria.Database
     }
 
     #endregion // Public methods
+
+    //////////////////////////////////////////////////////////////////////////
+
+    #region Protected methods
+
+    /// <summary>
+    /// Loads the host's defaults for a new operation of this object's class.
+    /// </summary>
+    protected override unsafe void LoadDefaults()
+    {
+      operation Op;
+
+      m_EntityType = EntityIDType.OperationID;
+      Module1.default_op((int)ClassType(), &Op);
+      LoadDefaults(&Op);
+    }
+
+    #endregion // Protected methods
     
     //////////////////////////////////////////////////////////////////////////
 

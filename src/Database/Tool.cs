@@ -341,7 +341,7 @@ namespace Dorriria.Database
         /// Copies text into a native character buffer of Size characters, cut to fit with its
         /// terminating zero; null gives an empty text.
         /// </summary>
-        private static unsafe void CopyText(char* Buffer, int Size, string Text)
+        internal static unsafe void CopyText(char* Buffer, int Size, string Text)
         {
             int Length = (Text == null) ? 0 : System.Math.Min(Text.Length, Size - 1);
 

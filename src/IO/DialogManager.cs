@@ -9,7 +9,6 @@ using Dorriria.Support;
 using Dorriria.Database;
 using Dorriria.Database.Types;
 
-using Dorriria.Drawing;
 using Dorriria.App;
 using Dorriria.App.Types;
 using Dorriria.App.Exceptions;
@@ -228,6 +227,28 @@ namespace Dorriria.IO
             // Color is both the dialog's starting value and the place where the chosen value is
             // returned, so it is passed by ref to the two-argument overload.
             return AskForColor(ref Color, true);
+        }
+
+        /// <summary>
+        /// Displays the host's colour dialog, in which the user is prompted to choose a Color. The
+        /// color is returned via the Color parameter, which is left as it was when the dialog is
+        /// cancelled.
+        /// </summary>
+        /// <param name="Color">The color value to initialize the dialog with.</param>
+        /// <param name="StartWithColor">Whether the dialog starts at Color; otherwise it starts at
+        /// the main color.</param>
+        /// <returns>Okay if a color is selected by the user, Cancel if the dialog is terminated
+        /// by the user</returns>
+        public static unsafe DialogReturnType AskForColor(ref int Color, bool StartWithColor)
+        {
+            int Chosen = Color;
+
+            if (Module1.ask_color(&Chosen, StartWithColor) == false)
+            {
+                return DialogReturnType.Cancel;
+            }
+            Color = Chosen;
+            return DialogReturnType.Okay;
         }
 
         /// <summary>

@@ -160,11 +160,11 @@ namespace Dorriria.NETHook3
         }
 
         /// <summary>
-        /// Shows the exception that a NetHook's Run threw.
+        /// Shows the exception that a NetHook's Run threw in the unhandled exception box.
         /// </summary>
         public static void ReportException(Exception e)
         {
-            Console.Error.WriteLine(e.GetType().FullName + ": " + e.Message);
+            Dorriria.IO.DialogManager.UnhandledException(e.Message, e.GetType().FullName);
         }
     }
 }

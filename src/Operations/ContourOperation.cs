@@ -10,6 +10,9 @@ namespace Dorriria.Operations
     /// <summary>
     /// Class to define the Contour Operation Type. 
     /// </summary>
+    // Mono gives a class without a Guid attribute an empty GUID, which EditOperationGeometry
+    // would take for every kind alike.
+    [Guid("6287a955-cf0b-4f2a-af67-a8b358e8c822")]
     public class ContourOperation : ChainBasedOperation
     {
         /// <summary>
@@ -132,9 +135,117 @@ namespace Dorriria.Operations
             LoadArcFilterParams(Op);
             LoadSmoothingParams(Op);
             LoadTabParams(Op);
+            LoadToleranceDistributionParams(Op);
 
             //Call the base class to handle loading and spliting off its params
             base.LoadDefaults(Op);
+        }
+
+        /// <summary>
+        /// Writes every public parameter set into the raw operation data, the cut parameters with
+        /// the contour subtype, then lets the base class commit it, with the chains when
+        /// includeGeometry is set.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op, bool includeGeometry)
+        {
+            Op->contour_cut = CutParams;
+            Op->contour_cut.ContourSubtype = m_ContourSubtype;
+            Op->cutter_comp = CutterComp;
+            Op->chamfer = Chamfer;
+            Op->ramp = Ramp;
+            Op->contour_remachining = Remachining;
+            Op->oscillate = Oscillate;
+            Op->lead_entry = Entry;
+            Op->lead_exit = Exit;
+            Op->lead_in_out = LeadInOut;
+            Op->multi_pass = MultiPass;
+            Op->contour_depth_cuts = DepthCuts;
+            Op->break_through = BreakThrough;
+            Op->tolerance = ToleranceDistribution;
+            Op->arc_filter = ArcFilter;
+            Op->smoothing = Smoothing;
+            Op->tabs = Tabs;
+
+            return base.Commit(Op, includeGeometry);
+        }
+
+        /// <summary>
+        /// Loads the cut parameters, and the contour subtype that they hold.
+        /// </summary>
+        private unsafe void LoadCutParams(operation* Op)
+        {
+            CutParams = Op->contour_cut;
+            m_ContourSubtype = CutParams.ContourSubtype;
+        }
+
+        private unsafe void LoadCutterCompParams(operation* Op)
+        {
+            CutterComp = Op->cutter_comp;
+        }
+
+        private unsafe void LoadChamferParams(operation* Op)
+        {
+            Chamfer = Op->chamfer;
+        }
+
+        private unsafe void LoadRampParams(operation* Op)
+        {
+            Ramp = Op->ramp;
+        }
+
+        private unsafe void LoadRemachiningParams(operation* Op)
+        {
+            Remachining = Op->contour_remachining;
+        }
+
+        private unsafe void LoadOscillateParams(operation* Op)
+        {
+            Oscillate = Op->oscillate;
+        }
+
+        /// <summary>
+        /// Loads the lead in, the lead out and the lead in/out parameters.
+        /// </summary>
+        private unsafe void LoadLeadInOutParams(operation* Op)
+        {
+            Entry = Op->lead_entry;
+            Exit = Op->lead_exit;
+            LeadInOut = Op->lead_in_out;
+        }
+
+        private unsafe void LoadMultiPassParams(operation* Op)
+        {
+            MultiPass = Op->multi_pass;
+        }
+
+        private unsafe void LoadDepthCutsParams(operation* Op)
+        {
+            DepthCuts = Op->contour_depth_cuts;
+        }
+
+        private unsafe void LoadBreakThroughParams(operation* Op)
+        {
+            BreakThrough = Op->break_through;
+        }
+
+        private unsafe void LoadArcFilterParams(operation* Op)
+        {
+            ArcFilter = Op->arc_filter;
+        }
+
+        private unsafe void LoadSmoothingParams(operation* Op)
+        {
+            Smoothing = Op->smoothing;
+        }
+
+        private unsafe void LoadTabParams(operation* Op)
+        {
+            Tabs = Op->tabs;
+        }
+
+        private unsafe void LoadToleranceDistributionParams(operation* Op)
+        {
+            ToleranceDistribution = Op->tolerance;
         }
         /// <summary>
         /// Constructor for default values of this operation type

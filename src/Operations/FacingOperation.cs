@@ -247,6 +247,34 @@ namespace Dorriria.Operations
             //Call the base class to handle loading and spliting off its params
             base.LoadDefaults(Op);
         }
+
+        /// <summary>
+        /// Writes the three facing parameter sets into the raw operation data, then lets the base
+        /// class commit it, with the chains when includeGeometry is set.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op, bool includeGeometry)
+        {
+            Op->facing_cut = CutParams;
+            Op->cutter_comp = CutterComp;
+            Op->depth_cuts = DepthCuts;
+
+            return base.Commit(Op, includeGeometry);
+        }
+
+        private unsafe void LoadCutParams(operation* Op)
+        {
+            CutParams = Op->facing_cut;
+        }
+
+        private unsafe void LoadCutterCompParams(operation* Op)
+        {
+            CutterComp = Op->cutter_comp;
+        }
+
+        private unsafe void LoadDepthCutSettings(operation* Op)
+        {
+            DepthCuts = Op->depth_cuts;
+        }
         /// <summary>
         /// Constructor for default values of this operation type
         /// </summary>

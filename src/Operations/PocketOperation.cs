@@ -6,6 +6,9 @@ namespace Dorriria.Operations
     /// <summary>
     /// Represents a Pocket Operation
     /// </summary>
+    // Mono gives a class without a Guid attribute an empty GUID, which EditOperationGeometry
+    // would take for every kind alike.
+    [Guid("c6b9664d-636d-4cc0-83ff-6ef9f849560e")]
     public class PocketOperation : ChainBasedOperation
     {
         /// <summary>
@@ -82,6 +85,81 @@ namespace Dorriria.Operations
             // The base class runs last, after every pocket group has been read from the same
             // record.
             base.LoadDefaults(Op);
+        }
+
+        /// <summary>
+        /// Writes every parameter group into the native job record, then lets the base class
+        /// commit it, with the chains when includeGeometry is set.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op, bool includeGeometry)
+        {
+            Op->pocket_cut = CutParams;
+            Op->pocket_roughing = Roughing;
+            Op->pocket_rough_entry = PocketRoughEntry;
+            Op->pocket_finishing = Finishing;
+            Op->pocket_finish_lead_in_out = FinishLeadInOut;
+            Op->pocket_facing = Facing;
+            Op->pocket_remachining = Remachining;
+            Op->open_pocket = OpenPocket;
+            Op->trochoidal_cuts = TrochoidalCuts;
+            Op->pocket_depth_cuts = DepthCuts;
+            Op->break_through = BreakThrough;
+            return base.Commit(Op, includeGeometry);
+        }
+
+        private unsafe void LoadCutParams(operation* Op)
+        {
+            CutParams = Op->pocket_cut;
+        }
+
+        private unsafe void LoadRoughingParams(operation* Op)
+        {
+            Roughing = Op->pocket_roughing;
+        }
+
+        private unsafe void LoadRoughingEntryMotionParams(operation* Op)
+        {
+            PocketRoughEntry = Op->pocket_rough_entry;
+        }
+
+        private unsafe void LoadFinishingParams(operation* Op)
+        {
+            Finishing = Op->pocket_finishing;
+        }
+
+        private unsafe void LoadFinishingLeadInOutParams(operation* Op)
+        {
+            FinishLeadInOut = Op->pocket_finish_lead_in_out;
+        }
+
+        private unsafe void LoadFacingParams(operation* Op)
+        {
+            Facing = Op->pocket_facing;
+        }
+
+        private unsafe void LoadRemachiningParams(operation* Op)
+        {
+            Remachining = Op->pocket_remachining;
+        }
+
+        private unsafe void LoadOpenPocketParams(operation* Op)
+        {
+            OpenPocket = Op->open_pocket;
+        }
+
+        private unsafe void LoadHighSpeedParams(operation* Op)
+        {
+            TrochoidalCuts = Op->trochoidal_cuts;
+        }
+
+        private unsafe void LoadDepthCutsParams(operation* Op)
+        {
+            DepthCuts = Op->pocket_depth_cuts;
+        }
+
+        private unsafe void LoadBreakThroughParams(operation* Op)
+        {
+            BreakThrough = Op->break_through;
         }
         /// <summary>
         /// Default Constructor

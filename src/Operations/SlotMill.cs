@@ -1,5 +1,4 @@
 using System;
-using Dorriria.Database.Internal;
 using Dorriria.BasicGeometry;
 using Dorriria.App.Types;
 using Dorriria.Math;
@@ -286,6 +285,47 @@ public struct SlotMillRoughFinishParams
 		base.LoadDefaults(Op);
 		}
 
+	// Each loader fills one parameter group from the host's record.
+	private unsafe void LoadCutParams(operation *Op)
+		{
+		CutParams = Op->slot_mill_cut;
+		}
+
+	private unsafe void LoadCutterCompParams(operation *Op)
+		{
+		CutterComp = Op->cutter_comp;
+		}
+
+	private unsafe void LoadRoughFinishParams(operation *Op)
+		{
+		RoughFinish = Op->slot_mill_rough_finish;
+		}
+
+	private unsafe void LoadDepthCutSettings(operation *Op)
+		{
+		DepthCuts = Op->depth_cuts;
+		}
+
+	private unsafe void LoadBreakThroughSettings(operation *Op)
+		{
+		BreakThrough = Op->break_through;
+		}
+
+	private unsafe void LoadToleranceDistributionParams(operation *Op)
+		{
+		ToleranceDistribution = Op->tolerance;
+		}
+
+	private unsafe void LoadArcFilterParams(operation *Op)
+		{
+		ArcFilter = Op->arc_filter;
+		}
+
+	private unsafe void LoadSmoothingParams(operation *Op)
+		{
+		Smoothing = Op->smoothing;
+		}
+
 #endregion
 
 	public SlotMillOperation() : base()
@@ -297,6 +337,21 @@ public struct SlotMillRoughFinishParams
 		}
 
 #region Rewrite Methods
+
+	// Writes every parameter group into the host's record, then commits it.
+	internal override unsafe bool Commit(operation *Op, bool includeGeometry)
+		{
+		Op->slot_mill_cut = CutParams;
+		Op->slot_mill_rough_finish = RoughFinish;
+		Op->cutter_comp = CutterComp;
+		Op->depth_cuts = DepthCuts;
+		Op->break_through = BreakThrough;
+		Op->tolerance = ToleranceDistribution;
+		Op->arc_filter = ArcFilter;
+		Op->smoothing = Smoothing;
+
+		return base.Commit(Op, includeGeometry);
+		}
 
 	public override bool Commit(bool includeChains)
 		{

@@ -33,6 +33,7 @@ public static unsafe partial class HostPart
             WriteTable(file, "entity", Entities, id => !selectedOnly || Entities.Find(id)->selected != 0);
             WriteTable(file, "view", Views, null);
             WriteTable(file, "tool", Tools, null);
+            WriteTable(file, "operation", Operations, null);
             file.WriteLine("planes 0 " + ToHex(Planes));
             foreach (Point3D2[] nodes in NodeLists)
             {
@@ -96,6 +97,7 @@ public static unsafe partial class HostPart
                     break;
                 case "view": ReadRecord(Views, fields, merge); break;
                 case "tool": ReadRecord(Tools, fields, merge); break;
+                case "operation": ReadRecord(Operations, fields, merge); break;
                 case "planes":
                     if (!merge)
                     {

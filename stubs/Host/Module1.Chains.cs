@@ -92,12 +92,12 @@ internal unsafe partial class Module1
         return *result != null;
     }
 
-    /// <summary>Copies of the operation's chains, linked from *chains; their number, or -1 for an id that no operation can have.</summary>
+    /// <summary>Copies of the operation's chains, linked from *chains; their number, or -1 when the part holds no operation with the id.</summary>
     internal static int get_op_chains(int op_id, CHAIN** chains)
     {
         List<IntPtr> copies = new List<IntPtr>();
         List<IntPtr> held;
-        if (op_id < 1)
+        if (HostPart.Operations.Find(op_id) == null)
         {
             return -1;
         }
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
     internal static bool delete_op_chains(int op_id)
     {
         List<IntPtr> held;
-        if (op_id < 1)
+        if (HostPart.Operations.Find(op_id) == null)
         {
             return false;
         }
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
     internal static bool add_op_chains(int op_id, CHAIN* chains)
     {
         List<IntPtr> held;
-        if (op_id < 1)
+        if (HostPart.Operations.Find(op_id) == null)
         {
             return false;
         }
@@ -154,7 +154,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static bool chain_manager_dlg(int op_id, CHAIN** chains)
     {
-        List<IntPtr> picked = op_id < 1 ? null : HostPart.PickChains("Chain manager: operation " + op_id, false);
+        List<IntPtr> picked = HostPart.Operations.Find(op_id) == null ? null : HostPart.PickChains("Chain manager: operation " + op_id, false);
         *chains = null;
         if (picked == null)
         {

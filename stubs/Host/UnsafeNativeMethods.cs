@@ -76,4 +76,10 @@ internal static unsafe partial class UnsafeNativeMethods
     {
         return plane->view.view_number;
     }
+
+    /// <summary>The host's tool manager, which the host shows; what the user does in it changes the tool libraries, not the part.</summary>
+    internal static void RunToolLibrariesMgr(bool embedded, bool modal)
+    {
+        HostOutput.Show("Tool manager");
+    }
 }

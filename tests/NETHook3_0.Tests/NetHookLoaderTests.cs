@@ -1,7 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Dorriria.App.Types;
+using Dorriria.NETHook.ResourceStrings;
 using Dorriria.NETHook3;
 using Microsoft.CSharp;
 using Xunit;
@@ -49,9 +53,18 @@ namespace NETHook3_0.Tests
         {
             string path = CompileNetHook("ThrowingHook",
                 "public override MCamReturn Run(int p) { throw new System.InvalidOperationException(\"broken\"); }");
-            StringWriter report = new StringWriter();
-            TextWriter error = Console.Error;
-            Console.SetError(report);
+            string shown = null;
+            // The report is a modal box; a person at the host would close it.
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += delegate
+            {
+                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
+                {
+                    shown = box.Text;
+                    box.Close();
+                }
+            };
+            closer.Start();
             try
             {
                 Assert.True(InternalDotNetMethods.LoadNetHook(path, 2800));
@@ -59,10 +72,10 @@ namespace NETHook3_0.Tests
             }
             finally
             {
-                Console.SetError(error);
+                closer.Dispose();
                 InternalDotNetMethods.Close(0);
             }
-            Assert.Contains("broken", report.ToString());
+            Assert.Equal(ApplicationStrings.GetString("DialogTitleUnhandledException") + "System.InvalidOperationException", shown);
         }
 
         [Fact]

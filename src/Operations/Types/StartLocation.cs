@@ -1,0 +1,13 @@
+namespace Dorriria.Operations.Types
+{
+	/// <summary>
+	/// The corner of the face where a facing toolpath starts.
+	/// </summary>
+	public enum StartLocation
+	{
+		LowerLeft,
+		LowerRight,
+		UpperLeft,
+		UpperRight
+	}
+}
