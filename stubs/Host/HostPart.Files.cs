@@ -2,7 +2,8 @@
 // files list. The file's first line names the format; each record of a table follows on a line of
 // its own, in database order: the table's name, the record's id and the record's bytes in hex.
 // The node lists follow in handle order (nodes x y z x y z ...), then the named or hidden levels
-// (level number hidden name).
+// (level number hidden name), then the chains of the operations (opchain operation view, and the
+// entities of the chain in order, each marked r when reversed).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -52,6 +53,18 @@ public static unsafe partial class HostPart
                 LevelNames.TryGetValue(number, out name);
                 file.WriteLine("level " + number + " " + (HiddenLevels.Contains(number) ? 1 : 0) + " " + name);
             }
+            foreach (KeyValuePair<int, List<IntPtr>> held in OperationChains)
+            {
+                foreach (IntPtr chain in held.Value)
+                {
+                    StringBuilder line = new StringBuilder("opchain " + held.Key + " " + ((CHAIN*)chain)->view);
+                    foreach (Link link in Links((CHAIN*)chain))
+                    {
+                        line.Append(" " + link.id + (link.reversed ? "r" : ""));
+                    }
+                    file.WriteLine(line);
+                }
+            }
         }
     }
 
@@ -76,6 +89,7 @@ public static unsafe partial class HostPart
             New();
         }
         int nodeLists = NodeLists.Count;
+        HashSet<int> operations = new HashSet<int>(Operations.Ids);
         Dictionary<int, int> merged = new Dictionary<int, int>();
         for (int i = 1; i < lines.Length; i++)
         {
@@ -102,6 +116,23 @@ public static unsafe partial class HostPart
                     if (!merge)
                     {
                         *Planes = FromHex<DorririaPlanes>(fields[2]);
+                    }
+                    break;
+                case "opchain":
+                    int op = int.Parse(fields[1], CultureInfo.InvariantCulture);
+                    if (!merge || !operations.Contains(op))
+                    {
+                        List<Link> links = new List<Link>();
+                        for (int f = 3; f < fields.Length; f++)
+                        {
+                            int id = int.Parse(fields[f].TrimEnd('r'), CultureInfo.InvariantCulture);
+                            links.Add(new Link { id = merge && merged.ContainsKey(id) ? merged[id] : id, reversed = fields[f].EndsWith("r") });
+                        }
+                        if (!OperationChains.ContainsKey(op))
+                        {
+                            OperationChains[op] = new List<IntPtr>();
+                        }
+                        OperationChains[op].Add((IntPtr)NewChain(links, short.Parse(fields[2], CultureInfo.InvariantCulture)));
                     }
                     break;
                 case "nodes":
