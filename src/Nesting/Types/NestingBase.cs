@@ -58,7 +58,7 @@ namespace Dorriria.Nesting.Types
 			// Bools are replaced below with lower-case text, because the default format gives
 			// "True"/"False".
 			valueText.AppendFormat("{0}", this.Data);
-			if (this.Data.GetType().GUID == typeof(bool).GUID)
+			if (this.Data.GetType() == typeof(bool))
 			{
 				string boolText;
 				if ((bool)((object)this.Data))
@@ -98,7 +98,7 @@ namespace Dorriria.Nesting.Types
 			bool result;
 			// The type check uses the current Data, so a null reference Data throws before any
 			// branch is reached.
-			if (this.Data.GetType().GUID == typeof(int).GUID)
+			if (this.Data.GetType() == typeof(int))
 			{
 				// Parsing uses the current culture; text that does not parse throws and Data is
 				// left unchanged.
@@ -106,25 +106,25 @@ namespace Dorriria.Nesting.Types
 			}
 			else
 			{
-				if (this.Data.GetType().GUID == typeof(short).GUID)
+				if (this.Data.GetType() == typeof(short))
 				{
 					this.Data = (T)((object)System.Convert.ToInt16(DataString));
 				}
 				else
 				{
-					if (this.Data.GetType().GUID == typeof(bool).GUID)
+					if (this.Data.GetType() == typeof(bool))
 					{
 						this.Data = (T)((object)System.Convert.ToBoolean(DataString));
 					}
 					else
 					{
-						if (this.Data.GetType().GUID == typeof(double).GUID)
+						if (this.Data.GetType() == typeof(double))
 						{
 							this.Data = (T)((object)System.Convert.ToDouble(DataString));
 						}
 						else
 						{
-							if (this.Data.GetType().GUID == typeof(string).GUID)
+							if (this.Data.GetType() == typeof(string))
 							{
 								this.Data = (T)((object)DataString);
 							}
