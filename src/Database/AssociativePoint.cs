@@ -39,9 +39,10 @@ namespace Dorriria.Database
             {
                 this.m_AssociativeEntityId = 0;
             }
-            // The entry code is always Point, and the position is taken from the entity's Data.
+            // The entry code is always Point, and the position is taken from the entity's Data (the
+            // origin for a null entity).
             this.m_PointEntryCode = PointEntryCode.Point;
-            this.m_Point = entity.Data;
+            this.m_Point = (entity != null) ? entity.Data : new Point3D();
         }
 
         // Properties

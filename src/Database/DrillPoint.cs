@@ -20,8 +20,7 @@ namespace Dorriria.Database
         string m_Name;
 
         /// <summary>
-        /// A null arc gets an id of -1 and an empty arc. PointData is still read from Arc.Data, so
-        /// null must not reach this constructor.
+        /// A null arc gets an id of -1 and an empty arc, whose center is the point.
         /// </summary>
         public DrillPoint(ArcGeometry @Arc)
         {
@@ -34,18 +33,18 @@ namespace Dorriria.Database
             m_OpID = -1;
             m_EntityID = valid ? Arc.GetGeometryID() : -1;
             m_ToolpathEntityID = -1;
-            m_PointData = Arc.Data.CenterPoint;
             // Depth 1e+38 and jump height -1e+38 are the defaults that every constructor except
             // the depth and jump height one sets.
             m_Depth = 1e+38;
             m_JumpHeight = -1e+38;
             m_ArcData = Arc ?? new ArcGeometry();
+            m_PointData = m_ArcData.Data.CenterPoint;
             m_Name = string.Empty;
         }
 
         /// <summary>
         /// Like the arc constructor, but the point is taken from Point.Data and no arc is kept. A
-        /// null Point gets id -1 but is still read.
+        /// null Point gets id -1 and the origin.
         /// </summary>
         public DrillPoint(PointGeometry Point)
         {
@@ -56,7 +55,7 @@ namespace Dorriria.Database
             m_OpID = -1;
             m_EntityID = valid ? Point.GetGeometryID() : -1;
             m_ToolpathEntityID = -1;
-            m_PointData = Point.Data;
+            m_PointData = (Point != null) ? Point.Data : new Point3D();
             m_Depth = 1e+38;
             m_JumpHeight = -1e+38;
             m_ArcData = null;

@@ -597,6 +597,61 @@ namespace Dorriria.Database
         #endregion
 
         /// <summary>
+        /// Reads the values of the stored operation with the id, with its tool's number and
+        /// material and its planes' names. An id that the part does not hold leaves IsValid false
+        /// and every value but OpId at its default.
+        /// </summary>
+        private unsafe void LoadOpData(int opID)
+        {
+            operation Op;
+            tp_tool Tool;
+
+            m_OpId = opID;
+            m_IsValid = Module1.get_op(opID, &Op);
+            if (!m_IsValid)
+            {
+                return;
+            }
+            m_ProductType = Dorriria.Support.Configuration.GetCurrentProduct();
+            m_OpCode = Op.type;
+            m_Comment = new string(Op.name);
+            m_ProgramNumber = Op.program_number;
+            m_ToolSlot = Op.tool;
+            if (Module1.get_tool(Op.tool, &Tool))
+            {
+                m_ToolNumber = Tool.number;
+                m_ToolMaterial = Tool.material;
+            }
+            m_ToolOffsetNumber = Op.diameter_offset;
+            m_ToolLengthOffsetNumber = Op.length_offset;
+            m_FeedRate = Op.feed;
+            m_PlungeRate = Op.plunge;
+            m_RetractRate = Op.retract;
+            m_IsSpindleCSS = Op.spindle_css != 0;
+            m_SpindleSpeed = Op.spindle_speed;
+            m_MaxSpindleSpeed = Op.max_spindle_speed;
+            m_Selected = Op.selected != 0;
+            m_Dirty = Op.dirty != 0;
+            m_Locked = Op.locked != 0;
+            m_Visible = Op.tool_display != 0;
+            m_Ghosted = Op.ghosted != 0;
+            m_TransformOp = Op.type == (int)Dorriria.Database.Types.OperationType.Transform;
+            m_ToolPlaneID = Op.tool_plane;
+            m_ConstructionPlaneID = Op.construction_plane;
+            m_WCSPlaneID = Op.wcs;
+            m_ToolPlaneName = Dorriria.Support.Typecaster.ViewCaster(Op.tool_plane)?.ViewName;
+            m_ConstructionPlaneName = Dorriria.Support.Typecaster.ViewCaster(Op.construction_plane)?.ViewName;
+            m_WCSPlaneName = Dorriria.Support.Typecaster.ViewCaster(Op.wcs)?.ViewName;
+            m_ToolpathGroupID = Op.group_number;
+            m_Coolant = new Dorriria.Operations.Types.CoolantParams();
+            Dorriria.Operations.Types.CoolantParams Stored = Module1.get_op_group<Dorriria.Operations.Types.CoolantParams>(opID);
+            foreach (Dorriria.Operations.Types.CoolantType Type in System.Enum.GetValues(typeof(Dorriria.Operations.Types.CoolantType)))
+            {
+                SetCoolantData(Type, Stored.States[Type], (int)Stored.Positions[Type], m_Coolant);
+            }
+        }
+
+        /// <summary>
         /// Writes into both States and Positions at the same index, so both must accept an entry
         /// for every CoolantType passed in.
         /// </summary>

@@ -160,6 +160,13 @@ namespace Dorriria.Database
         case EngraveOperation _:  return(OperationType.Engrave);
         case FacingOperation _:   return(OperationType.Facing);
         case SlotMillOperation _: return(OperationType.SlotMill);
+        case DrillOperation _:       return(OperationType.Drill);
+        case BlockDrillOperation _:  return(OperationType.BlockDrill);
+        case CircleMillOperation _:  return(OperationType.CircleMill);
+        case HelixBoreOperation _:   return(OperationType.HelixBore);
+        case ThreadMillOperation _:  return(OperationType.ThreadMill);
+        case TransformOperation _:   return(OperationType.Transform);
+        case ManualEntryOperation _: return(OperationType.ManualEntry);
       }
       return(OperationType.Contour);
     }
@@ -284,10 +291,15 @@ namespace Dorriria.Database
     {
       operation Op = new operation();
       ChainBasedOperation ChainBased = this as ChainBasedOperation;
+      DrillBasedOperation DrillBased = this as DrillBasedOperation;
 
       if((includeGeometry == false) && (ChainBased != null))
       {
         return(ChainBased.Commit(&Op, false));
+      }
+      if((includeGeometry == false) && (DrillBased != null))
+      {
+        return(DrillBased.Commit(&Op, false));
       }
 
       return(Commit(&Op));

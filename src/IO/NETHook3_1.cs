@@ -532,6 +532,95 @@ namespace Dorriria.Operations
 		public TransformOperation()
 		{
 		}
+
+		/// <summary>
+		/// Reads the transform's values, its kind among them, from the stored operation with the
+		/// id; an id that the part does not hold leaves them as they are.
+		/// </summary>
+		internal unsafe void Initialize(int opID)
+		{
+			operation Op;
+			if (!Module1.get_op(opID, &Op))
+			{
+				return;
+			}
+			m_TransformType = Op.transform.type;
+			m_MiscellaneousVariablesEnabled = Op.transform.misc_enabled;
+			m_MiscellaneousInts = new int[4];
+			Marshal.Copy((IntPtr)Op.transform.misc_ints, m_MiscellaneousInts, 0, 4);
+			m_MiscellaneousDoubles = new double[4];
+			Marshal.Copy((IntPtr)Op.transform.misc_doubles, m_MiscellaneousDoubles, 0, 4);
+			m_OperationRangeStart = Op.transform.range_start;
+			m_OperationRangeEnd = Op.transform.range_end;
+			m_WorkOffsetsByTransformInstance = Op.transform.work_offsets_by_instance;
+			m_RemoveComments = Op.transform.remove_comments;
+			m_SourceGeometry = Op.transform.source_geometry;
+			m_KeepOperation = Op.transform.keep_operation;
+			m_WorkOffsetsMode = Op.transform.work_offsets_mode;
+			m_WorkOffsetsStart = Op.transform.work_offsets_start;
+			m_WorkOffsetsInc = Op.transform.work_offsets_inc;
+			m_WorkOffsetsMatch = Op.transform.work_offsets_match;
+			m_UniqueSubprogramNumber = Op.transform.unique_subprogram_number;
+			m_DontSkipPostSourceOps = Op.transform.dont_skip_post_source_ops;
+			m_DontSkipOriginalInstance = Op.transform.dont_skip_original_instance;
+			m_Clump = Op.transform.clump;
+			m_SubprogramIncremental = Op.transform.subprogram_incremental;
+			m_SavePlanes = Op.transform.save_planes;
+			m_MakeOps = Op.transform.make_ops;
+			m_UseCoordinates = Op.transform.use_coordinates;
+			m_SubprogramLabelsOutput = Op.transform.subprogram_labels_output;
+			m_Inc = Op.transform.inc;
+			m_XformWCS = Op.transform.xform_wcs;
+		}
+
+		/// <summary>
+		/// Writes the transform's values into Op before the base class commits it. A new mirror,
+		/// rotate or translate operation carries its own kind; one read by id keeps the stored one.
+		/// </summary>
+		internal override unsafe bool Commit(operation* Op)
+		{
+			if (!m_Valid)
+			{
+				switch (this)
+				{
+				case MirrorOperation _:
+					m_TransformType = TransformationType.Mirror;
+					break;
+				case RotateOperation _:
+					m_TransformType = TransformationType.Rotate;
+					break;
+				case TranslateOperation _:
+					m_TransformType = TransformationType.Translate;
+					break;
+				}
+			}
+			Op->transform.type = m_TransformType;
+			Op->transform.misc_enabled = m_MiscellaneousVariablesEnabled;
+			Marshal.Copy(m_MiscellaneousInts, 0, (IntPtr)Op->transform.misc_ints, 4);
+			Marshal.Copy(m_MiscellaneousDoubles, 0, (IntPtr)Op->transform.misc_doubles, 4);
+			Op->transform.range_start = m_OperationRangeStart;
+			Op->transform.range_end = m_OperationRangeEnd;
+			Op->transform.work_offsets_by_instance = m_WorkOffsetsByTransformInstance;
+			Op->transform.remove_comments = m_RemoveComments;
+			Op->transform.source_geometry = m_SourceGeometry;
+			Op->transform.keep_operation = m_KeepOperation;
+			Op->transform.work_offsets_mode = m_WorkOffsetsMode;
+			Op->transform.work_offsets_start = m_WorkOffsetsStart;
+			Op->transform.work_offsets_inc = m_WorkOffsetsInc;
+			Op->transform.work_offsets_match = m_WorkOffsetsMatch;
+			Op->transform.unique_subprogram_number = m_UniqueSubprogramNumber;
+			Op->transform.dont_skip_post_source_ops = m_DontSkipPostSourceOps;
+			Op->transform.dont_skip_original_instance = m_DontSkipOriginalInstance;
+			Op->transform.clump = m_Clump;
+			Op->transform.subprogram_incremental = m_SubprogramIncremental;
+			Op->transform.save_planes = m_SavePlanes;
+			Op->transform.make_ops = m_MakeOps;
+			Op->transform.use_coordinates = m_UseCoordinates;
+			Op->transform.subprogram_labels_output = m_SubprogramLabelsOutput;
+			Op->transform.inc = m_Inc;
+			Op->transform.xform_wcs = m_XformWCS;
+			return base.Commit(Op);
+		}
 	}
 
 	public class ManualEntryOperation : Operation
@@ -617,8 +706,8 @@ namespace Dorriria.Operations
 		}
 
 		/// <summary>
-		/// Passes the id to the base only. Text stays null, Source is Observation, Save is Mcam,
-		/// and GCode is 0, which is not a defined code.
+		/// Reads the stored operation with the id. For an id that the part does not hold, Text is
+		/// empty, Source is Observation, Save is Mcam, and GCode is 0, which is not a defined code.
 		/// </summary>
 		public ManualEntryOperation(int ID)
 			: base(ID)
@@ -627,6 +716,27 @@ namespace Dorriria.Operations
 
 		public ManualEntryOperation()
 		{
+		}
+
+		/// <summary>
+		/// Writes the source, save method, code and text into Op before the base class commits it.
+		/// </summary>
+		internal override unsafe bool Commit(operation* Op)
+		{
+			Op->manual_entry.source = m_Source;
+			Op->manual_entry.save_method = m_SaveMethod;
+			Op->manual_entry.code = m_Gcode;
+			Tool.CopyText(Op->manual_entry.text, 256, m_Text);
+			return base.Commit(Op);
+		}
+
+		internal override unsafe void LoadDefaults(operation* Op)
+		{
+			m_Source = Op->manual_entry.source;
+			m_SaveMethod = Op->manual_entry.save_method;
+			m_Gcode = Op->manual_entry.code;
+			m_Text = new string(Op->manual_entry.text);
+			base.LoadDefaults(Op);
 		}
 	}
 }

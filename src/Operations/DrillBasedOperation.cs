@@ -106,6 +106,59 @@ namespace Dorriria.Operations
 			GC.KeepAlive(this);
 			return result;
 		}
+		
+		/// <summary>
+		/// Writes DrillPointsArray, in its order, as the drill points of the stored operation, in
+		/// place of those it held; a new operation holds none.
+		/// </summary>
+		/// <returns>The number of points written.</returns>
+		internal unsafe
+		int UpdateDrillPoints(operation* op, [MarshalAs(UnmanagedType.U1)] bool isNewOperation)
+		{
+			int written = 0;
+			drill_point stored;
+
+			if (! isNewOperation) {
+				Module1.delete_op_points(op->op_idn);
+			}
+
+			foreach (DrillPoint point in DrillPointsArray) {
+				stored = new drill_point();
+				stored.ent_idn = point.m_EntityID;
+				stored.point = point.PointData;
+				stored.depth = point.Depth;
+				stored.jump_height = point.JumpHeight;
+				Tool.CopyText(stored.name, 81, point.Name);
+				if (Module1.add_op_point(op->op_idn, &stored)) {
+					written++;
+				}
+			}
+
+			return written;
+		}
+		
+		/// <summary>
+		/// Reads the drill points of the stored operation with the ID, in its order; a point taken
+		/// from an arc gets the arc back.
+		/// </summary>
+		/// <returns>An ArrayList of DrillPoint, empty when the operation holds none.</returns>
+		internal unsafe
+		ArrayList RetrieveDrillPoints(int opID)
+		{
+			ArrayList points = new ArrayList();
+			drill_point stored;
+
+			for (int index = 0; Module1.get_op_point(opID, index, &stored); index++) {
+				DrillPoint point = new DrillPoint(stored.point, stored.depth, stored.jump_height);
+				point.m_OpID = opID;
+				point.m_EntityID = stored.ent_idn;
+				point.Name = new string(stored.name);
+				point.ArcData = Dorriria.Support.Typecaster.GeometryCaster((IntPtr)stored.ent_idn) as Dorriria.Curves.ArcGeometry;
+				points.Add(point);
+			}
+
+			return points;
+		}
 		#endregion
 		
 		#region Properties

@@ -441,6 +441,34 @@ namespace Dorriria.Operations
             base.LoadDefaults(Op);
         }
 
+        /// <summary>
+        /// Writes every public parameter set into the raw operation data, then lets the base class
+        /// commit it, with the points when includeGeometry is set.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op, bool includeGeometry)
+        {
+            Op->helix_bore_cut = CutParams;
+            Op->helix_bore_rough_finish = RoughFinish;
+            Op->cutter_comp = CutterComp;
+
+            return base.Commit(Op, includeGeometry);
+        }
+
+        private unsafe void LoadCutParams(operation* Op)
+        {
+            CutParams = Op->helix_bore_cut;
+        }
+
+        private unsafe void LoadRoughFinishParams(operation* Op)
+        {
+            RoughFinish = Op->helix_bore_rough_finish;
+        }
+
+        private unsafe void LoadCutterCompParams(operation* Op)
+        {
+            CutterComp = Op->cutter_comp;
+        }
+
         public HelixBoreOperation()
         {
         }

@@ -2,7 +2,6 @@ using System.Linq;
 using Dorriria.IO;
 using Dorriria.Math;
 using Dorriria.Database.Types;
-using Dorriria.Position;
 
 namespace Dorriria.Operations
 {
@@ -94,6 +93,47 @@ namespace Dorriria.Operations
         /// </summary>
         public MirrorOperation()
         {
+        }
+
+        /// <summary>
+        /// Writes the mirror's values into Op before the base class commits it.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op)
+        {
+            Op->mirror.point_format = m_PointFormat;
+            Op->mirror.coordinates_format = m_CoordinatesFormat;
+            Op->mirror.view_matrix = m_MirrorViewMatrix;
+            Op->mirror.view_origin = m_MirrorViewOrigin;
+            Op->mirror.view_number = m_MirrorViewNumber;
+            Op->mirror.reverse_cutter_comp = m_ReverseCutterComp;
+            Op->mirror.reverse_path = m_ReversePath;
+            Op->mirror.maintain_start_point = m_MaintainStartPoint;
+            Op->mirror.reference_point = m_ReferencePoint;
+            Op->mirror.angle = m_Angle;
+            Op->mirror.lead_in_out = m_LeadInOut;
+            Op->mirror.end_point1 = m_MirrorEndPoints[0];
+            Op->mirror.end_point2 = m_MirrorEndPoints[1];
+            return base.Commit(Op);
+        }
+
+        /// <summary>
+        /// Reads the mirror's values from Op before the base class reads its own.
+        /// </summary>
+        internal override unsafe void LoadDefaults(operation* Op)
+        {
+            m_PointFormat = Op->mirror.point_format;
+            m_CoordinatesFormat = Op->mirror.coordinates_format;
+            m_MirrorViewMatrix = Op->mirror.view_matrix;
+            m_MirrorViewOrigin = Op->mirror.view_origin;
+            m_MirrorViewNumber = Op->mirror.view_number;
+            m_ReverseCutterComp = Op->mirror.reverse_cutter_comp;
+            m_ReversePath = Op->mirror.reverse_path;
+            m_MaintainStartPoint = Op->mirror.maintain_start_point;
+            m_ReferencePoint = Op->mirror.reference_point;
+            m_Angle = Op->mirror.angle;
+            m_LeadInOut = Op->mirror.lead_in_out;
+            m_MirrorEndPoints = new Point3D[] { Op->mirror.end_point1, Op->mirror.end_point2 };
+            base.LoadDefaults(Op);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System.Linq;
 using Dorriria.IO;
 using Dorriria.Math;
 using Dorriria.Database.Types;
-using Dorriria.Position;
 
 namespace Dorriria.Operations
 {
@@ -69,6 +68,42 @@ namespace Dorriria.Operations
         /// </summary>
         public RotateOperation()
         {
+        }
+
+        /// <summary>
+        /// Writes the rotation's values into Op before the base class commits it.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op)
+        {
+            Op->rotate.point_format = m_PointFormat;
+            Op->rotate.coordinates_format = m_CoordinatesFormat;
+            Op->rotate.step_count = m_StepCount;
+            Op->rotate.rotation_point = m_RotationPoint;
+            Op->rotate.angle = m_RotationalAngle;
+            Op->rotate.view_matrix = m_RotationalViewMatrix;
+            Op->rotate.view_origin = m_RotationalViewOrigin;
+            Op->rotate.view_number = m_RotationalViewNumber;
+            Op->rotate.distance_mode = m_DistanceMode;
+            Op->rotate.start_angle = m_StartAngle;
+            return base.Commit(Op);
+        }
+
+        /// <summary>
+        /// Reads the rotation's values from Op before the base class reads its own.
+        /// </summary>
+        internal override unsafe void LoadDefaults(operation* Op)
+        {
+            m_PointFormat = Op->rotate.point_format;
+            m_CoordinatesFormat = Op->rotate.coordinates_format;
+            m_StepCount = Op->rotate.step_count;
+            m_RotationPoint = Op->rotate.rotation_point;
+            m_RotationalAngle = Op->rotate.angle;
+            m_RotationalViewMatrix = Op->rotate.view_matrix;
+            m_RotationalViewOrigin = Op->rotate.view_origin;
+            m_RotationalViewNumber = Op->rotate.view_number;
+            m_DistanceMode = Op->rotate.distance_mode;
+            m_StartAngle = Op->rotate.start_angle;
+            base.LoadDefaults(Op);
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Dorriria.Database.Internal;
 using Dorriria.BasicGeometry;
 using Dorriria.App.Types;
 using Dorriria.Math;
@@ -356,6 +355,40 @@ public struct ThreadMillLeadInLeadOut
 		LoadCutterCompParams(Op);
 		
 		base.LoadDefaults(Op);
+		}
+
+	/// <summary>
+	/// Writes every public parameter set into the raw operation data, then lets the base class
+	/// commit it, with the points when includeGeometry is set.
+	/// </summary>
+	internal override unsafe bool Commit(operation *Op, bool includeGeometry)
+		{
+		Op->thread_mill_cut = CutParams;
+		Op->thread_mill_lead_in_out = LeadInLeadOutParams;
+		Op->multi_passes = MultiPasses;
+		Op->cutter_comp = CutterComp;
+
+		return base.Commit(Op, includeGeometry);
+		}
+
+	private unsafe void LoadCutParams(operation *Op)
+		{
+		CutParams = Op->thread_mill_cut;
+		}
+
+	private unsafe void LoadLeadInLeadOutParams(operation *Op)
+		{
+		LeadInLeadOutParams = Op->thread_mill_lead_in_out;
+		}
+
+	private unsafe void LoadMultiPassesParams(operation *Op)
+		{
+		MultiPasses = Op->multi_passes;
+		}
+
+	private unsafe void LoadCutterCompParams(operation *Op)
+		{
+		CutterComp = Op->cutter_comp;
 		}
 
 #endregion

@@ -1,8 +1,9 @@
+using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Dorriria.IO;
 using Dorriria.Math;
 using Dorriria.Database.Types;
-using Dorriria.Position;
 
 namespace Dorriria.Operations
 {
@@ -94,6 +95,59 @@ namespace Dorriria.Operations
         /// </summary>
         public TranslateOperation()
         {
+        }
+
+        /// <summary>
+        /// Writes the translation's values into Op before the base class commits it.
+        /// </summary>
+        internal override unsafe bool Commit(operation* Op)
+        {
+            Op->translate.point_format = m_PointFormat;
+            Op->translate.coordinates_format = m_CoordinatesFormat;
+            Marshal.Copy(m_StepCount, 0, (IntPtr)Op->translate.step_count, 2);
+            Marshal.Copy(m_RectangularTranslationDistance, 0, (IntPtr)Op->translate.distance, 2);
+            Op->translate.from_point = m_FromPoint;
+            Op->translate.to_point = m_ToPoint;
+            Marshal.Copy(m_PolarData, 0, (IntPtr)Op->translate.polar_data, 2);
+            Op->translate.zigzag = m_ZigzagToolpathArray;
+            Op->translate.distance_mode = m_DistanceMode;
+            Op->translate.use_source_view = m_UseSourceView;
+            Op->translate.source_matrix = m_SourceMatrix;
+            Op->translate.source_origin = m_SourceOrigin;
+            Op->translate.source_view_number = m_SourceViewNumber;
+            Op->translate.destination_matrix = m_DestinationMatrix;
+            Op->translate.destination_origin = m_DestinationOrigin;
+            Op->translate.destination_view_number = m_DestinationViewNumber;
+            Op->translate.polar_coordinates = m_PolarCoordinates;
+            return base.Commit(Op);
+        }
+
+        /// <summary>
+        /// Reads the translation's values from Op before the base class reads its own.
+        /// </summary>
+        internal override unsafe void LoadDefaults(operation* Op)
+        {
+            m_PointFormat = Op->translate.point_format;
+            m_CoordinatesFormat = Op->translate.coordinates_format;
+            m_StepCount = new short[2];
+            Marshal.Copy((IntPtr)Op->translate.step_count, m_StepCount, 0, 2);
+            m_RectangularTranslationDistance = new double[2];
+            Marshal.Copy((IntPtr)Op->translate.distance, m_RectangularTranslationDistance, 0, 2);
+            m_FromPoint = Op->translate.from_point;
+            m_ToPoint = Op->translate.to_point;
+            m_PolarData = new double[2];
+            Marshal.Copy((IntPtr)Op->translate.polar_data, m_PolarData, 0, 2);
+            m_ZigzagToolpathArray = Op->translate.zigzag;
+            m_DistanceMode = Op->translate.distance_mode;
+            m_UseSourceView = Op->translate.use_source_view;
+            m_SourceMatrix = Op->translate.source_matrix;
+            m_SourceOrigin = Op->translate.source_origin;
+            m_SourceViewNumber = Op->translate.source_view_number;
+            m_DestinationMatrix = Op->translate.destination_matrix;
+            m_DestinationOrigin = Op->translate.destination_origin;
+            m_DestinationViewNumber = Op->translate.destination_view_number;
+            m_PolarCoordinates = Op->translate.polar_coordinates;
+            base.LoadDefaults(Op);
         }
 
         /// <summary>

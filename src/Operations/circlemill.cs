@@ -1,5 +1,4 @@
 using System;
-using Dorriria.Database.Internal;
 using Dorriria.BasicGeometry;
 using Dorriria.App.Types;
 using Dorriria.Math;
@@ -265,6 +264,64 @@ public partial class CircleMillOperation : DrillBasedOperation
 		LoadBreakThroughSettings(Op);
 		
 		base.LoadDefaults(Op);
+		}
+
+	/// <summary>
+	/// Writes every public parameter set into the raw operation data, then lets the base class
+	/// commit it, with the points when includeGeometry is set.
+	/// </summary>
+	internal override unsafe bool Commit(operation *Op, bool includeGeometry)
+		{
+		Op->circle_mill_cut = CutParams;
+		Op->cutter_comp = CutterComp;
+		Op->circle_mill_roughing = Roughing;
+		Op->helical_entry = HelicalEntry;
+		Op->finishing = Finishing;
+		Op->semi_finish = SemiFinish;
+		Op->circle_mill_finish = Finish;
+		Op->depth_cuts = DepthCuts;
+		Op->break_through = BreakThrough;
+
+		return base.Commit(Op, includeGeometry);
+		}
+
+	private unsafe void LoadCutParams(operation *Op)
+		{
+		CutParams = Op->circle_mill_cut;
+		}
+
+	private unsafe void LoadCutterCompParams(operation *Op)
+		{
+		CutterComp = Op->cutter_comp;
+		}
+
+	/// <summary>
+	/// Loads the roughing parameters and the helical entry.
+	/// </summary>
+	private unsafe void LoadRoughingParams(operation *Op)
+		{
+		Roughing = Op->circle_mill_roughing;
+		HelicalEntry = Op->helical_entry;
+		}
+
+	/// <summary>
+	/// Loads the finishing parameters, and the semi finish and finish passes.
+	/// </summary>
+	private unsafe void LoadFinishingParams(operation *Op)
+		{
+		Finishing = Op->finishing;
+		SemiFinish = Op->semi_finish;
+		Finish = Op->circle_mill_finish;
+		}
+
+	private unsafe void LoadDepthCutSettings(operation *Op)
+		{
+		DepthCuts = Op->depth_cuts;
+		}
+
+	private unsafe void LoadBreakThroughSettings(operation *Op)
+		{
+		BreakThrough = Op->break_through;
 		}
 
 #endregion

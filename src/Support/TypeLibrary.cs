@@ -50,17 +50,11 @@ internal class TypeLibrary
 	/// </summary>
 	static public Guid ContourOperationTypeGuid = typeof(Dorriria.Operations.ContourOperation).GUID;
 	static public Guid EngraveOperationTypeGuid = typeof(Dorriria.Operations.EngraveOperation).GUID;
-#if POINT_OPERATIONS
 	static public Guid CircleMillOperationTypeGuid = typeof(Dorriria.Operations.CircleMillOperation).GUID;
-#endif
 	static public Guid SlotMillOperationTypeGuid = typeof(Dorriria.Operations.SlotMillOperation).GUID;
-#if POINT_OPERATIONS
 	static public Guid HelixBoreOperationTypeGuid = typeof(Dorriria.Operations.HelixBoreOperation).GUID;
-#endif
 	static public Guid FacingOperationTypeGuid = typeof(Dorriria.Operations.FacingOperation).GUID;
-#if POINT_OPERATIONS
 	static public Guid ThreadMillOperationTypeGuid = typeof(Dorriria.Operations.ThreadMillOperation).GUID;
-#endif
 	
 	#endregion
 	

@@ -3,7 +3,8 @@
 // its own, in database order: the table's name, the record's id and the record's bytes in hex.
 // The node lists follow in handle order (nodes x y z x y z ...), then the named or hidden levels
 // (level number hidden name), then the chains of the operations (opchain operation view, and the
-// entities of the chain in order, each marked r when reversed).
+// entities of the chain in order, each marked r when reversed), then the drill points of the
+// operations (oppoint operation hex).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -65,6 +66,7 @@ public static unsafe partial class HostPart
                     file.WriteLine(line);
                 }
             }
+            WritePoints(file);
         }
     }
 
@@ -135,6 +137,7 @@ public static unsafe partial class HostPart
                         OperationChains[op].Add((IntPtr)NewChain(links, short.Parse(fields[2], CultureInfo.InvariantCulture)));
                     }
                     break;
+                case "oppoint": ReadPoint(fields, merge, operations, merged); break;
                 case "nodes":
                     Point3D2[] nodes = new Point3D2[(fields.Length - 1) / 3];
                     for (int n = 0; n < nodes.Length; n++)

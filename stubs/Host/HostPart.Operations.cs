@@ -54,7 +54,7 @@ public static unsafe partial class HostPart
         return copy;
     }
 
-    /// <summary>One line of an operation, as the host prints it: its values, and the curves of its chains.</summary>
+    /// <summary>One line of an operation, as the host prints it: its values, the curves of its chains and its drill points.</summary>
     internal static string Describe(operation* op)
     {
         StringBuilder text = new StringBuilder(string.Format(CultureInfo.InvariantCulture,
@@ -73,6 +73,7 @@ public static unsafe partial class HostPart
                 }
             }
         }
+        DescribePoints(op->op_idn, text);
         return text.ToString();
     }
 

@@ -82,6 +82,7 @@ public static unsafe partial class HostPart
         Views.Clear();
         Tools.Clear();
         OperationChains.Clear();
+        OperationPoints.Clear();
         NewOperations();
         NewLevels();
         NewFile();

@@ -69,4 +69,23 @@ internal unsafe struct operation
     public FacingCutParams facing_cut;
     public SlotMillCutParams slot_mill_cut;
     public SlotMillRoughFinishParams slot_mill_rough_finish;
+    public CircleMillCutParams circle_mill_cut;
+    public CircleMillRoughingParams circle_mill_roughing;
+    public FinishingParams finishing;
+    public SemiFinishParams semi_finish;
+    public CircleMillFinishParams circle_mill_finish;
+    public HelicalEntryParams helical_entry;
+    public HelixBoreCutParams helix_bore_cut;
+    public HelixBoreRoughFinishParams helix_bore_rough_finish;
+    public ThreadMillCutParams thread_mill_cut;
+    public ThreadMillLeadInLeadOut thread_mill_lead_in_out;
+    public MultiPassesParams multi_passes;
+    public transform_op transform;
+    public mirror_op mirror;
+    public rotate_op rotate;
+    public translate_op translate;
+    public manual_entry_op manual_entry;
+    public byte ghosted;
+    public byte spindle_css;
+    public int max_spindle_speed;
 }

@@ -1,0 +1,9 @@
+namespace Dorriria.Operations
+{
+	/// <summary>
+	/// The kind of thread that a thread mill cuts.
+	/// </summary>
+	public enum ThreadType
+	{
+	}
+}
