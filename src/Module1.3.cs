@@ -24,4 +24,29 @@ internal partial class Module1
             Dorriria.Support.Colors.SetColorIndex(colorId, (byte)colorIndex);
         }
     }
+
+    /// <summary>
+    /// Maps operation view codes 1 to 4 onto Top, Front, Right and Isometric. Any other value,
+    /// including 0 and negatives, gives None.
+    /// </summary>
+    internal static SetupSheetViewMode ConvertToSheetViewMode(int opViewMode)
+    {
+        SetupSheetViewMode mode = SetupSheetViewMode.None;
+        switch (opViewMode)
+        {
+            case 1:
+                mode = SetupSheetViewMode.Top;
+                break;
+            case 2:
+                mode = SetupSheetViewMode.Front;
+                break;
+            case 3:
+                mode = SetupSheetViewMode.Right;
+                break;
+            case 4:
+                mode = SetupSheetViewMode.Isometric;
+                break;
+        }
+        return mode;
+    }
 }

@@ -760,31 +760,6 @@ internal partial class Module1
     {
     }
 
-    /// <summary>
-    /// Maps operation view codes 1 to 4 onto Top, Front, Right and Isometric. Any other value,
-    /// including 0 and negatives, gives None.
-    /// </summary>
-    internal static SetupSheetViewMode ConvertToSheetViewMode(int opViewMode)
-    {
-        SetupSheetViewMode mode = SetupSheetViewMode.None;
-        switch (opViewMode)
-        {
-            case 1:
-                mode = SetupSheetViewMode.Top;
-                break;
-            case 2:
-                mode = SetupSheetViewMode.Front;
-                break;
-            case 3:
-                mode = SetupSheetViewMode.Right;
-                break;
-            case 4:
-                mode = SetupSheetViewMode.Isometric;
-                break;
-        }
-        return mode;
-    }
-
     internal static unsafe std.TypedNode* GetTypedNode(std.TypedContainer* b, ATL.NodeHandle* e)
     {
         return jlj(b, PassNodeHandle(e));

@@ -515,7 +515,30 @@ namespace Dorriria.Database
       return(b_RetVal);
     }
 
-#if POSTING
+    /// <summary>
+    /// Posts an operation.
+    /// </summary>
+    /// <param name="NCDestinationPath">The destination for the NC output; beside the part's file when none.</param>
+    /// <param name="EditNCAfterwords">Whether to edit the NC output after posting.</param>
+    /// <param name="AlsoCreateNCIFile">Whether to create an NCI file while posting.</param>
+    /// <param name="AppendToNCFile">Whether the NC output goes after what the file holds.</param>
+    /// <returns>True if posted.</returns>
+    public unsafe bool Post(string NCDestinationPath, bool EditNCAfterwords, bool AlsoCreateNCIFile, bool AppendToNCFile)
+    {
+      bool b_RetVal = false;
+
+      if(m_Valid == true)
+      {
+        int ID = m_OpID;
+        char* Path = ConversionUtil.ToChar(NCDestinationPath);
+
+        b_RetVal = NativeMethods.OMpostOperations(&ID, 1, Path, EditNCAfterwords, AlsoCreateNCIFile, AppendToNCFile);
+        ConversionUtil.FreeChar(Path);
+      }
+
+      return(b_RetVal);
+    }
+
     /// <summary>
     /// Posts an operation.
     /// </summary>
@@ -576,7 +599,6 @@ namespace Dorriria.Database
 
       return (b_RetVal);
     }
-#endif
 
     /// <summary>
     /// Gets the operation's ID number.

@@ -1,11 +1,8 @@
 using System.Runtime.InteropServices;
-using Dorriria.BaseTypes;
 using Dorriria.Database;
-using Dorriria.Database.NCI;
 using Dorriria.GeometryUtility;
 using Dorriria.Math;
 using Dorriria.Support;
-using Dorriria.Support.Collections;
 
 namespace Dorriria.Operations
 {
@@ -300,6 +297,49 @@ namespace Dorriria.Operations
 			}
 		}
 
+		/// <summary>
+		/// Puts the source operation in the group, before or after the target operation; with 0 as
+		/// the target, first or last in the group. False when the host has no such operation or group.
+		/// </summary>
+		private static bool MoveOperation(int sourceOpID, int targetOpID, MoveLocation location, int groupID)
+		{
+			return NativeMethods.OMmoveOperation(sourceOpID, targetOpID, location, groupID);
+		}
+
+		/// <summary>
+		/// The IDs of the operations, in the order given; -1 for one that is not valid.
+		/// </summary>
+		private static int[] GetOperationIDs(Database.Operation[] Ops)
+		{
+			int[] ids = new int[Ops.Length];
+			for (int i = 0; i < Ops.Length; i++)
+			{
+				ids[i] = Ops[i].GetOperationID();
+			}
+			return ids;
+		}
+
+		private static void SetAllOperationsSelectedState([MarshalAs(UnmanagedType.U1)] bool SelectedState)
+		{
+			unsafe
+			{
+				// A negative count stands for every operation in the list.
+				NativeMethods.OMselectOperations(null, -1, SelectedState, false);
+			}
+		}
+
+		private static void SetOperationsSelectedState(Database.Operation[] Ops, [MarshalAs(UnmanagedType.U1)] bool MarkNestingChildOps, [MarshalAs(UnmanagedType.U1)] bool SelectedState)
+		{
+			unsafe
+			{
+				int[] ids = GetOperationIDs(Ops);
+				fixed (int* ptr = ids)
+				{
+					NativeMethods.OMselectOperations(ptr, ids.Length, SelectedState, MarkNestingChildOps);
+				}
+			}
+		}
+
 		public static void RefreshOperationsManager([MarshalAs(UnmanagedType.U1)] bool force)
 		{
 			NativeMethods.OMrefreshOpManTree(force);
@@ -351,6 +391,20 @@ namespace Dorriria.Operations
 			SelectOperations(OpsToSelect, false);
 		}
 
+		/// <summary>
+		/// Posts every operation in the list that is on for posting, in list order. With no
+		/// destination path, the NC file goes beside the part's file.
+		/// </summary>
+		public static void PostAllOperations(string NCDestinationPath, [MarshalAs(UnmanagedType.U1)] bool EditNCAfterwords, [MarshalAs(UnmanagedType.U1)] bool AlsoCreateNCIFile, [MarshalAs(UnmanagedType.U1)] bool AppendToNCFile)
+		{
+			unsafe
+			{
+				char* ptr = ConversionUtil.ToChar(NCDestinationPath);
+				NativeMethods.OMpostOperations(null, -1, ptr, EditNCAfterwords, AlsoCreateNCIFile, AppendToNCFile);
+				ConversionUtil.FreeChar(ptr);
+			}
+		}
+
 		public static void PostAllOperations(string NCDestinationPath, [MarshalAs(UnmanagedType.U1)] bool EditNCAfterwords, [MarshalAs(UnmanagedType.U1)] bool AlsoCreateNCIFile)
 		{
 			PostAllOperations(NCDestinationPath, EditNCAfterwords, AlsoCreateNCIFile, false);
@@ -372,6 +426,23 @@ namespace Dorriria.Operations
 		public static void PostAllOperations()
 		{
 			PostAllOperations(null, false, false, false);
+		}
+
+		/// <summary>
+		/// Posts the operations that are on for posting, in list order whatever their order here.
+		/// </summary>
+		public static void PostOperations(Database.Operation[] OpsToPost, string NCDestinationPath, [MarshalAs(UnmanagedType.U1)] bool EditNCAfterwords, [MarshalAs(UnmanagedType.U1)] bool AlsoCreateNCIFile, [MarshalAs(UnmanagedType.U1)] bool AppendToNCFile)
+		{
+			unsafe
+			{
+				int[] ids = GetOperationIDs(OpsToPost);
+				char* ptr = ConversionUtil.ToChar(NCDestinationPath);
+				fixed (int* ptr2 = ids)
+				{
+					NativeMethods.OMpostOperations(ptr2, ids.Length, ptr, EditNCAfterwords, AlsoCreateNCIFile, AppendToNCFile);
+				}
+				ConversionUtil.FreeChar(ptr);
+			}
 		}
 
 		public static void PostOperations(Database.Operation[] OpsToPost, string NCDestinationPath, [MarshalAs(UnmanagedType.U1)] bool EditNCAfterwords, [MarshalAs(UnmanagedType.U1)] bool AlsoCreateNCIFile)

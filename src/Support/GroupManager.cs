@@ -16,9 +16,20 @@ namespace Dorriria.Support
         /// <summary>
         /// Returns null when no group has this number; callers check for null before dereferencing.
         /// </summary>
-        internal static unsafe Module1.op_group* GetGroupNode(int GroupNumber)
+        internal static unsafe op_group* GetGroupNode(int GroupNumber)
 		{
-            Module1.op_group* groupNode = Module1.ked(GroupNumber);
+            op_group* groupNode = Module1.ked(GroupNumber);
+			return groupNode;
+		}
+
+        /// <summary>
+        /// Returns the first group with this name, or null when none has it.
+        /// </summary>
+        internal static unsafe op_group* GetGroupNode(string GroupName)
+		{
+            System.Char* nativeName = ConversionUtil.ToLPCTSTR(GroupName);
+            op_group* groupNode = Module1.OMfindGroup(nativeName);
+			ConversionUtil.FreeString(nativeName);
 			return groupNode;
 		}
 		#endregion
@@ -28,6 +39,24 @@ namespace Dorriria.Support
 		{
 			// A null name is passed on to the two-argument overload.
 			Group result = GroupManager.NewGroup(ParentGroup, (string)null);
+			return result;
+		}
+		
+		/// <summary>
+		/// A null parent makes a machine group; otherwise the group is made in ParentGroup. A null or
+		/// empty name lets the host name the group. The new group becomes the active group. Returns
+		/// null when the parent group no longer exists.
+		/// </summary>
+		public static unsafe Group NewGroup(Group ParentGroup, string GroupName)
+		{
+			Group result = null;
+            System.Char* nativeName = ConversionUtil.ToLPCTSTR(GroupName);
+            op_group* groupNode = Module1.OMaddGroup((ParentGroup == null) ? 0 : ParentGroup.ID, nativeName);
+			ConversionUtil.FreeString(nativeName);
+			if (groupNode != null)
+			{
+				result = new Group(*(int*)groupNode);
+			}
 			return result;
 		}
 		
@@ -79,7 +108,7 @@ namespace Dorriria.Support
 		public static unsafe Group GetActiveGroup()
 		{
 			Group result;
-            Module1.op_group* groupNode = Module1.OMgetActiveGroup(false);
+            op_group* groupNode = Module1.OMgetActiveGroup(false);
 			if (groupNode != null)
 			{
 				// The first int of the native node is read as the group number used to build the
@@ -96,7 +125,7 @@ namespace Dorriria.Support
 		public static unsafe Group GetActiveMachineGroup()
 		{
 			Group result;
-            Module1.op_group* groupNode = Module1.OMgetActiveMachineGroup(false);
+            op_group* groupNode = Module1.OMgetActiveMachineGroup(false);
 			if (groupNode != null)
 			{
 				result = new Group(*(int*)groupNode);
@@ -127,7 +156,7 @@ namespace Dorriria.Support
 			// A null name returns null without searching.
 			if (GroupName != ((string)null))
 			{
-				Module1.op_group* groupNode = GroupManager.GetGroupNode(GroupName);
+				op_group* groupNode = GroupManager.GetGroupNode(GroupName);
 				if (groupNode != null)
 				{
 					result = new Group(*(int*)groupNode);
@@ -139,7 +168,7 @@ namespace Dorriria.Support
 		public static unsafe Group FindGroupByID(int GroupID)
 		{
 			Group result;
-            Module1.op_group* groupNode = GroupManager.GetGroupNode(GroupID);
+            op_group* groupNode = GroupManager.GetGroupNode(GroupID);
 			if (groupNode != null)
 			{
 				result = new Group(*(int*)groupNode);

@@ -57,6 +57,31 @@ namespace Dorriria.Support
             return -1;
         }
 
+        private static unsafe string NameFromNumber(int GroupNumberToMatch)
+        {
+            // Called only once IsIDValid has found the node, so it is not checked for null here.
+            op_group* CurOpNode = GroupManager.GetGroupNode(GroupNumberToMatch);
+            return new string(CurOpNode->name);
+        }
+
+        /// <summary>
+        /// A machine group is one that no other group holds.
+        /// </summary>
+        public unsafe bool IsMachineGroup()
+        {
+            op_group* CurOpNode = GroupManager.GetGroupNode(GroupID);
+            return CurOpNode != null && CurOpNode->parent == 0;
+        }
+
+        /// <summary>
+        /// Deletes the group with the groups and operations in it. False when the host no longer
+        /// has the group.
+        /// </summary>
+        public bool Delete()
+        {
+            return Module1.OMdeleteGroup(GroupID);
+        }
+
         public unsafe string GetToolpathDirectory()
         {
             // this function returns the NCI file path specific to this group

@@ -35,5 +35,16 @@ namespace Dorriria.Support
       // form never get that behaviour. The lists go by ref and may be changed on return.
       return RunSetupSheetNoDialog(ref dlgItems, ref rpxFiles, anyImages, opImages, colors, opViewMode, useViewer, writePDF, ref xmlFiles, false);
     }
+
+    /// <summary>
+    /// Creates a Dorriria Setup Sheet without any dialog prompt; the parameters are those of the overload above.
+    /// </summary>
+    /// <param name="selectedOpsOnly">True to list only the selected operations</param>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool RunSetupSheetNoDialog(ref List<string> dlgItems, ref List<string> rpxFiles, [MarshalAs(UnmanagedType.U1)] bool anyImages, [MarshalAs(UnmanagedType.U1)] bool opImages, [MarshalAs(UnmanagedType.U1)] bool colors, int opViewMode, [MarshalAs(UnmanagedType.U1)] bool useViewer, [MarshalAs(UnmanagedType.U1)] bool writePDF, ref List<string> xmlFiles, [MarshalAs(UnmanagedType.U1)] bool selectedOpsOnly)
+    {
+      SetupSheetViewMode viewMode = Module1.ConvertToSheetViewMode(opViewMode);
+      return Module1.RunSetupSheetNoDialog(dlgItems, rpxFiles, anyImages, opImages, colors, viewMode, useViewer, writePDF, xmlFiles, selectedOpsOnly);
+    }
   }
 }

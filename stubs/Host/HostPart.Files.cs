@@ -35,6 +35,7 @@ public static unsafe partial class HostPart
             WriteTable(file, "view", Views, null);
             WriteTable(file, "tool", Tools, null);
             WriteTable(file, "operation", Operations, null);
+            WriteTable(file, "group", Groups, null);
             file.WriteLine("planes 0 " + ToHex(Planes));
             foreach (Point3D2[] nodes in NodeLists)
             {
@@ -112,6 +113,7 @@ public static unsafe partial class HostPart
                 case "view": ReadRecord(Views, fields, merge); break;
                 case "tool": ReadRecord(Tools, fields, merge); break;
                 case "operation": ReadRecord(Operations, fields, merge); break;
+                case "group": ReadRecord(Groups, fields, merge); break;
                 case "planes":
                     if (!merge)
                     {

@@ -83,6 +83,8 @@ public static unsafe partial class HostPart
         Tools.Clear();
         OperationChains.Clear();
         NewOperations();
+        NewGroups();
+        EndUndo(false);
         NewLevels();
         NewFile();
         double c = System.Math.Sqrt(0.5), s = System.Math.Sqrt(1.0 / 3.0);
@@ -212,6 +214,7 @@ public static unsafe partial class HostPart
         text.AppendLine("  planes: graphics " + Planes->view_of[0] + ", construction " + Planes->view_of[1] + ", tool " + Planes->view_of[2] + ", WCS " + Planes->view_of[3]);
         DescribeTools(text);
         DescribeOperations(text);
+        DescribeGroups(text);
         return text.ToString();
     }
 }

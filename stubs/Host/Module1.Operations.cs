@@ -38,7 +38,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    /// <summary>Removes the operation with its chains and the groups kept with it.</summary>
+    /// <summary>Removes the operation with its chains and the groups kept with it, into the operations manager's buffer.</summary>
     internal static bool delete_op(int op_id)
     {
         if (delete_op_chains(op_id) == false)
@@ -46,6 +46,7 @@ internal unsafe partial class Module1
             return false;
         }
         HostPart.OperationGroups.Remove(op_id);
+        HostPart.OperationBuffer.Put(op_id, *HostPart.Operations.Find(op_id));
         return HostPart.Operations.Remove(op_id);
     }
 
