@@ -38,7 +38,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    /// <summary>Removes the operation with its chains, its drill points and the groups kept with it.</summary>
+    /// <summary>Removes the operation with its chains, its drill points and the groups kept with it, into the operations manager's buffer.</summary>
     internal static bool delete_op(int op_id)
     {
         if (delete_op_chains(op_id) == false)
@@ -47,6 +47,7 @@ internal unsafe partial class Module1
         }
         HostPart.OperationGroups.Remove(op_id);
         delete_op_points(op_id);
+        HostPart.OperationBuffer.Put(op_id, *HostPart.Operations.Find(op_id));
         return HostPart.Operations.Remove(op_id);
     }
 

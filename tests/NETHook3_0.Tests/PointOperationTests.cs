@@ -50,6 +50,10 @@ namespace NETHook3_0.Tests
             Assert.True(back.ReverseDrillPoints());
             Assert.True(back.Retrieve());
             Assert.Equal(new[] { 3.0, 2, 1 }, Points(back).Select(p => p[0]));
+
+            string nc = Path.Combine(Path.GetTempPath(), "drill-" + System.Guid.NewGuid().ToString("N") + ".NC");
+            Assert.True(back.Post(nc));
+            Assert.Contains("G0 X3 Y0 Z0\nG0 X2 Y0 Z0\nG0 X1 Y0 Z0", File.ReadAllText(nc).Replace("\r", ""));
         }
 
         [Fact]
