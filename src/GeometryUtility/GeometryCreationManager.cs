@@ -55,6 +55,8 @@ namespace Dorriria.GeometryUtility
 
                         for (int i = 0; i < gCurveArray.Length; i++)
                         {
+                            // The fillets trimmed the stored lines: read them back.
+                            gCurveArray[i].Retrieve();
                             gResult[nIndex] = gCurveArray[i];
                             nIndex++;
                         }

@@ -40,8 +40,8 @@ namespace NETHook3_0.Tests
 
             Geometry[] filleted = GeometryCreationManager.CreateRectangleWithFillets(new Point3D(10, 0, 0), new Point3D(14, 2, 0), 0.5);
             Assert.Equal(8, filleted.Length);
-            Assert.Equal(new Point3D(10.5, 0, 0), Stored<LineGeometry>(filleted[0]).EndPoint1);
-            Assert.Equal(new Point3D(13.5, 0, 0), Stored<LineGeometry>(filleted[0]).EndPoint2);
+            Assert.Equal(new Point3D(10.5, 0, 0), ((LineGeometry)filleted[0]).EndPoint1);
+            Assert.Equal(new Point3D(13.5, 0, 0), ((LineGeometry)filleted[0]).EndPoint2);
             Assert.Equal(new[] { new Point3D(13.5, 0.5, 0), new Point3D(13.5, 1.5, 0), new Point3D(10.5, 1.5, 0), new Point3D(10.5, 0.5, 0) },
                 filleted.Skip(4).Select(arc => ((ArcGeometry)arc).Data.CenterPoint));
             Assert.All(filleted.Skip(4), arc => Assert.Equal(0.5, ((ArcGeometry)arc).Data.Radius, 9));
