@@ -545,7 +545,7 @@ namespace Dorriria.Operations
 			{
 				unsafe
 				{
-					// ToChar is paired with FreeChars. The buffer is released only after
+					// ToChar is paired with FreeChar. The buffer is released only after
 					// SetToolLibrary returns.
 					char* ptr = ConversionUtil.ToChar(value);
 					NativeMethods.SetToolLibrary(ptr, 0L);
