@@ -72,8 +72,9 @@ internal static unsafe class MCAMAPI
     }
 
     /// <summary>
-    /// The user picks a point: the answer is "x,y,z". A pick on a shown point entity gives that
-    /// entity; no answer cancels the pick.
+    /// The user picks a point: the answer is "x,y,z", followed by " right" when the pick is made
+    /// with the right mouse button. A pick on a shown point entity gives that entity; no answer
+    /// cancels the pick.
     /// </summary>
     internal static bool ask_point(char* prompt, bool allow_create_point, bool allow_solid, Point3D2* point, int* ent_idn, int* point_type)
     {
@@ -83,7 +84,8 @@ internal static unsafe class MCAMAPI
         {
             return false;
         }
-        string[] xyz = answer.Split(',');
+        HostPart.RightClick = answer.EndsWith(" right");
+        string[] xyz = answer.Replace(" right", "").Split(',');
         point->x = double.Parse(xyz[0], CultureInfo.InvariantCulture);
         point->y = double.Parse(xyz[1], CultureInfo.InvariantCulture);
         point->z = double.Parse(xyz[2], CultureInfo.InvariantCulture);

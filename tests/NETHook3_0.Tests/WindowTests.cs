@@ -1,3 +1,5 @@
+using Dorriria.App;
+using Dorriria.App.Types;
 using System;
 using Dorriria.BasicGeometry;
 using Dorriria.Curves;
@@ -90,17 +92,19 @@ namespace NETHook3_0.Tests
             Geometry geometry = null;
             PointMask pointType = PointMask.Point;
             Point3D point = new Point3D();
-            HostInput.Give("1,2,3", "4,5,6");
+            HostInput.Give("1,2,3", "4,5,6 right");
 
             Assert.True(SelectionManager.AskForPoint("Pick a point", false, false, ref geometry, ref pointType, ref point));
             Assert.Equal(new Point3D(1, 2, 3), point);
             Assert.Equal(PointMask.Sketch, pointType);
             Assert.Null(geometry);
             Assert.Contains("Prompt area: Pick a point", HostOutput.Shown.ToString());
+            Assert.Equal(MCamMouseClickType.LeftClick, NetHook3App.GetLastMouseClick());
 
             Assert.True(SelectionManager.AskForPoint("Pick a point", false, false, ref geometry, ref pointType, ref point));
             Assert.Equal(PointMask.Point, pointType);
             Assert.Equal(entity.GetEntityID(), Assert.IsType<PointGeometry>(geometry).GetEntityID());
+            Assert.Equal(MCamMouseClickType.RightClick, NetHook3App.GetLastMouseClick());
         }
 
         [Fact]
