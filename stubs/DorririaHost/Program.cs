@@ -2,6 +2,8 @@
 // Dorriria does, runs it, sends it the events named, closes it and prints what the host holds.
 // Usage: mono DorririaHost.exe NetHook.dll [event names]; the user's answers come from standard input.
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using Dorriria.App.Types;
 using Dorriria.NETHook3;
 using Microsoft.Win32;
@@ -24,6 +26,25 @@ internal static class Program
         using (RegistryKey key = Registry.LocalMachine.CreateSubKey(DorririaKey.Substring(0, DorririaKey.LastIndexOf('\\'))))
         {
             key.SetValue("LastInstalledVersion", DorririaVersion.ToString());
+        }
+
+        // The dialogs that a NetHook shows are answered as a person would: the next answer (ok,
+        // cancel, yes, no, ...) closes the open dialog with that result; with none left, it is
+        // cancelled as Esc would. Windows Forms needs a display for them.
+        if (Environment.GetEnvironmentVariable("DISPLAY") != null)
+        {
+            Timer Answerer = new Timer { Interval = 200 };
+            Answerer.Tick += delegate
+            {
+                foreach (Form Dialog in Application.OpenForms.Cast<Form>().Where(Form => Form.Modal).ToList())
+                {
+                    string Answer = HostInput.Next();
+                    DialogResult Result;
+                    Console.WriteLine("Dialog \"" + Dialog.Text + "\": " + (Answer ?? "Esc"));
+                    Dialog.DialogResult = Answer != null && Enum.TryParse(Answer, true, out Result) ? Result : DialogResult.Cancel;
+                }
+            };
+            Answerer.Start();
         }
 
         if (!InternalDotNetMethods.LoadNetHook(args[0], DorririaVersion))
