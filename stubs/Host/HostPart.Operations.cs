@@ -124,21 +124,6 @@ public static unsafe partial class HostPart
             SetText(op->name, 121, value);
             return true;
         }
-        FieldInfo info = typeof(operation).GetField(field);
-        if (info == null || field == "op_idn" || !info.FieldType.IsPrimitive)
-        {
-            return false;
-        }
-        try
-        {
-            object record = *op;
-            info.SetValue(record, Convert.ChangeType(value.Trim(), info.FieldType, CultureInfo.InvariantCulture));
-            *op = (operation)record;
-            return true;
-        }
-        catch (Exception e) when (e is FormatException || e is OverflowException)
-        {
-            return false;
-        }
+        return field != "op_idn" && SetValueField(op, field, value);
     }
 }

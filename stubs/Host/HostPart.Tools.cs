@@ -1,8 +1,6 @@
 // The host's stand-in: the part's tool list, which the tool natives read and change, and which
 // the host program prints.
-using System;
 using System.Globalization;
-using System.Reflection;
 using System.Text;
 using Dorriria.Database.Types;
 
@@ -53,21 +51,6 @@ public static unsafe partial class HostPart
                 SetText(t->file_name, 256, value);
                 return true;
         }
-        FieldInfo info = typeof(tp_tool).GetField(field);
-        if (info == null || field == "slot")
-        {
-            return false;
-        }
-        try
-        {
-            object record = *t;
-            info.SetValue(record, Convert.ChangeType(value.Trim(), info.FieldType, CultureInfo.InvariantCulture));
-            *t = (tp_tool)record;
-            return true;
-        }
-        catch (Exception e) when (e is FormatException || e is OverflowException)
-        {
-            return false;
-        }
+        return field != "slot" && SetValueField(t, field, value);
     }
 }

@@ -1,7 +1,9 @@
 // The host's stand-in: the one part that Dorriria holds in memory, which the native functions of
 // the stand-in read and change, and which the host program prints.
+using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -132,6 +134,30 @@ public static unsafe partial class HostPart
             buffer[i] = text[i];
         }
         buffer[length] = '\0';
+    }
+
+    /// <summary>
+    /// Sets a value field of a record, named as in its struct, from the text of a dialog answer;
+    /// false when the record has no such value field or the text holds no such value.
+    /// </summary>
+    internal static bool SetValueField<T>(T* record, string field, string value) where T : unmanaged
+    {
+        FieldInfo info = typeof(T).GetField(field);
+        if (info == null || !info.FieldType.IsPrimitive)
+        {
+            return false;
+        }
+        try
+        {
+            object boxed = *record;
+            info.SetValue(boxed, Convert.ChangeType(value.Trim(), info.FieldType, CultureInfo.InvariantCulture));
+            *record = (T)boxed;
+            return true;
+        }
+        catch (Exception e) when (e is FormatException || e is OverflowException)
+        {
+            return false;
+        }
     }
 
     /// <summary>The text of a native character buffer, up to its terminating zero.</summary>
