@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Dorriria.Nesting;
 using Xunit;
 
@@ -65,26 +63,9 @@ namespace NETHook3_0.Tests
         [Fact]
         public void AFileThatCannotBeWrittenIsReported()
         {
-            string shown = null;
             // The error is a modal box; a person would close it.
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += delegate
-            {
-                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
-                {
-                    shown = box.Text;
-                    box.Close();
-                }
-            };
-            closer.Start();
-            try
-            {
-                Assert.False(new NestingFile().Commit(Path.Combine(Path.GetTempPath(), "no-such-folder", "nest.txt")));
-            }
-            finally
-            {
-                closer.Dispose();
-            }
+            string shown = NetHookLoaderTests.ClosingModalBoxes(() =>
+                Assert.False(new NestingFile().Commit(Path.Combine(Path.GetTempPath(), "no-such-folder", "nest.txt"))));
             Assert.Contains("Nesting File Error", shown);
         }
     }

@@ -27,6 +27,34 @@ namespace NETHook3_0.Tests
             return options.OutputAssembly;
         }
 
+        /// <summary>
+        /// Runs what shows a modal box and closes each box as a person would; the title of the last
+        /// box closed.
+        /// </summary>
+        internal static string ClosingModalBoxes(Action Shows)
+        {
+            string shown = null;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += delegate
+            {
+                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
+                {
+                    shown = box.Text;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            try
+            {
+                Shows();
+            }
+            finally
+            {
+                closer.Dispose();
+            }
+            return shown;
+        }
+
         [Fact]
         public void LoadsRunsNotifiesAndClosesANetHook()
         {
@@ -53,26 +81,14 @@ namespace NETHook3_0.Tests
         {
             string path = CompileNetHook("ThrowingHook",
                 "public override MCamReturn Run(int p) { throw new System.InvalidOperationException(\"broken\"); }");
-            string shown = null;
-            // The report is a modal box; a person at the host would close it.
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += delegate
-            {
-                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
-                {
-                    shown = box.Text;
-                    box.Close();
-                }
-            };
-            closer.Start();
+            string shown;
             try
             {
                 Assert.True(InternalDotNetMethods.LoadNetHook(path, 2800));
-                Assert.Equal(MCamReturn.ErrorOccurred, InternalDotNetMethods.Run(0));
+                shown = ClosingModalBoxes(() => Assert.Equal(MCamReturn.ErrorOccurred, InternalDotNetMethods.Run(0)));
             }
             finally
             {
-                closer.Dispose();
                 InternalDotNetMethods.Close(0);
             }
             Assert.Equal(ApplicationStrings.GetString("DialogTitleUnhandledException") + "System.InvalidOperationException", shown);
