@@ -54,14 +54,8 @@ namespace Dorriria.Database
             m_ViewMatrix.Row3.ConvertDorriria(&ViewEnt.row3);
             m_ViewOrigin.ConvertDorriria(&ViewEnt.origin);
             ViewEnt.work_offset = m_WorkOffsetNumber;
-            for (int Index = 0; Index < m_ViewName.Length; Index++)
-            {
-                ViewEnt.name[Index] = m_ViewName[Index];
-            }
-            for (int Index = 0; Index < m_ViewComment.Length; Index++)
-            {
-                ViewEnt.comment[Index] = m_ViewComment[Index];
-            }
+            Tool.CopyText(ViewEnt.name, 41, m_ViewName);
+            Tool.CopyText(ViewEnt.comment, 256, m_ViewComment);
             if (m_Valid == true)
             {
                 ViewEnt.view_number = m_ViewID;

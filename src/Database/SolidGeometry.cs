@@ -48,18 +48,11 @@ namespace Dorriria.Database
 		/// </summary>
 		internal override unsafe bool Commit(ent* Ent)
 		{
-			string Text = (this.mName == null) ? "" : this.mName;
-			int Length = System.Math.Min(Text.Length, 40);
-
 			this.mBasePoint.ConvertDorriria(&Ent->p1);
 			this.mXAxisVector.ConvertDorriria(&Ent->x_axis);
 			this.mYAxisVector.ConvertDorriria(&Ent->y_axis);
 			this.mZAxisVector.ConvertDorriria(&Ent->z_axis);
-			for (int Index = 0; Index < Length; Index++)
-			{
-				Ent->name[Index] = Text[Index];
-			}
-			Ent->name[Length] = '\0';
+			Tool.CopyText(Ent->name, 41, this.mName);
 			return base.Commit(Ent);
 		}
 
