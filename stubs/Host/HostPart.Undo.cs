@@ -2,7 +2,6 @@
 // part (its tables and the lists beside them); cancelling it, or going back, puts the copy back.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 public static unsafe partial class HostPart
 {
@@ -129,25 +128,7 @@ public static unsafe partial class HostPart
         Dictionary<int, List<IntPtr>> copy = new Dictionary<int, List<IntPtr>>();
         foreach (KeyValuePair<int, List<IntPtr>> chains in held)
         {
-            copy[chains.Key] = chains.Value.ConvertAll(chain => (IntPtr)CopyChain((CHAIN*)chain));
-        }
-        return copy;
-    }
-
-    /// <summary>A new chain record with the curves of the chain and what the host computed from them.</summary>
-    private static CHAIN* CopyChain(CHAIN* chain)
-    {
-        CHAIN* copy = (CHAIN*)Marshal.AllocHGlobal(sizeof(CHAIN));
-        *copy = *chain;
-        copy->next = null;
-        CHAIN_ENT** next = &copy->start;
-        for (CHAIN_ENT* curve = chain->start; curve != null; curve = curve->next)
-        {
-            CHAIN_ENT* copied = (CHAIN_ENT*)Marshal.AllocHGlobal(sizeof(CHAIN_ENT));
-            *copied = *curve;
-            copied->next = null;
-            *next = copied;
-            next = &copied->next;
+            copy[chains.Key] = chains.Value.ConvertAll(chain => (IntPtr)NewChain(Links((CHAIN*)chain), ((CHAIN*)chain)->view));
         }
         return copy;
     }
