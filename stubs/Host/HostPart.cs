@@ -83,7 +83,7 @@ public static unsafe partial class HostPart
         NodeLists.Clear();
         Views.Clear();
         Tools.Clear();
-        OperationChains.Clear();
+        FreeChains(OperationChains);
         OperationPoints.Clear();
         NewOperations();
         NewGroups();
