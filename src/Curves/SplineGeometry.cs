@@ -106,14 +106,15 @@ namespace Dorriria.Curves
         }
 
         /// <summary>
-        /// The node points go to the host's node list; the record keeps the end points too.
+        /// The node points go to the host's node list; the record keeps the first and last node as
+        /// its end points.
         /// </summary>
         internal override unsafe bool Commit(ent* Ent)
         {
             Ent->kind = ent_kind.SPLINE;
             Ent->nodes = StoreNodes(Data.m_NodePoints);
-            Data.Point1.ConvertDorriria(&Ent->p1);
-            Data.Point2.ConvertDorriria(&Ent->p2);
+            Data.m_NodePoints[0].ConvertDorriria(&Ent->p1);
+            Data.m_NodePoints[Data.m_NodePoints.Length - 1].ConvertDorriria(&Ent->p2);
             return base.Commit(Ent);
         }
 

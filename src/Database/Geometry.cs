@@ -168,7 +168,7 @@ namespace Dorriria.Database
             Point3D Shift = VectorManager.Subtract(ViewManager.ConvertToWorldCoordinates(To, ToView.ViewNumber),
                 ViewManager.ConvertToWorldCoordinates(From, FromView.ViewNumber));
 
-            return Xform(delegate (Point3D Point) { return VectorManager.Add(Point, Shift); }, false, Copy);
+            return Xform(delegate (Point3D Point) { return VectorManager.Add(Point, Shift); }, Copy);
         }
 
 
@@ -191,7 +191,7 @@ namespace Dorriria.Database
             retval = Xform(delegate (Point3D Point)
             {
                 return VectorManager.LinearCombination(Point, 1.0, Normal, -2.0 * VectorManager.Dot(VectorManager.Subtract(Point, Start), Normal));
-            }, true, Copy);
+            }, Copy);
             Result = (retval != null);
             return retval;
         }
@@ -206,7 +206,7 @@ namespace Dorriria.Database
             Point3D Origin = ViewManager.ConvertToWorldCoordinates(RotationOrigin, View.ViewNumber);
             double Angle = VectorManager.DegreesToRadians(RotationAngle);
 
-            return Xform(delegate (Point3D Point) { return VectorManager.Rotate(Point, Origin, View.ViewMatrix.Row3, Angle); }, false, Copy);
+            return Xform(delegate (Point3D Point) { return VectorManager.Rotate(Point, Origin, View.ViewMatrix.Row3, Angle); }, Copy);
         }
 
 
@@ -217,7 +217,7 @@ namespace Dorriria.Database
                 return new Point3D(ScalingOrigin.x + (Point.x - ScalingOrigin.x) * ScalingFactors.x,
                     ScalingOrigin.y + (Point.y - ScalingOrigin.y) * ScalingFactors.y,
                     ScalingOrigin.z + (Point.z - ScalingOrigin.z) * ScalingFactors.z);
-            }, false, Copy);
+            }, Copy);
         }
 
 
@@ -226,7 +226,7 @@ namespace Dorriria.Database
             return Xform(delegate (Point3D Point)
             {
                 return VectorManager.Add(ScalingOrigin, VectorManager.Scale(VectorManager.Subtract(Point, ScalingOrigin), ScaleFactor));
-            }, false, Copy);
+            }, Copy);
         }
 
 
@@ -235,7 +235,7 @@ namespace Dorriria.Database
         /// valid, and updates it, or adds the result as a new entity when Copy is set. Returns the
         /// geometry changed or created, or null when nothing could be stored.
         /// </summary>
-        private unsafe Geometry Xform(Func<Point3D, Point3D> Map, bool Mirrored, bool Copy)
+        private unsafe Geometry Xform(Func<Point3D, Point3D> Map, bool Copy)
         {
             ent Ent;
 
@@ -244,7 +244,7 @@ namespace Dorriria.Database
                 return null;
             }
             GetEntity(&Ent);
-            TransformEntity(&Ent, Map, Mirrored);
+            TransformEntity(&Ent, Map);
             if (Copy == true)
             {
                 return Typecaster.GeometryCaster(new IntPtr(Module1.add_ent(&Ent)), false);
@@ -290,11 +290,13 @@ namespace Dorriria.Database
 
 
         /// <summary>
-        /// Maps the points of an entity record. An arc keeps its view: its new center and angles
-        /// are taken from its mapped center and end points, the ends swapping when Mirrored. A
-        /// solid's axes turn as directions.
+        /// Maps the points of an entity record. An arc's new center and angles are taken from its
+        /// mapped center and end points: in its view, the ends swapping when the map turns the
+        /// view's plane over, or in the view whose axes are the mapped axes of its view when it
+        /// leaves that plane. A solid's axes turn as directions, its sizes following their
+        /// lengths; a surface's or mesh's center, box and origin move with it.
         /// </summary>
-        internal virtual unsafe void TransformEntity(ent* Ent, Func<Point3D, Point3D> Map, bool Mirrored)
+        internal virtual unsafe void TransformEntity(ent* Ent, Func<Point3D, Point3D> Map)
         {
             if (Ent->kind != ent_kind.ARC)
             {
@@ -305,11 +307,24 @@ namespace Dorriria.Database
             {
                 Arc3D Arc = new Arc3D(new Point3D(&Ent->p1), Ent->radius, Ent->start_angle, Ent->end_angle);
                 double Sweep = Ent->end_angle - Ent->start_angle;
+                MCView View = new MCView(Ent->view);
+                Point3D Origin = Map(View.ViewOrigin);
+                Point3D XAxis = VectorManager.Normalize(VectorManager.Subtract(Map(VectorManager.Add(View.ViewOrigin, View.ViewMatrix.Row1)), Origin));
+                Point3D YAxis = VectorManager.Normalize(VectorManager.Subtract(Map(VectorManager.Add(View.ViewOrigin, View.ViewMatrix.Row2)), Origin));
+                Point3D ZAxis = VectorManager.Cross(XAxis, YAxis);
                 Point3D Center = Map(ViewManager.ConvertToWorldCoordinates(Arc.CenterPoint, Ent->view));
-                Point3D Start = ViewManager.ConvertToViewCoordinates(Map(ArcGeometry.PointAtAngle(Arc, Ent->view,
-                    Mirrored ? Arc.EndAngleDegrees : Arc.StartAngleDegrees)), Ent->view);
+                Point3D Start = Map(ArcGeometry.PointAtAngle(Arc, Ent->view, Arc.StartAngleDegrees));
 
+                if (VectorManager.Length(VectorManager.Cross(ZAxis, View.ViewMatrix.Row3)) > SettingsManager.SystemTolerance)
+                {
+                    Ent->view = ViewOfAxes(XAxis, YAxis, Origin);
+                }
+                else if (VectorManager.Dot(ZAxis, View.ViewMatrix.Row3) < 0.0)
+                {
+                    Start = Map(ArcGeometry.PointAtAngle(Arc, Ent->view, Arc.EndAngleDegrees));
+                }
                 Center = ViewManager.ConvertToViewCoordinates(Center, Ent->view);
+                Start = ViewManager.ConvertToViewCoordinates(Start, Ent->view);
                 Center.ConvertDorriria(&Ent->p1);
                 Ent->radius = VectorManager.Distance(new Point3D(Center.x, Center.y, 0.0), new Point3D(Start.x, Start.y, 0.0));
                 Ent->start_angle = VectorManager.AngleDegrees(new Point2D(Start.x - Center.x, Start.y - Center.y));
@@ -328,11 +343,65 @@ namespace Dorriria.Database
             else if ((Ent->kind >= ent_kind.BLOCK) && (Ent->kind <= ent_kind.TORUS))
             {
                 Point3D Origin = Map(new Point3D(0.0, 0.0, 0.0));
+                Point3D XAxis = VectorManager.Subtract(Map(new Point3D(&Ent->x_axis)), Origin);
+                Point3D YAxis = VectorManager.Subtract(Map(new Point3D(&Ent->y_axis)), Origin);
+                Point3D ZAxis = VectorManager.Subtract(Map(new Point3D(&Ent->z_axis)), Origin);
+                double XScale = VectorManager.Length(XAxis) / VectorManager.Length(new Point3D(&Ent->x_axis));
+                double ZScale = VectorManager.Length(ZAxis) / VectorManager.Length(new Point3D(&Ent->z_axis));
 
-                VectorManager.Normalize(VectorManager.Subtract(Map(new Point3D(&Ent->x_axis)), Origin)).ConvertDorriria(&Ent->x_axis);
-                VectorManager.Normalize(VectorManager.Subtract(Map(new Point3D(&Ent->y_axis)), Origin)).ConvertDorriria(&Ent->y_axis);
-                VectorManager.Normalize(VectorManager.Subtract(Map(new Point3D(&Ent->z_axis)), Origin)).ConvertDorriria(&Ent->z_axis);
+                Ent->x_width *= XScale;
+                Ent->y_width *= VectorManager.Length(YAxis) / VectorManager.Length(new Point3D(&Ent->y_axis));
+                Ent->z_width *= ZScale;
+                Ent->radius *= XScale;
+                Ent->top_radius *= XScale;
+                Ent->minor_radius *= XScale;
+                Ent->height *= ZScale;
+                VectorManager.Normalize(XAxis).ConvertDorriria(&Ent->x_axis);
+                VectorManager.Normalize(YAxis).ConvertDorriria(&Ent->y_axis);
+                VectorManager.Normalize(ZAxis).ConvertDorriria(&Ent->z_axis);
             }
+            else if (Ent->kind >= ent_kind.DRAFT_SURFACE)
+            {
+                Point3D Low = Map(new Point3D(&Ent->box_min));
+                Point3D High = Low;
+
+                for (int Corner = 1; Corner < 8; Corner++)
+                {
+                    Point3D Point = Map(new Point3D(((Corner & 1) != 0) ? Ent->box_max.x : Ent->box_min.x,
+                        ((Corner & 2) != 0) ? Ent->box_max.y : Ent->box_min.y, ((Corner & 4) != 0) ? Ent->box_max.z : Ent->box_min.z));
+                    Low = new Point3D(System.Math.Min(Low.x, Point.x), System.Math.Min(Low.y, Point.y), System.Math.Min(Low.z, Point.z));
+                    High = new Point3D(System.Math.Max(High.x, Point.x), System.Math.Max(High.y, Point.y), System.Math.Max(High.z, Point.z));
+                }
+                Low.ConvertDorriria(&Ent->box_min);
+                High.ConvertDorriria(&Ent->box_max);
+                Map(new Point3D(&Ent->center)).ConvertDorriria(&Ent->center);
+                Map(new Point3D(&Ent->origin)).ConvertDorriria(&Ent->origin);
+                VectorManager.Subtract(Map(new Point3D(&Ent->direction)), Map(new Point3D(0.0, 0.0, 0.0))).ConvertDorriria(&Ent->direction);
+            }
+        }
+
+
+        /// <summary>
+        /// The number of the part's view whose X and Y axes are XAxis and YAxis; a view with those
+        /// axes at Origin is added when the part holds none.
+        /// </summary>
+        internal static unsafe short ViewOfAxes(Point3D XAxis, Point3D YAxis, Point3D Origin)
+        {
+            Plane* Stored;
+            MCView View;
+
+            for (int Index = 0; (Stored = UnsafeNativeMethods.GetPlaneByIndex(UnsafeNativeMethods.GetPlanes(), Index)) != null; Index++)
+            {
+                View = new MCView(UnsafeNativeMethods.GetPlaneViewId((PlaneBase*)Stored));
+                if ((VectorManager.Distance(View.ViewMatrix.Row1, XAxis) <= SettingsManager.SystemTolerance)
+                    && (VectorManager.Distance(View.ViewMatrix.Row2, YAxis) <= SettingsManager.SystemTolerance))
+                {
+                    return View.ViewNumber;
+                }
+            }
+            View = new MCView { ViewMatrix = new Matrix3D(XAxis, YAxis, VectorManager.Cross(XAxis, YAxis)), ViewOrigin = Origin };
+            View.Commit();
+            return View.ViewNumber;
         }
 
 

@@ -10,9 +10,10 @@ public static unsafe partial class HostPart
     /// Adds a surface (kind DRAFT_SURFACE, FILLET_SURFACE, OFFSET_SURFACE, REVOLVED_SURFACE,
     /// LOFTED_SURFACE, NURBS_SURFACE, TRIMMED_SURFACE, POLYNOMIAL_SURFACE) or a mesh (MESH) with
     /// the main colour and level, made from the stored entities with the ids in from, over the box
-    /// of their end points, ready, with U and V from 0 to 1. Direction and value are a draft
-    /// surface's cylinder line and line angle times sine, or an offset surface's normal and
-    /// distance; a revolved surface turns a full circle about its axis line, from[0]. Returns its id.
+    /// of their curves' end points and their surfaces' boxes, ready, with U and V from 0 to 1.
+    /// Direction and value are a draft surface's cylinder line and line angle times sine, or an
+    /// offset surface's normal and distance; a revolved surface turns a full circle about its axis
+    /// line, from[0]. Returns its id.
     /// </summary>
     public static int AddSurface(string kind, Point3D2 direction, double value, params int[] from)
     {
@@ -37,7 +38,8 @@ public static unsafe partial class HostPart
             {
                 continue;
             }
-            foreach (Point3D2 p in new[] { made->p1, made->p2 })
+            bool surface = made->kind >= ent_kind.DRAFT_SURFACE;
+            foreach (Point3D2 p in new[] { surface ? made->box_min : CurveEnd(made, false), surface ? made->box_max : CurveEnd(made, true) })
             {
                 e.box_min = first ? p : P(Math.Min(e.box_min.x, p.x), Math.Min(e.box_min.y, p.y), Math.Min(e.box_min.z, p.z));
                 e.box_max = first ? p : P(Math.Max(e.box_max.x, p.x), Math.Max(e.box_max.y, p.y), Math.Max(e.box_max.z, p.z));

@@ -5,7 +5,9 @@ using Dorriria.Curves;
 using Dorriria.Database;
 using Dorriria.IO;
 using Dorriria.Math;
+using Dorriria.Solids;
 using Dorriria.Support;
+using Dorriria.Surfaces;
 using Xunit;
 
 namespace NETHook3_0.Tests
@@ -49,6 +51,11 @@ namespace NETHook3_0.Tests
             Assert.Equal(id, line.GetEntityID());
             Assert.Equal(new Point3D(6, 8, 0), ((LineGeometry)Stored(id)).Data.Point2);
 
+            NURBSCurveGeometry moved = new NURBSCurveGeometry(new[] { new Point3D(10, 0, 0), new Point3D(11, 1, 0), new Point3D(12, 0, 0) }) { Level = 6 };
+            moved.NodePoints = new[] { new Point3D(10, 0, 0), new Point3D(11, 1, 0), new Point3D(13, 0, 0) };
+            Assert.True(moved.Commit() && new LineGeometry(new Point3D(13, 0, 0), new Point3D(14, 0, 0)) { Level = 6 }.Commit());
+            Assert.Single(ChainManager.ChainAll(6));
+
             Assert.True(point.Delete());
             Assert.False(point.Retrieve());
             Assert.Null(Stored(id + 4));
@@ -78,6 +85,18 @@ namespace NETHook3_0.Tests
             Assert.Equal(2.0, arc.Data.Radius, 9);
             Assert.True(line.ScaleXYZ(new Point3D(0, 0, 0), new Point3D(1, 2, 3)));
             Assert.Equal(new Point3D(3, 2, 0), line.Data.Point2);
+
+            ArcGeometry upright = (ArcGeometry)new ArcGeometry(new Arc3D(new Point3D(2, 0, 0), 1, 0, 90)).CopyAndRotate(new Point3D(0, 0, 0), 90, Typecaster.ViewCaster(2));
+            Assert.Equal(1.0, upright.Data.Radius, 9);
+            Assert.Equal(new Point3D(0, 0, 3), upright.EndPoint1);
+            Assert.Equal(new Point3D(0, 1, 2), upright.EndPoint2);
+            SphereSolid sphere = new SphereSolid { Radius = 1 };
+            Assert.True(sphere.Scale(new Point3D(0, 0, 0), 2));
+            Assert.Equal(2.0, sphere.Radius, 9);
+            DraftSurface draft = (DraftSurface)Stored(HostPart.AddSurface("DRAFT_SURFACE", new Point3D2 { z = 1 }, 0, line.GetEntityID()));
+            Assert.True(draft.Translate(new Point3D(0, 0, 0), new Point3D(1, 0, 0), top, top));
+            Assert.Equal(new Point3D(3.5, 2, 0), draft.Center);
+            Assert.Equal(3.0, draft.MinX, 9);
         }
 
         [Fact]

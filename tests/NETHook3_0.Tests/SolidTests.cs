@@ -92,6 +92,10 @@ namespace NETHook3_0.Tests
             OffsetSurface offset = Assert.IsType<OffsetSurface>(Stored(HostPart.AddSurface("OFFSET_SURFACE", up, 2, draftId)));
             Assert.IsType<DraftSurface>(offset.BaseSurface);
             Assert.Equal(2.0, offset.DistanceOffset);
+            Assert.Equal(4.0, offset.MaxY);
+            ArcGeometry arc = new ArcGeometry(new Arc3D(new Point3D(1, 1, 0), 1, 0, 90));
+            arc.Commit();
+            Assert.Equal(1.0, ((DraftSurface)Stored(HostPart.AddSurface("DRAFT_SURFACE", up, 0, arc.GetEntityID()))).MinX, 9);
             RevolvedSurface revolved = Assert.IsType<RevolvedSurface>(Stored(HostPart.AddSurface("REVOLVED_SURFACE", up, 0, Line(1, 1, 1, 3), curve)));
             Assert.Equal(new Point3D(1, 1, 0), revolved.AxisOrigin);
             Assert.Equal(new Point3D(0, 2, 0), revolved.AxisVector);
