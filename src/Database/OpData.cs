@@ -645,6 +645,8 @@ namespace Dorriria.Database
             m_ToolpathGroupID = Op.group_number;
             m_Coolant = new Dorriria.Operations.Types.CoolantParams();
             Dorriria.Operations.Types.CoolantParams Stored = Module1.get_op_group<Dorriria.Operations.Types.CoolantParams>(opID);
+            m_Coolant.UseValuesFromPost = Stored.UseValuesFromPost;
+            m_Coolant.OperationCoolant = Stored.OperationCoolant;
             foreach (Dorriria.Operations.Types.CoolantType Type in System.Enum.GetValues(typeof(Dorriria.Operations.Types.CoolantType)))
             {
                 SetCoolantData(Type, Stored.States[Type], (int)Stored.Positions[Type], m_Coolant);

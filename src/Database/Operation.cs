@@ -293,6 +293,11 @@ namespace Dorriria.Database
       ChainBasedOperation ChainBased = this as ChainBasedOperation;
       DrillBasedOperation DrillBased = this as DrillBasedOperation;
 
+      // An update starts from the stored record, so what this object does not carry stays.
+      if(m_Valid == true)
+      {
+        GetOp(&Op);
+      }
       if((includeGeometry == false) && (ChainBased != null))
       {
         return(ChainBased.Commit(&Op, false));

@@ -1,4 +1,5 @@
 using Dorriria.Database;
+using Dorriria.Database.Types;
 using Dorriria.Operations;
 using Dorriria.Operations.Types;
 using Dorriria.Tools;
@@ -21,18 +22,23 @@ namespace NETHook3_0.Tests
             tool.Commit();
             ManualEntryOperation op = new ManualEntryOperation { Name = "note", OperationTool = tool, FeedRate = 33 };
             op.Coolant.States[CoolantType.Mist] = (CoolantStateType)1;
+            op.Coolant.UseValuesFromPost = true;
+            op.Coolant.OperationCoolant = CoolantMode.Mist;
             op.Commit();
 
             OpData data = new OpData(op.GetOperationID());
             Assert.Equal(new object[] { true, "note", 7, 33.0, "Top", false, true, false },
                 new object[] { data.IsValid, data.Comment, data.ToolNumber, data.FeedRate, data.ToolPlaneName, data.Locked, data.Visible, data.TransformOp });
             Assert.True(data.Coolant == op.Coolant);
+            Assert.Equal(CoolantMode.Mist, data.Coolant.OperationCoolant);
             data.Locked = true;
             data.Selected = true;
             data.Visible = false;
+            data.Ghosted = true;
             Assert.True(op.Retrieve());
             Assert.Equal(new[] { true, true, false }, new[] { op.Locked, op.Selected, op.ToolDisplayOn });
-            Assert.True(new OpData(op.GetOperationID()).Locked);
+            Assert.True(op.Commit());
+            Assert.True(new OpData(op.GetOperationID()).Locked && new OpData(op.GetOperationID()).Ghosted);
         }
 
         [Fact]
