@@ -39,14 +39,19 @@ internal unsafe partial class Module1
     {
     }
 
+    /// <summary>The colour index of the table's slot; a slot that the table does not hold reads 0.</summary>
     internal static int GetColorTableIndex(int slot)
     {
-        return HostPart.Settings->colors[slot];
+        return slot >= 0 && slot < 11 ? HostPart.Settings->colors[slot] : 0;
     }
 
+    /// <summary>Sets the colour index of the table's slot; a slot that the table does not hold takes no write.</summary>
     internal static void SetColorTableIndex(int slot, byte colorIndex)
     {
-        HostPart.Settings->colors[slot] = colorIndex;
+        if (slot >= 0 && slot < 11)
+        {
+            HostPart.Settings->colors[slot] = colorIndex;
+        }
     }
 
     internal static double abs(double value)

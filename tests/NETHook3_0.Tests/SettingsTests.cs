@@ -1,3 +1,4 @@
+using Dorriria.Database.Types;
 using Dorriria.IO;
 using Dorriria.IO.Types;
 using Dorriria.Math;
@@ -52,6 +53,11 @@ namespace NETHook3_0.Tests
 
             Assert.Equal(33, SettingsManager.ResultColor);
             Assert.Equal(12, SettingsManager.PlaneColor);
+
+            ProductType product = Configuration.GetCurrentProduct();
+            Colors.SetColorIndex((Colors.ColorId)13, 64);
+            Assert.Equal(0, Colors.GetColorIndex((Colors.ColorId)13));
+            Assert.Equal(product, Configuration.GetCurrentProduct());
         }
 
         [Fact]
