@@ -3,7 +3,9 @@
 // input.
 using System;
 using System.Collections.Generic;
+using Dorriria.App.Types;
 using Dorriria.Database.Types;
+using Dorriria.NETHook3;
 
 internal unsafe partial class Module1
 {
@@ -97,7 +99,8 @@ internal unsafe partial class Module1
     /// <summary>
     /// The host's operation dialog: it shows the operation, then each answer "field=value" (a
     /// value of the operation record) changes it, until "ok" stores the changes. "cancel", or no
-    /// answer left, cancels and leaves the operation as it was.
+    /// answer left, cancels and leaves the operation as it was. The loaded NetHooks hear SetupDlg
+    /// when it opens and StaticUpdate when the changes are stored.
     /// </summary>
     internal static bool edit_op(int op_id)
     {
@@ -108,6 +111,7 @@ internal unsafe partial class Module1
             return false;
         }
         HostOutput.Show("Operation dialog: " + HostPart.Describe(&edited) + " (answer field=value lines, then ok or cancel)");
+        InternalDotNetMethods.MultiThreadOpStateNotify(op_id, MCamMultiThreadOpState.SetupDlg);
         for (string answer = HostInput.Next(); answer != "ok"; answer = HostInput.Next())
         {
             if (answer == null || answer == "cancel")
@@ -119,7 +123,12 @@ internal unsafe partial class Module1
                 HostOutput.Show("Operation dialog: no field or value in " + answer);
             }
         }
-        return write_op(&edited);
+        if (write_op(&edited) == false)
+        {
+            return false;
+        }
+        InternalDotNetMethods.MultiThreadOpStateNotify(op_id, MCamMultiThreadOpState.StaticUpdate);
+        return true;
     }
 
     /// <summary>The host's point manager for the operation: true when the user answers ok, false when cancelled.</summary>

@@ -5,8 +5,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Dorriria.App.Types;
+using Dorriria.IO;
+using Dorriria.IO.Types;
 using Dorriria.NETHook.ResourceStrings;
 using Dorriria.NETHook3;
+using Dorriria.Operations;
 using Microsoft.CSharp;
 using Xunit;
 
@@ -69,11 +72,16 @@ namespace NETHook3_0.Tests
             Assert.True(InternalDotNetMethods.LoadNetHook(path, 2800));
             Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Run(7));
             Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Notify(MCamEvent.PostToolpathVerify));
-            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.MultiThreadOpStateNotify(3, MCamMultiThreadOpState.StaticUpdate));
+            ContourOperation first = new ContourOperation(), second = new ContourOperation();
+            Assert.True(first.Commit() && second.Commit());
+            HostInput.Give("feed=300", "ok", "cancel");
+            Assert.Equal(DialogReturnType.Okay, DialogManager.EditOperation(second));
+            Assert.Equal(DialogReturnType.Cancel, DialogManager.EditOperation(first));
             Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Close(0));
 
             Type hook = System.Reflection.Assembly.LoadFrom(path).GetType("EventHook");
-            Assert.Equal("init;run7;PostToolpathVerify;3:StaticUpdate;close;", hook.GetField("Seen").GetValue(null));
+            int one = first.GetOperationID(), two = second.GetOperationID();
+            Assert.Equal("init;run7;PostToolpathVerify;" + two + ":SetupDlg;" + two + ":StaticUpdate;" + one + ":SetupDlg;close;", hook.GetField("Seen").GetValue(null));
         }
 
         [Fact]
