@@ -21,6 +21,8 @@ internal static class Program
             return 2;
         }
         HostInput.Source = Console.In;
+        // The host starts its part, with its view sheet, before it loads a NetHook.
+        HostPart.New();
         // As an installed Dorriria has, the host's version stands where RegistryManager reads it.
         string DorririaKey = Dorriria.Support.RegistryManager.DorririaKey();
         using (RegistryKey key = Registry.LocalMachine.CreateSubKey(DorririaKey.Substring(0, DorririaKey.LastIndexOf('\\'))))

@@ -238,6 +238,7 @@ public static unsafe partial class HostPart
                 text.AppendLine("  view " + number + ": " + GetText(view->name, 41) + " origin " + Format(view->origin) + " axes " + Format(view->row1) + " " + Format(view->row2) + " " + Format(view->row3));
             }
         }
+        text.AppendLine("  graphics window: (" + N(MCAMAPI.Window[0]) + "," + N(MCAMAPI.Window[1]) + ")-(" + N(MCAMAPI.Window[2]) + "," + N(MCAMAPI.Window[3]) + ")");
         text.AppendLine("  planes: graphics " + Planes->view_of[0] + ", construction " + Planes->view_of[1] + ", tool " + Planes->view_of[2] + ", WCS " + Planes->view_of[3]);
         DescribeTools(text);
         DescribeOperations(text);

@@ -10,7 +10,7 @@ internal static unsafe class MCAMAPI
     private const int SelectionBits = 0x204;
 
     /// <summary>The window's rectangle (left, bottom, right, top) in world XY.</summary>
-    private static double[] Window = { -5, -5, 5, 5 };
+    internal static double[] Window = { -5, -5, 5, 5 };
 
     /// <summary>The rectangles shown before, the last one on top.</summary>
     private static readonly Stack<double[]> PreviousWindows = new Stack<double[]>();

@@ -132,11 +132,17 @@ namespace NETHook3_0.Tests
             GraphicsManager.ToolpathDisplayOn = toolpaths;
 
             GraphicsManager.FitScreen(new Point2D(0, 2), new Point2D(2, 0));
+            Assert.Contains("graphics window: (0,0)-(2,2)", HostPart.Describe());
+            Line(1, false);
             GraphicsManager.FitScreen();
+            Assert.Contains("graphics window: (0,0)-(1,1)", HostPart.Describe());
             GraphicsManager.UnzoomScreen();
+            Assert.Contains("graphics window: (-0.5,-0.5)-(1.5,1.5)", HostPart.Describe());
             GraphicsManager.UnzoomScreenPrevious();
+            Assert.Contains("graphics window: (0,0)-(1,1)", HostPart.Describe());
             GraphicsManager.ScreenFitUnzoom();
             GraphicsManager.ScreenUnzoomByScale(0.5);
+            Assert.Contains("graphics window: (-0.75,-0.75)-(1.75,1.75)", HostPart.Describe());
             GraphicsManager.Repaint(true);
             GraphicsManager.SetFocusToGraphicsWindow();
             GraphicsManager.ClearColors(new GroupSelectionMask(true));
