@@ -81,9 +81,9 @@ namespace Dorriria.Database
             m_iColor = SettingsManager.MainColor;
             m_iLevel = SettingsManager.MainLevel;
             m_dLineWidth = 1.0;
-            m_iLineStyle = LineStyleType.Solid;
+            m_iLineStyle = (LineStyleType)0;
             m_iPenStyle = 0;
-            m_iPointStyle = PointStyleType.Star;
+            m_iPointStyle = (PointStyleType)0;
             Selected = false;
             Blanked = false;
         }

@@ -647,9 +647,9 @@ namespace Dorriria.Database
             Dorriria.Operations.Types.CoolantParams Stored = Module1.get_op_group<Dorriria.Operations.Types.CoolantParams>(opID);
             m_Coolant.UseValuesFromPost = Stored.UseValuesFromPost;
             m_Coolant.OperationCoolant = Stored.OperationCoolant;
-            foreach (Dorriria.Operations.Types.CoolantType Type in System.Enum.GetValues(typeof(Dorriria.Operations.Types.CoolantType)))
+            for (int Slot = 0; Slot < 10; Slot++)
             {
-                SetCoolantData(Type, Stored.States[Type], (int)Stored.Positions[Type], m_Coolant);
+                SetCoolantData((Dorriria.Operations.Types.CoolantType)Slot, Stored.States[Slot], (int)Stored.Positions[Slot], m_Coolant);
             }
         }
 

@@ -21,16 +21,16 @@ namespace NETHook3_0.Tests
             EndMillBullnoseTool tool = new EndMillBullnoseTool(10, 1, 7, 3, 3, 75, 25, 30, "ten");
             tool.Commit();
             ManualEntryOperation op = new ManualEntryOperation { Name = "note", OperationTool = tool, FeedRate = 33 };
-            op.Coolant.States[CoolantType.Mist] = (CoolantStateType)1;
+            op.Coolant.States[(CoolantType)1] = (CoolantStateType)1;
             op.Coolant.UseValuesFromPost = true;
-            op.Coolant.OperationCoolant = CoolantMode.Mist;
+            op.Coolant.OperationCoolant = (CoolantMode)2;
             op.Commit();
 
             OpData data = new OpData(op.GetOperationID());
             Assert.Equal(new object[] { true, "note", 7, 33.0, "Top", false, true, false },
                 new object[] { data.IsValid, data.Comment, data.ToolNumber, data.FeedRate, data.ToolPlaneName, data.Locked, data.Visible, data.TransformOp });
             Assert.True(data.Coolant == op.Coolant);
-            Assert.Equal(CoolantMode.Mist, data.Coolant.OperationCoolant);
+            Assert.Equal((CoolantMode)2, data.Coolant.OperationCoolant);
             data.Locked = true;
             data.Selected = true;
             data.Visible = false;

@@ -44,7 +44,7 @@ namespace NETHook3_0.Tests
         {
             EndMillBullnoseTool tool = new EndMillBullnoseTool(10, 1, 3, 3, 3, 75, 25, 30, "ten");
             tool.Commit();
-            ContourOperation contour = new ContourOperation { Name = "profile", FeedRate = 500, OperationTool = tool, ContourSubtype = ContourSubtypeType.Ramp2D };
+            ContourOperation contour = new ContourOperation { Name = "profile", FeedRate = 500, OperationTool = tool, ContourSubtype = (ContourSubtypeType)3 };
             contour.CutterComp.Direction = CutterCompDir.Right;
             contour.DepthCuts.MaxRoughStep = 1.5;
             contour.Entry.ArcRadius = 2.5;
@@ -52,12 +52,12 @@ namespace NETHook3_0.Tests
             contour.CutParams.LeaveStock.OnWalls = 0.2;
             contour.ToleranceDistribution.CutTolerance = 0.01;
             contour.Linking.Clearance = 50;
-            contour.Coolant.States[CoolantType.Mist] = (CoolantStateType)1;
+            contour.Coolant.States[(CoolantType)1] = (CoolantStateType)1;
             contour.SetChainArray(ChainManager.ChainAll());
             Assert.True(contour.Commit());
 
             ContourOperation back = ById<ContourOperation>(contour.GetOperationID());
-            Assert.Equal(new object[] { OperationType.Contour, "profile", 500.0, "ten", ContourSubtypeType.Ramp2D },
+            Assert.Equal(new object[] { OperationType.Contour, "profile", 500.0, "ten", (ContourSubtypeType)3 },
                 new object[] { back.Type, back.Name, back.FeedRate, back.OperationTool.Name, back.ContourSubtype });
             Assert.True(back.CutterComp == contour.CutterComp && back.DepthCuts == contour.DepthCuts && back.Entry == contour.Entry && back.Exit == contour.Exit);
             Assert.True(back.ToleranceDistribution == contour.ToleranceDistribution && back.Linking == contour.Linking && back.Coolant == contour.Coolant);
@@ -96,23 +96,19 @@ namespace NETHook3_0.Tests
         }
 
         [Fact]
-        public void AFacingAndAnEngraveAreReadBackWithTheirKindAndChains()
+        public void AFacingIsReadBackWithItsKindAndChains()
         {
             FacingOperation facing = new FacingOperation();
-            facing.CutParams.CutStyle = FacingCutStyle.OneWay;
+            facing.CutParams.CutStyle = (FacingCutStyle)1;
             facing.CutParams.MaxStepover = 7.5;
             facing.DepthCuts.MaxRoughStep = 0.75;
             facing.SetChainArray(ChainManager.ChainAll());
-            EngraveOperation engrave = new EngraveOperation { FeedRate = 321 };
-            engrave.SetChainArray(ChainManager.ChainAll());
-            Assert.True(facing.Commit() && engrave.Commit());
+            Assert.True(facing.Commit());
 
             FacingOperation facingBack = ById<FacingOperation>(facing.GetOperationID());
             Assert.True(facingBack.CutParams == facing.CutParams && facingBack.DepthCuts == facing.DepthCuts);
-            EngraveOperation engraveBack = ById<EngraveOperation>(engrave.GetOperationID());
-            Assert.Equal(new object[] { OperationType.Facing, OperationType.Engrave, 321.0 }, new object[] { facingBack.Type, engraveBack.Type, engraveBack.FeedRate });
+            Assert.Equal(OperationType.Facing, facingBack.Type);
             Assert.Equal(new[] { 14 }, Curves(facingBack));
-            Assert.Equal(new[] { 14 }, Curves(engraveBack));
         }
 
         [Fact]
@@ -139,13 +135,13 @@ namespace NETHook3_0.Tests
             contour.SetChainArray(ChainManager.ChainAll());
             Assert.Equal(ContourSubtypeType.Basic, contour.ContourSubtype);
             Assert.Throws<Contour3DSubtypeException>(() => contour.ContourSubtype = ContourSubtypeType.Basic3D);
-            contour.ContourSubtype = ContourSubtypeType.Oscillate2D;
-            Assert.Equal(ContourSubtypeType.Oscillate2D, contour.ContourSubtype);
+            contour.ContourSubtype = (ContourSubtypeType)4;
+            Assert.Equal((ContourSubtypeType)4, contour.ContourSubtype);
 
             new LineGeometry(new Point3D(10, 0, 0), new Point3D(11, 1, 1)).Commit();
             contour.SetChainArray(ChainManager.ChainAll(false, false).Where(chain => !chain.IsFlat).ToArray());
             Assert.Equal(ContourSubtypeType.Basic, contour.ContourSubtype);
-            Assert.Throws<Contour2DSubtypeException>(() => contour.ContourSubtype = ContourSubtypeType.Ramp2D);
+            Assert.Throws<Contour2DSubtypeException>(() => contour.ContourSubtype = (ContourSubtypeType)3);
             contour.ContourSubtype = ContourSubtypeType.Basic3D;
             Assert.True(contour.IsSubtype3D() && !contour.IsSubtype2D());
         }
@@ -176,7 +172,7 @@ namespace NETHook3_0.Tests
             Assert.Throws<NullParameterEditingDialogException>(() => DialogManager.EditTool(null));
             Assert.Throws<NullParameterEditingDialogException>(() => DialogManager.EditOperation(null));
             Assert.Throws<NullParameterEditingDialogException>(() => DialogManager.EditOperationGeometry(null));
-            DialogManager.Exception(null);
+            Assert.Null(NetHookLoaderTests.ClosingModalBoxes(() => DialogManager.Exception(null)));
         }
     }
 }

@@ -5,9 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum CoolantMode
 	{
-		Off,
-		Flood,
-		Mist,
-		ThroughTool
 	}
 }

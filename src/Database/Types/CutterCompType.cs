@@ -5,10 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum CutterCompType
 	{
-		Computer,
-		Control,
-		Wear,
-		ReverseWear,
-		Off
 	}
 }

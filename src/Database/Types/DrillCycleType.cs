@@ -5,10 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum DrillCycleType
 	{
-		Drill,
-		PeckDrill,
-		ChipBreak,
-		Tap,
-		Bore
 	}
 }

@@ -5,10 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum LineStyleType
 	{
-		Solid,
-		Hidden,
-		Center,
-		Phantom,
-		Zigzag
 	}
 }

@@ -5,7 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum MachiningDirectionType
 	{
-		Climb,
-		Conventional
 	}
 }

@@ -5,8 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum MillCutterCapableOf
 	{
-		Rough,
-		Finish,
-		Both
 	}
 }

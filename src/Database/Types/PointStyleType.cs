@@ -5,11 +5,5 @@ namespace Dorriria.Database.Types
 	/// </summary>
 	public enum PointStyleType
 	{
-		Star,
-		Dot,
-		Plus,
-		X,
-		Circle,
-		Square
 	}
 }

@@ -5,9 +5,5 @@ namespace Dorriria.GeometryUtility.Types
 	/// </summary>
 	public enum FontAlignmentType
 	{
-		Horizontal,
-		Vertical,
-		TopOfArc,
-		BottomOfArc
 	}
 }

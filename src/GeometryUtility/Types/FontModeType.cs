@@ -5,7 +5,5 @@ namespace Dorriria.GeometryUtility.Types
 	/// </summary>
 	public enum FontModeType
 	{
-		Dorriria,
-		TrueType
 	}
 }

@@ -5,8 +5,6 @@ namespace Dorriria.GeometryUtility.Types
 	/// </summary>
 	public enum SegmentationMethod
 	{
-		Number,
-		Length,
-		ChordalDeviation
+		Number
 	}
 }

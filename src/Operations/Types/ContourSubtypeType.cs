@@ -6,10 +6,6 @@ namespace Dorriria.Operations.Types
 	public enum ContourSubtypeType
 	{
 		Basic,
-		Chamfer2D,
-		Ramp2D,
-		Remachining2D,
-		Oscillate2D,
 		Basic3D,
 		Chamfer3D
 	}

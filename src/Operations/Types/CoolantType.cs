@@ -5,15 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum CoolantType
 	{
-		Flood,
-		Mist,
-		ThroughTool,
-		Aux1,
-		Aux2,
-		Aux3,
-		Aux4,
-		Aux5,
-		Aux6,
-		Aux7
 	}
 }

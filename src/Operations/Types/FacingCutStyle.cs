@@ -5,9 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum FacingCutStyle
 	{
-		Zigzag,
-		OneWay,
-		OnePass,
-		Dynamic
 	}
 }

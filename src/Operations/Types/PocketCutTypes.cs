@@ -5,13 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum PocketCutTypes
 	{
-		ZigZag,
-		ConstantOverlapSpiral,
-		ParallelSpiral,
-		ParallelSpiralCleanCorners,
-		MorphSpiral,
-		HighSpeed,
-		OneWay,
-		TrueSpiral
 	}
 }

@@ -5,10 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum PocketSubtypeType
 	{
-		Standard,
-		Facing,
-		Island,
-		Remachining,
-		OpenPocket
 	}
 }

@@ -5,9 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum RampMotionType
 	{
-		Angle,
-		Depth,
-		PlungeZig,
-		PlungeZigZag
 	}
 }

@@ -5,8 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum RemainingStockMethodType
 	{
-		AllPreviousOperations,
-		OnePreviousOperation,
-		RoughingTool
 	}
 }

@@ -5,9 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum StartLocation
 	{
-		LowerLeft,
-		LowerRight,
-		UpperLeft,
-		UpperRight
 	}
 }

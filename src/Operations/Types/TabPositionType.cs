@@ -5,7 +5,5 @@ namespace Dorriria.Operations.Types
 	/// </summary>
 	public enum TabPositionType
 	{
-		Automatic,
-		Manual
 	}
 }
