@@ -3,6 +3,9 @@
 /// </summary>
 internal partial class Module1
 {
+    /// <summary>
+    /// Accepts 0 through 255 only, which is the range that fits the byte passed to SetColorIndex.
+    /// </summary>
     internal static bool IsValidColorIndex(int value)
     {
         return value >= 0 && value < 256;

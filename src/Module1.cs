@@ -343,9 +343,6 @@ internal partial class Module1
         jgb(b, _Val);
     }
 
-    /// <summary>
-    /// Accepts 0 through 255 only, which is the range that fits the byte passed to SetColorIndex.
-    /// </summary>
     internal static unsafe void ResetProxyHandle(std.ProxyHandle* b)
     {
         jgj((std.ManagerHandle*)b);

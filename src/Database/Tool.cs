@@ -10,6 +10,7 @@ namespace Dorriria.Database
     using Dorriria.App.Exceptions;
     using System;
     using System.Text;
+    using System.Windows.Forms;
     using System.Runtime.InteropServices;
 
     public abstract partial class Tool : Entity

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Dorriria.App.Types;
 using Dorriria.Support;
 using Dorriria.Math;
 

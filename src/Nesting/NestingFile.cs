@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using System.Security;
 using System.Security.Permissions;
 using Dorriria.IO;

@@ -1,4 +1,5 @@
 using Dorriria.App;
+using Dorriria.App.Types;
 using Dorriria.Database;
 using Dorriria.Database.Types;
 using Dorriria.Support;
