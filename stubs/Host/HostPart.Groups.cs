@@ -3,6 +3,7 @@
 // buffer once they are deleted, which the natives read and change and the host program prints.
 using System.Collections.Generic;
 using System.Text;
+using Dorriria.Database;
 
 public static unsafe partial class HostPart
 {
@@ -48,11 +49,11 @@ public static unsafe partial class HostPart
         op_group group = new op_group();
         group.groupnum = Groups.NewId();
         group.parent = parent;
-        SetText(group.name, 81, string.IsNullOrEmpty(name) ? (parent == 0 ? "Machine Group-" : "Toolpath Group-") + group.groupnum : name);
+        Tool.CopyText(group.name, 81, string.IsNullOrEmpty(name) ? (parent == 0 ? "Machine Group-" : "Toolpath Group-") + group.groupnum : name);
         if (parent == 0)
         {
-            SetText(group.machine, 81, "MILL DEFAULT");
-            SetText(group.material, 81, Settings->metric != 0 ? "ALUMINUM mm" : "ALUMINUM inch");
+            Tool.CopyText(group.machine, 81, "MILL DEFAULT");
+            Tool.CopyText(group.material, 81, Settings->metric != 0 ? "ALUMINUM mm" : "ALUMINUM inch");
         }
         ActiveGroup = group.groupnum;
         return Groups.Put(group.groupnum, group);

@@ -7,6 +7,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
+using Dorriria.Database;
 using Dorriria.Database.Types;
 
 public static unsafe partial class HostPart
@@ -121,7 +122,7 @@ public static unsafe partial class HostPart
         string value = equals < 0 ? "" : answer.Substring(equals + 1);
         if (field == "name")
         {
-            SetText(op->name, 121, value);
+            Tool.CopyText(op->name, 121, value);
             return true;
         }
         return field != "op_idn" && SetValueField(op, field, value);

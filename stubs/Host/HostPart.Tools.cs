@@ -2,6 +2,7 @@
 // the host program prints.
 using System.Globalization;
 using System.Text;
+using Dorriria.Database;
 using Dorriria.Database.Types;
 
 public static unsafe partial class HostPart
@@ -39,16 +40,16 @@ public static unsafe partial class HostPart
         switch (field)
         {
             case "name":
-                SetText(t->name, 121, value);
+                Tool.CopyText(t->name, 121, value);
                 return true;
             case "mfg_tool_code":
-                SetText(t->mfg_tool_code, 121, value);
+                Tool.CopyText(t->mfg_tool_code, 121, value);
                 return true;
             case "chuck":
-                SetText(t->chuck, 121, value);
+                Tool.CopyText(t->chuck, 121, value);
                 return true;
             case "file_name":
-                SetText(t->file_name, 256, value);
+                Tool.CopyText(t->file_name, 256, value);
                 return true;
         }
         return field != "slot" && SetValueField(t, field, value);

@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
+using Dorriria.Database;
 
 /// <summary>
 /// The host's settings, in memory that the native pointers (Module1.__imp_*) point into.
@@ -109,7 +110,7 @@ public static unsafe partial class HostPart
             view.row2 = rows[number - 1][1];
             view.row3 = rows[number - 1][2];
             view.system = 1;
-            SetText(view.name, 41, SystemViewNames[number - 1]);
+            Tool.CopyText(view.name, 41, SystemViewNames[number - 1]);
             Views.Put(number, view);
         }
         *Planes = new DorririaPlanes();
@@ -123,17 +124,6 @@ public static unsafe partial class HostPart
     private static Point3D2 P(double x, double y, double z)
     {
         return new Point3D2 { x = x, y = y, z = z };
-    }
-
-    /// <summary>Copies text into a fixed native character buffer, cut to fit with its terminating zero.</summary>
-    internal static void SetText(char* buffer, int size, string text)
-    {
-        int length = System.Math.Min(text == null ? 0 : text.Length, size - 1);
-        for (int i = 0; i < length; i++)
-        {
-            buffer[i] = text[i];
-        }
-        buffer[length] = '\0';
     }
 
     /// <summary>

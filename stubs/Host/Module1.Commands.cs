@@ -2,15 +2,11 @@
 // registry. A posted command waits in HostCommands until the NetHook returns; a run one is taken
 // at once.
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 
 internal unsafe partial class Module1
 {
-    /// <summary>The variables that the host keeps in its variable registry, by name.</summary>
-    internal static readonly Dictionary<string, string> VariableRegistry = new Dictionary<string, string>();
-
     /// <summary>Queues the command of the application; false for an empty command name.</summary>
     internal static bool PostFTCommand(char* application, char* command)
     {
@@ -64,8 +60,8 @@ internal unsafe partial class Module1
         }
     }
 
+    /// <summary>The stand-in keeps no variable registry: freeing it leaves nothing to do.</summary>
     internal static void FreeVariableRegistry()
     {
-        VariableRegistry.Clear();
     }
 }

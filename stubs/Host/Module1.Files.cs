@@ -5,6 +5,7 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using Dorriria.Database;
 
 internal unsafe partial class Module1
 {
@@ -74,7 +75,7 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        HostPart.SetText(path, size, answer);
+        Tool.CopyText(path, size, answer);
         return true;
     }
 
@@ -132,7 +133,7 @@ internal unsafe partial class Module1
 
     internal static void GetMRUFile(int index, char* path, int size)
     {
-        HostPart.SetText(path, size, HostPart.RecentFiles[index]);
+        Tool.CopyText(path, size, HostPart.RecentFiles[index]);
     }
 
     internal static void AddFileToMRU(char* path)

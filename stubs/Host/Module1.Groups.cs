@@ -2,6 +2,7 @@
 // changing the groups of HostPart.
 using System;
 using System.IO;
+using Dorriria.Database;
 
 internal unsafe partial class Module1
 {
@@ -68,7 +69,7 @@ internal unsafe partial class Module1
         {
             return false;
         }
-        HostPart.SetText(group->machine, 81, text);
+        Tool.CopyText(group->machine, 81, text);
         return true;
     }
 
@@ -79,7 +80,7 @@ internal unsafe partial class Module1
     internal static void* NCPrefix(op_group* group)
     {
         string directory = HostPart.FileName == null ? Environment.CurrentDirectory : Path.GetDirectoryName(Path.GetFullPath(HostPart.FileName));
-        HostPart.SetText(group->nc_prefix.text, 256, directory + Path.DirectorySeparatorChar);
+        Tool.CopyText(group->nc_prefix.text, 256, directory + Path.DirectorySeparatorChar);
         return &group->nc_prefix;
     }
 

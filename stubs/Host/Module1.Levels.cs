@@ -1,5 +1,7 @@
 // The host's stand-in: Dorriria's functions for levels, reading and changing the levels of
 // HostPart.
+using Dorriria.Database;
+
 internal unsafe partial class Module1
 {
     /// <summary>Refreshes the host's level manager, which the stand-in does not show.</summary>
@@ -35,7 +37,7 @@ internal unsafe partial class Module1
     {
         string text;
         HostPart.LevelNames.TryGetValue(number, out text);
-        HostPart.SetText(name, size, text);
+        Tool.CopyText(name, size, text);
     }
 
     /// <summary>The number of levels in use; their numbers are written into numbers unless it is null.</summary>

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using Dorriria.App.Types;
+using Dorriria.Database;
 using Dorriria.Database.Types;
 using Dorriria.NETHook3;
 
@@ -61,7 +62,7 @@ internal unsafe partial class Module1
     {
         *op = new operation();
         op->type = type;
-        HostPart.SetText(op->name, 121, ((OperationType)type).ToString());
+        Tool.CopyText(op->name, 121, ((OperationType)type).ToString());
         op->construction_plane = HostPart.Planes->view_of[(int)PlaneType.CONSTRUCTION];
         op->tool_plane = HostPart.Planes->view_of[(int)PlaneType.TOP];
         op->wcs = HostPart.Planes->view_of[(int)PlaneType.WCS];

@@ -4,6 +4,7 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Dorriria.Operations;
+using Dorriria.Database;
 
 internal static unsafe partial class NativeMethods
 {
@@ -227,7 +228,7 @@ internal static unsafe partial class NativeMethods
         op_group* group = MachineGroup(groupnum);
         if (group != null)
         {
-            HostPart.SetText(group->tool_library, 256, new string(name));
+            Tool.CopyText(group->tool_library, 256, new string(name));
         }
     }
 
@@ -244,7 +245,7 @@ internal static unsafe partial class NativeMethods
         op_group* group = MachineGroup(0);
         if (group != null)
         {
-            HostPart.SetText(group->post_file, 256, new string(name));
+            Tool.CopyText(group->post_file, 256, new string(name));
         }
     }
 
