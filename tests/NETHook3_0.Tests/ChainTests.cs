@@ -60,7 +60,9 @@ namespace NETHook3_0.Tests
             Assert.Equal(new[] { 1, 7 }, FirstIds(ChainManager.ChainAll(true, false)));
             Assert.Equal(new[] { 1, 5 }, FirstIds(ChainManager.ChainAll(false, true)));
             Assert.Null(ChainManager.ChainAll(new MCView(2)));
-            Assert.All(ChainManager.ChainAll(ChainDirectionType.Clockwise), chain => Assert.Equal(ChainDirectionType.Clockwise, chain.Direction));
+            Chain[] clockwise = ChainManager.ChainAll(ChainDirectionType.Clockwise);
+            Assert.Equal(3, clockwise.Length);
+            Assert.All(clockwise, chain => Assert.Equal(ChainDirectionType.Clockwise, chain.Direction));
 
             rectangle.Direction = ChainDirectionType.Clockwise;
             rectangle.Direction = ChainDirectionType.Clockwise;

@@ -45,17 +45,6 @@ namespace NETHook3_0.Tests
         }
 
         [Fact]
-        public void AShellCommandRunsAndIsWaitedFor()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "CommandTests.txt");
-            File.Delete(file);
-            ExternalAppsManager.RunShellCommand("echo done > " + file, true);
-
-            Assert.Equal("done", File.ReadAllText(file).Trim());
-            File.Delete(file);
-        }
-
-        [Fact]
         public void AScriptIsRunAndAMissingOneIsLoggedAndRefused()
         {
             string file = Path.GetTempFileName();

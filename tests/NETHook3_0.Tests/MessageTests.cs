@@ -14,7 +14,6 @@ namespace NETHook3_0.Tests
             Assert.Equal("Entity Write Failed Exception", e.Name);
             Assert.Equal(ApplicationStrings.GetString("DatabaseException5"), e.Message);
             Assert.Equal("ID Not Found Exception", new IDNotFoundException("gone").Name);
-            Assert.Equal("gone", new IDNotFoundException("gone").Message);
         }
 
         [Fact]

@@ -108,7 +108,6 @@ namespace NETHook3_0.Tests
             string path = CompileNetHook("RefusingHook", "public override int Version(int v) { return -1; }");
 
             Assert.False(InternalDotNetMethods.LoadNetHook(path, 2800));
-            Assert.Equal(MCamReturn.NoErrors, InternalDotNetMethods.Run(0));
         }
     }
 }

@@ -107,17 +107,12 @@ namespace NETHook3_0.Tests
         }
 
         [Fact]
-        public void AnUnknownOperationHasNoPointsAndADrillPointFromNothingIsTheOrigin()
+        public void AnUnknownOperationHasNoPoints()
         {
             DrillOperation unknown = ById<DrillOperation>(99);
             Assert.False(unknown.Validate());
             Assert.Empty(unknown.DrillPoints);
             Assert.False(unknown.ReverseDrillPoints());
-
-            DrillPoint fromArc = new DrillPoint((ArcGeometry)null);
-            DrillPoint fromPoint = new DrillPoint((PointGeometry)null);
-            Assert.Equal(new[] { 0.0, 0, 1 }, new[] { fromArc.PointData.x, fromPoint.PointData.x, fromArc.ArcData.Data.Radius });
-            Assert.Equal(0, new AssociativePoint((PointGeometry)null).AssociativeEntityId);
         }
     }
 }

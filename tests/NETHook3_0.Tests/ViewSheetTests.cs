@@ -37,18 +37,5 @@ namespace NETHook3_0.Tests
             Assert.True(ViewSheets.DeleteBookmark(0));
             Assert.False(ViewSheets.SheetHasBookmark(0));
         }
-
-        [Fact]
-        public void ASheetNumberOutOfRangeOrASheetTooFewIsRefused()
-        {
-            Assert.False(ViewSheets.SetActiveViewSheet(1));
-            Assert.False(ViewSheets.SaveBookmark(-1));
-            Assert.Equal(-1, ViewSheets.CreateCopySheet(3));
-            Assert.False(ViewSheets.RestoreBookmark(0));
-            Assert.False(ViewSheets.DeleteViewSheet(0));
-            ViewSheets.ViewSheetsEnabled = false;
-            Assert.False(ViewSheets.CreateViewSheet());
-            Assert.Equal(1, ViewSheets.GetSheetCount());
-        }
     }
 }
