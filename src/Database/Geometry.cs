@@ -294,10 +294,14 @@ namespace Dorriria.Database
         /// mapped center and end points: in its view, the ends swapping when the map turns the
         /// view's plane over, or in the view whose axes are the mapped axes of its view when it
         /// leaves that plane. A solid's axes turn as directions, its sizes following their
-        /// lengths; a surface's or mesh's center, box and origin move with it.
+        /// lengths; a surface's or mesh's center, box and origin move with it. Every map is
+        /// affine, so a direction turns as the difference of its mapped end and the mapped origin.
         /// </summary>
         internal virtual unsafe void TransformEntity(ent* Ent, Func<Point3D, Point3D> Map)
         {
+            Point3D Zero = Map(new Point3D(0.0, 0.0, 0.0));
+            Point3D Turn(Point3D Direction) { return VectorManager.Subtract(Map(Direction), Zero); }
+
             if (Ent->kind != ent_kind.ARC)
             {
                 Map(new Point3D(&Ent->p1)).ConvertDorriria(&Ent->p1);
@@ -308,16 +312,15 @@ namespace Dorriria.Database
                 Arc3D Arc = new Arc3D(new Point3D(&Ent->p1), Ent->radius, Ent->start_angle, Ent->end_angle);
                 double Sweep = Ent->end_angle - Ent->start_angle;
                 MCView View = new MCView(Ent->view);
-                Point3D Origin = Map(View.ViewOrigin);
-                Point3D XAxis = VectorManager.Normalize(VectorManager.Subtract(Map(VectorManager.Add(View.ViewOrigin, View.ViewMatrix.Row1)), Origin));
-                Point3D YAxis = VectorManager.Normalize(VectorManager.Subtract(Map(VectorManager.Add(View.ViewOrigin, View.ViewMatrix.Row2)), Origin));
+                Point3D XAxis = VectorManager.Normalize(Turn(View.ViewMatrix.Row1));
+                Point3D YAxis = VectorManager.Normalize(Turn(View.ViewMatrix.Row2));
                 Point3D ZAxis = VectorManager.Cross(XAxis, YAxis);
                 Point3D Center = Map(ViewManager.ConvertToWorldCoordinates(Arc.CenterPoint, Ent->view));
                 Point3D Start = Map(ArcGeometry.PointAtAngle(Arc, Ent->view, Arc.StartAngleDegrees));
 
                 if (VectorManager.Length(VectorManager.Cross(ZAxis, View.ViewMatrix.Row3)) > SettingsManager.SystemTolerance)
                 {
-                    Ent->view = ViewOfAxes(XAxis, YAxis, Origin);
+                    Ent->view = ViewOfAxes(XAxis, YAxis, Map(View.ViewOrigin));
                 }
                 else if (VectorManager.Dot(ZAxis, View.ViewMatrix.Row3) < 0.0)
                 {
@@ -342,10 +345,9 @@ namespace Dorriria.Database
             }
             else if ((Ent->kind >= ent_kind.BLOCK) && (Ent->kind <= ent_kind.TORUS))
             {
-                Point3D Origin = Map(new Point3D(0.0, 0.0, 0.0));
-                Point3D XAxis = VectorManager.Subtract(Map(new Point3D(&Ent->x_axis)), Origin);
-                Point3D YAxis = VectorManager.Subtract(Map(new Point3D(&Ent->y_axis)), Origin);
-                Point3D ZAxis = VectorManager.Subtract(Map(new Point3D(&Ent->z_axis)), Origin);
+                Point3D XAxis = Turn(new Point3D(&Ent->x_axis));
+                Point3D YAxis = Turn(new Point3D(&Ent->y_axis));
+                Point3D ZAxis = Turn(new Point3D(&Ent->z_axis));
                 double XScale = VectorManager.Length(XAxis) / VectorManager.Length(new Point3D(&Ent->x_axis));
                 double ZScale = VectorManager.Length(ZAxis) / VectorManager.Length(new Point3D(&Ent->z_axis));
 
@@ -376,7 +378,7 @@ namespace Dorriria.Database
                 High.ConvertDorriria(&Ent->box_max);
                 Map(new Point3D(&Ent->center)).ConvertDorriria(&Ent->center);
                 Map(new Point3D(&Ent->origin)).ConvertDorriria(&Ent->origin);
-                VectorManager.Subtract(Map(new Point3D(&Ent->direction)), Map(new Point3D(0.0, 0.0, 0.0))).ConvertDorriria(&Ent->direction);
+                Turn(new Point3D(&Ent->direction)).ConvertDorriria(&Ent->direction);
             }
         }
 
