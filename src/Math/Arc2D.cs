@@ -18,7 +18,7 @@ namespace Dorriria.Math
 		public Point2D CenterPoint;
 
 		#region methods
-		public Arc2D(Point2D CenterPoint, double Radius, double StartAngleDegrees, double EndAngleDegrees)
+		public Arc2D(Point2D CenterPoint, double Radius, double StartAngleDegrees, double EndAngleDegrees) : this()
 		{
 			this.Radius = Radius;
 			this.StartAngleDegrees = StartAngleDegrees;
