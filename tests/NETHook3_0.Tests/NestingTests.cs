@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Dorriria.Nesting;
@@ -42,6 +43,26 @@ namespace NETHook3_0.Tests
             Assert.Equal(49.0, back.SheetArray[1].Length.Data);
             Assert.Equal(new[] { 1, 2, 3 }, back.PartArray.Select(part => part.SectionNumber));
             Assert.Equal("part 2", back.PartArray[2].PartName.Data);
+        }
+
+        [Fact]
+        public void DecimalsAreReadAndWrittenWithAPointWhateverTheCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                string path = NewPath();
+                File.WriteAllLines(path, new[] { "[PARAMETERS]", "PARTTOPARTDIST=0.5" });
+                NestingFile file = new NestingFile(path);
+                Assert.Equal(0.5, file.Params.PartToPartDistance.Data);
+                Assert.True(file.Commit());
+                Assert.Contains("PARTTOPARTDIST=0.5", File.ReadAllText(path));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

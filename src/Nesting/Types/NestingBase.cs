@@ -57,7 +57,7 @@ namespace Dorriria.Nesting.Types
 			
 			// Bools are replaced below with lower-case text, because the default format gives
 			// "True"/"False".
-			valueText.AppendFormat("{0}", this.Data);
+			valueText.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0}", this.Data);
 			if (this.Data.GetType() == typeof(bool))
 			{
 				string boolText;
@@ -120,7 +120,7 @@ namespace Dorriria.Nesting.Types
 					{
 						if (this.Data.GetType() == typeof(double))
 						{
-							this.Data = (T)((object)System.Convert.ToDouble(DataString));
+							this.Data = (T)((object)System.Convert.ToDouble(DataString, System.Globalization.CultureInfo.InvariantCulture));
 						}
 						else
 						{
