@@ -55,7 +55,7 @@ namespace Dorriria.Operations
 				}
 			}
 
-			bool returnFunctionConstant = committed;
+			bool returnFunctionConstant = committed && drill_ret == 0;
 			return returnFunctionConstant;
 		}
 		
@@ -111,11 +111,11 @@ namespace Dorriria.Operations
 		/// Writes DrillPointsArray, in its order, as the drill points of the stored operation, in
 		/// place of those it held; a new operation holds none.
 		/// </summary>
-		/// <returns>The number of points written.</returns>
+		/// <returns>The number of points that could not be written: 0 when all were.</returns>
 		internal unsafe
 		int UpdateDrillPoints(operation* op, [MarshalAs(UnmanagedType.U1)] bool isNewOperation)
 		{
-			int written = 0;
+			int failed = 0;
 			drill_point stored;
 
 			if (! isNewOperation) {
@@ -129,12 +129,12 @@ namespace Dorriria.Operations
 				stored.depth = point.Depth;
 				stored.jump_height = point.JumpHeight;
 				Tool.CopyText(stored.name, 81, point.Name);
-				if (Module1.add_op_point(op->op_idn, &stored)) {
-					written++;
+				if (! Module1.add_op_point(op->op_idn, &stored)) {
+					failed++;
 				}
 			}
 
-			return written;
+			return failed;
 		}
 		
 		/// <summary>
