@@ -319,6 +319,7 @@ namespace Dorriria.Operations
                 (item1.RoughNumberPasses == item2.RoughNumberPasses) && 
                 (System.Math.Abs(item1.RoughStepover - item2.RoughStepover) < SettingsManager.SystemTolerance) && 
                 (System.Math.Abs(item1.RoughFeedrateFinalDepth - item2.RoughFeedrateFinalDepth) < SettingsManager.SystemTolerance) && 
+                (item1.Finish == item2.Finish) && 
                 (item1.OutputArcMoves == item2.OutputArcMoves) && 
                 (System.Math.Abs(item1.Tolerance - item2.Tolerance) < SettingsManager.SystemTolerance)
                ) {
