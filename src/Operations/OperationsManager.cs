@@ -286,14 +286,12 @@ namespace Dorriria.Operations
 				int iD = ptr3->ID;
 				op_group* ptr4 = NativeMethods.OMgetOpMachineGroup(operationID, true);
 				op_group* ptr5 = NativeMethods.OMgetGrpMachineGroup(iD);
-				if (ptr5->ID != ptr4->ID)
+				if (ptr4 == null || ptr5 == null || ptr5->ID != ptr4->ID)
 				{
 					return false;
 				}
-				// Once the checks pass, this returns true. The result of the inner move is not
-				// passed on.
-				MoveOperation(operationID, operationID2, location, iD);
-				return true;
+				// Once the checks pass, the result of the inner move is passed on.
+				return MoveOperation(operationID, operationID2, location, iD);
 			}
 		}
 

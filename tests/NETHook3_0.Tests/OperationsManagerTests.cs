@@ -104,6 +104,9 @@ namespace NETHook3_0.Tests
             Assert.True(GroupManager.DeleteGroup(ref other));
             Assert.False(OperationsManager.MoveOperation(a, gone));
             Assert.True(OperationsManager.MoveOperation(a, machine));
+            ContourOperation loose = new ContourOperation { Name = "E" };
+            Assert.True(loose.Commit());
+            Assert.False(OperationsManager.MoveOperation(loose, a, OperationsManager.MoveLocation.After));
         }
 
         [Fact]
