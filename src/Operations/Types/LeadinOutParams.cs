@@ -307,10 +307,9 @@ namespace Dorriria.Operations.Types
     public static bool Equals(HomePositionParams item1, HomePositionParams item2)
     {
       bool equals = false;
-      // Point is a boxed System.ValueType, so == compares references here, not values. Two
-      // separately boxed equal points compare unequal, and only the same box or two nulls compare
-      // equal.
-      if ((item1.Enabled == item2.Enabled) && (item1.Point == item2.Point))
+      // Point is a boxed System.ValueType, so it is compared by value through Object.Equals. Two
+      // separately boxed equal points compare equal, and two nulls compare equal.
+      if ((item1.Enabled == item2.Enabled) && Object.Equals(item1.Point, item2.Point))
       {
         equals = true;
       }
@@ -358,8 +357,8 @@ namespace Dorriria.Operations.Types
       }
       set
       {
-        // Assigning a value type boxes it. Later equality checks compare this box by reference, so
-        // an equal but newly boxed point does not match.
+        // Assigning a value type boxes it. Later equality checks compare the boxed value, so an
+        // equal but newly boxed point still matches.
         m_Point = value;
       }
     }
@@ -382,14 +381,14 @@ namespace Dorriria.Operations.Types
     public static bool Equals(ReferencePoint item1, ReferencePoint item2)
     {
       bool equals = false;
-      // The flags are compared exactly. Point is a boxed System.ValueType, so its == is a
-      // reference comparison, not a value comparison.
+      // The flags are compared exactly. Point is a boxed System.ValueType, so it is compared by
+      // value through Object.Equals.
       if ((item1.Enabled == item2.Enabled) &&
           (item1.Incremental == item2.Incremental) &&
           (item1.PointOnX == item2.PointOnX) &&
           (item1.PointOnY == item2.PointOnY) &&
           (item1.PointOnZ == item2.PointOnZ) &&
-          (item1.Point == item2.Point))
+          Object.Equals(item1.Point, item2.Point))
       {
         equals = true;
       }
@@ -509,7 +508,7 @@ namespace Dorriria.Operations.Types
       }
       set
       {
-        // Assigning a value type boxes it, and equality uses the reference of the box.
+        // Assigning a value type boxes it, and equality uses the value in the box.
         m_Point = value;
       }
     }
@@ -534,7 +533,7 @@ namespace Dorriria.Operations.Types
     public static bool Equals(ReferencePointsParams item1, ReferencePointsParams item2)
     {
       bool equals = false;
-      // Delegates to the ReferencePoint == for each side, so the boxed-Point reference comparison
+      // Delegates to the ReferencePoint == for each side, so the boxed-Point value comparison
       // applies to both Approach and Retract.
       if ((item1.Approach == item2.Approach) && (item1.Retract == item2.Retract))
       {
@@ -1035,7 +1034,7 @@ namespace Dorriria.Operations.Types
     public override bool Equals(Object obj)
     {
       // The cast throws for an argument of another type. A null argument is passed on to the
-      // static Equals, which throws when it reads the first slot.
+      // static Equals, which returns false.
       return Equals(this, (MiscIntegers)obj);
     }
 
@@ -1043,7 +1042,9 @@ namespace Dorriria.Operations.Types
     public static bool Equals(MiscIntegers item1, MiscIntegers item2)
     {
       // The loop reads through the indexer, so indexes 0 to 9 never trip its range check. A null
-      // argument fails on the first read instead of comparing as unequal.
+      // argument compares as unequal unless both are null.
+      if (ReferenceEquals(item1, item2)) return true;
+      if (ReferenceEquals(item1, null) || ReferenceEquals(item2, null)) return false;
       for (int i = 0; i < 10; i++)
       {
         // Integers are compared exactly, so one differing slot of the ten makes the two objects
@@ -1057,8 +1058,8 @@ namespace Dorriria.Operations.Types
     public static bool operator ==(MiscIntegers item1, MiscIntegers item2)
     {
       // MiscIntegers is a class, yet == compares contents rather than references. Two separate
-      // instances holding the same ten values are equal, and comparing against null throws instead
-      // of returning false.
+      // instances holding the same ten values are equal, and comparing against null returns
+      // false.
       return Equals(item1, item2);
     }
 
@@ -1119,13 +1120,15 @@ namespace Dorriria.Operations.Types
     public override bool Equals(Object obj)
     {
       // The cast throws for an argument of another type. A null argument reaches the static Equals
-      // and throws on its first read.
+      // and returns false.
       return Equals(this, (MiscReals)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool Equals(MiscReals item1, MiscReals item2)
     {
+      if (ReferenceEquals(item1, item2)) return true;
+      if (ReferenceEquals(item1, null) || ReferenceEquals(item2, null)) return false;
 
       for (int i = 0; i < 10; i++)
       {
@@ -1143,7 +1146,7 @@ namespace Dorriria.Operations.Types
     public static bool operator ==(MiscReals item1, MiscReals item2)
     {
       // As with MiscIntegers, == compares the ten values within tolerance rather than references,
-      // and a null operand throws.
+      // and a null operand compares unequal unless both are null.
       return Equals(item1, item2);
     }
 
