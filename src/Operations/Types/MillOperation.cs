@@ -69,7 +69,7 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // A null obj passes this cast and then fails when Equals reads its slots. An object of
+      // A null obj passes this cast and Equals then returns false. An object of
       // another type throws on the cast itself.
       CoolantState state = (CoolantState)obj;
 
@@ -94,6 +94,11 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
       int i_Index;
+
+      if(ReferenceEquals(item1, null) || ReferenceEquals(item2, null))
+      {
+        return(ReferenceEquals(item1, item2));
+      }
 
       // The loop stops at the first slot that differs. i_Index reaches 10 only when all ten slots
       // match.
@@ -249,7 +254,7 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // A null obj passes this cast and then fails when Equals reads its slots. An object of
+      // A null obj passes this cast and Equals then returns false. An object of
       // another type throws on the cast itself.
       CoolantPosition position = (CoolantPosition)obj;
 
@@ -274,6 +279,11 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
       int i_Index;
+
+      if(ReferenceEquals(item1, null) || ReferenceEquals(item2, null))
+      {
+        return(ReferenceEquals(item1, item2));
+      }
 
       // The loop stops at the first slot that differs. i_Index reaches 10 only when all ten slots
       // match.
@@ -399,7 +409,7 @@ namespace Dorriria.Operations.Types
     {
       // need to make sure the objects are initialized properly
       this.States = new CoolantState(state);
-      // Both members must be non-null, because Equals and the coolant indexers dereference them
+      // Both members must be non-null, because the coolant indexers dereference them
       // without a check.
       this.Positions = new CoolantPosition(position);
     }
@@ -430,7 +440,7 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // A null obj passes this cast and then fails when Equals reads its properties.
+      // A null obj passes this cast and Equals then returns false.
       CoolantParams cp = (CoolantParams)obj;
 
       b_RetVal = Equals(this, cp);
@@ -453,6 +463,11 @@ namespace Dorriria.Operations.Types
     public static bool Equals(CoolantParams item1, CoolantParams item2)
     {
       bool b_RetVal = false;
+
+      if(ReferenceEquals(item1, null) || ReferenceEquals(item2, null))
+      {
+        return(ReferenceEquals(item1, item2));
+      }
 
       // States and Positions are compared through their overloaded == operators, so all ten slots
       // of each are compared by value, not by reference. OperationCoolant takes no part in this
