@@ -72,12 +72,14 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // Only the finish and spring pass counts, On, the two override flags and the two stepovers
-      // are compared. NumberOfRoughPasses, FeedRate and SpindleSpeed are ignored, so values that
-      // differ only there are equal. The int pass counts are converted to double and tested
-      // against SettingsManager.SystemTolerance. The stepover doubles use exact ==, so 0.1 and
-      // 0.1000000001 count as different.
-      if((System.Math.Abs((double)item1.NumberOfFinishPasses - (double)item2.NumberOfFinishPasses) < SettingsManager.SystemTolerance) &&
+      // The rough, finish and spring pass counts, On, the two override flags, the two stepovers,
+      // FeedRate and SpindleSpeed are compared. The int pass counts are converted to double and
+      // tested against SettingsManager.SystemTolerance. The stepover and feed rate doubles use
+      // exact ==, so 0.1 and 0.1000000001 count as different.
+      if((System.Math.Abs((double)item1.NumberOfRoughPasses - (double)item2.NumberOfRoughPasses) < SettingsManager.SystemTolerance) &&
+         (item1.FeedRate == item2.FeedRate) &&
+         (item1.SpindleSpeed == item2.SpindleSpeed) &&
+         (System.Math.Abs((double)item1.NumberOfFinishPasses - (double)item2.NumberOfFinishPasses) < SettingsManager.SystemTolerance) &&
          (System.Math.Abs((double)item1.NumberOfFinishSpringPasses - (double)item2.NumberOfFinishSpringPasses) < SettingsManager.SystemTolerance) &&
          (item1.On == item2.On) &&
          (item1.OverrideFeed == item2.OverrideFeed) &&
