@@ -68,13 +68,13 @@ namespace Dorriria.Operations.Types
             // flag stays false unless every compared setting matches. The single return keeps ==
             // and != exact opposites, since both route here.
             bool flag = false;
-            // Enums and the flag match exactly, and LinearizeTolerance matches within
+            // Enums and the flags match exactly, and LinearizeTolerance matches within
             // SettingsManager.SystemTolerance. That tolerance is read at the moment of the call,
             // so the same pair can compare differently after the setting changes. The test is a
             // strict less-than. With a tolerance of 0.5, 1.0 and 1.25 match, but 1.0 and 1.5 do
             // not, because a gap equal to the tolerance fails. LeaveStock is matched by the == of
             // LeaveStockParams.
-            if (((((item1.PocketSubtype == item2.PocketSubtype) && (item1.MachiningDirection == item2.MachiningDirection)) && (item1.RollCutterAroundCorners == item2.RollCutterAroundCorners)) &&
+            if (((((item1.PocketSubtype == item2.PocketSubtype) && (item1.MachiningDirection == item2.MachiningDirection)) && ((item1.RollCutterAroundCorners == item2.RollCutterAroundCorners) && (item1.TipComp == item2.TipComp))) &&
                 ((System.Math.Abs(item1.LinearizeTolerance - item2.LinearizeTolerance) < SettingsManager.SystemTolerance) && (item1.CreateAddtionalFinishOperation == item2.CreateAddtionalFinishOperation))) &&
                 (item1.LeaveStock == item2.LeaveStock))
             {
