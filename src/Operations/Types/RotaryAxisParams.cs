@@ -46,8 +46,11 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // Only a boxed RotaryAxisParams can be compared here. The unboxing cast throws for null or
-      // for any other type instead of returning false.
+      // Only a boxed RotaryAxisParams can be compared here. Null or any other type returns
+      // false.
+      if(!(obj is RotaryAxisParams))
+        return(false);
+
       RotaryAxisParams rap = (RotaryAxisParams)obj;
 
       b_RetVal = Equals(this, rap);
