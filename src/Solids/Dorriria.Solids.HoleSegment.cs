@@ -11,6 +11,7 @@ namespace Dorriria.Solids
         {
             NativeHoleSegment* holeSegmentPtr = m_holeSegmentPtr;
             void* param = ((holeSegmentPtr != null) ? Module1.hkm(holeSegmentPtr, 1u) : null);
+            m_holeSegmentPtr = null;
             // Keeps this object reachable until the native release returns, since only the raw
             // pointer is passed.
             GC.KeepAlive(this);
