@@ -71,14 +71,13 @@ namespace Dorriria.Math
 		}
 
 		/// <summary>
-		/// obj must be a boxed Arc2D. The unboxing cast throws for null or any other type instead
-		/// of returning false.
+		/// Only a boxed Arc2D can be equal; null or any other type returns false.
 		/// </summary>
 		public override bool Equals(System.Object obj)
 		{
 			bool returnValue;
 
-			returnValue = Arc2D.Equals(this, (Arc2D)obj);
+			returnValue = obj is Arc2D && Arc2D.Equals(this, (Arc2D)obj);
 			return returnValue;
 		}
 

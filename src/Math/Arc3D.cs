@@ -66,7 +66,7 @@ namespace Dorriria.Math
 
         public override bool Equals(object obj)
         {
-            return Arc3D.Equals(this, (Arc3D)obj);
+            return obj is Arc3D && Arc3D.Equals(this, (Arc3D)obj);
         }
 
         public static bool Equals(Arc3D Arc1, Arc3D Arc2)

@@ -72,13 +72,13 @@ namespace Dorriria.Math
 
 
 		/// <summary>
-		/// obj must be a boxed Line2D. The unboxing cast throws for null or any other type.
+		/// Only a boxed Line2D can be equal; null or any other type returns false.
 		/// </summary>
 		public override bool Equals(System.Object obj)
 		{
 			bool returnValue;
 
-			returnValue = Line2D.Equals(this, (Line2D)obj);
+			returnValue = obj is Line2D && Line2D.Equals(this, (Line2D)obj);
 			return returnValue;
 		}
 

@@ -78,8 +78,8 @@ namespace Dorriria.Math
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // This is an unboxing cast, so a null obj or a non-NURBSCurve obj throws.
-            bool ReturnMe = Equals(this, (NURBSCurve)obj);
+            // A null obj or a non-NURBSCurve obj returns false.
+            bool ReturnMe = obj is NURBSCurve && Equals(this, (NURBSCurve)obj);
 
             return ReturnMe;
         }

@@ -130,7 +130,7 @@ public struct Point2D : IMathObject2D
 // Equals & ==
 	public override bool Equals(object obj)
 		{
-		return(Point2D.Equals(this, (Point2D)obj));
+		return(obj is Point2D && Point2D.Equals(this, (Point2D)obj));
 		} // end of Equals
 
 

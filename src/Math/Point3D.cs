@@ -47,7 +47,7 @@ public struct Point3D : IMathObject3D
 // Equals & ==
 	public override bool Equals(object obj)
 		{
-		return(Point3D.Equals(this, (Point3D)obj));
+		return(obj is Point3D && Point3D.Equals(this, (Point3D)obj));
 		} // end of Equals
 
 	public static bool Equals(Point3D Point1, Point3D Point2)

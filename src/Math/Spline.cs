@@ -79,9 +79,8 @@ namespace Dorriria.Math
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // This is an unboxing cast, so a null obj or a non-Spline obj throws instead of
-            // returning false.
-            bool ReturnMe = Equals(this, (Spline)obj);
+            // A null obj or a non-Spline obj returns false.
+            bool ReturnMe = obj is Spline && Equals(this, (Spline)obj);
 
             return ReturnMe;
         }

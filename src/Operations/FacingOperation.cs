@@ -63,11 +63,10 @@ namespace Dorriria.Operations
         /// <returns>true if structures are identical; otherwise, false.</returns>
         public override bool Equals(object obj)
         {
-            // A cast that has no null check: a null obj throws NullReferenceException and an
-            // object of another type throws InvalidCastException, so this never simply returns
-            // false. GetHashCode is not overridden to match this tolerance-based equality, so
-            // these values should not be used as hash keys.
-            return FacingCutParams.Equals(this,(FacingCutParams) obj);
+            // A null obj or an object of another type returns false. GetHashCode is not
+            // overridden to match this tolerance-based equality, so these values should not be
+            // used as hash keys.
+            return obj is FacingCutParams && FacingCutParams.Equals(this,(FacingCutParams) obj);
         }
         /// <summary>
         /// Determine if two parameter structures are equal.

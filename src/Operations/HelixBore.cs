@@ -27,13 +27,12 @@ namespace Dorriria.Operations
         public Dorriria.Operations.Types.LeaveStockParams LeaveStock;
 
         /// <summary>
-        /// The cast throws for null or for an object of another type, so this never returns false
-        /// for those.
+        /// Null or an object of another type returns false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            bool result = Equals(this, (HelixBoreCutParams)obj);
+            bool result = obj is HelixBoreCutParams && Equals(this, (HelixBoreCutParams)obj);
             return result;
         }
 
@@ -169,7 +168,7 @@ namespace Dorriria.Operations
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            bool result = Equals(this, (HelixBoreFinishParams)obj);
+            bool result = obj is HelixBoreFinishParams && Equals(this, (HelixBoreFinishParams)obj);
             return result;
         }
 
@@ -301,12 +300,12 @@ namespace Dorriria.Operations
         double m_Tolerance;
 
         /// <summary>
-        /// Throws for null or for a boxed struct of another type, as in the cut parameters.
+        /// Null or a boxed struct of another type returns false, as in the cut parameters.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            bool result = Equals(this, (HelixBoreRoughFinishParams)obj);
+            bool result = obj is HelixBoreRoughFinishParams && Equals(this, (HelixBoreRoughFinishParams)obj);
             return result;
         }
 

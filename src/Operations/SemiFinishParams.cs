@@ -26,6 +26,8 @@ namespace Dorriria.Operations
 		public override bool Equals(object obj)
 		{
 			{
+				if (!(obj is SemiFinishParams))
+					return false;
 				var withBlock = (SemiFinishParams)obj;
 				bool returnFunctionConstant = Equals(this, withBlock);
 				return returnFunctionConstant;

@@ -24,7 +24,7 @@ public struct SlotMillCutParams
 
 	public override bool Equals(object obj) 
 		{
-		return SlotMillCutParams.Equals(this, (SlotMillCutParams)obj);
+		return obj is SlotMillCutParams && SlotMillCutParams.Equals(this, (SlotMillCutParams)obj);
 		}
 
 	public static bool Equals(SlotMillCutParams item1, SlotMillCutParams item2) 
@@ -110,7 +110,7 @@ public struct SlotMillRoughFinishParams
 	
 	public override bool Equals(object obj) 
 		{
-		return SlotMillRoughFinishParams.Equals(this, (SlotMillRoughFinishParams)obj);
+		return obj is SlotMillRoughFinishParams && SlotMillRoughFinishParams.Equals(this, (SlotMillRoughFinishParams)obj);
 		}
 
 	public static bool Equals(SlotMillRoughFinishParams item1, SlotMillRoughFinishParams item2) 

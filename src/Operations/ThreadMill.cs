@@ -31,7 +31,7 @@ public struct ThreadMillCutParams
 
 	public override bool Equals(object obj)
 		{
-		return ThreadMillCutParams.Equals(this, (ThreadMillCutParams)obj);
+		return obj is ThreadMillCutParams && ThreadMillCutParams.Equals(this, (ThreadMillCutParams)obj);
 		}
 	
 	public static bool Equals(ThreadMillCutParams item1, ThreadMillCutParams item2)
@@ -216,7 +216,7 @@ public struct ThreadMillLeadInLeadOut
 
 	public override bool Equals(object obj)
 		{
-		return ThreadMillLeadInLeadOut.Equals(this, (ThreadMillLeadInLeadOut)obj);
+		return obj is ThreadMillLeadInLeadOut && ThreadMillLeadInLeadOut.Equals(this, (ThreadMillLeadInLeadOut)obj);
 		}
 
 	public static bool Equals(ThreadMillLeadInLeadOut item1, ThreadMillLeadInLeadOut item2)

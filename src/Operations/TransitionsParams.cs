@@ -28,6 +28,8 @@ namespace Dorriria.Operations
 		public override bool Equals(object obj)
 		{
 			{
+				if (!(obj is TransitionsParams))
+					return false;
 				var withBlock = (TransitionsParams)obj;
 				bool returnFunctionConstant = Equals(this, withBlock);
 				return returnFunctionConstant;

@@ -26,7 +26,7 @@ public struct CircleMillFinishParams
 
 	public override bool Equals(object obj)
 		{
-		return CircleMillFinishParams.Equals(this, (CircleMillFinishParams)obj);
+		return obj is CircleMillFinishParams && CircleMillFinishParams.Equals(this, (CircleMillFinishParams)obj);
 		}
 	
 	public static bool Equals(CircleMillFinishParams item1, CircleMillFinishParams item2)
@@ -162,7 +162,7 @@ public struct FinishingParams
 	
 	public override bool Equals(object obj)
 		{
-		return FinishingParams.Equals(this, (FinishingParams)obj);
+		return obj is FinishingParams && FinishingParams.Equals(this, (FinishingParams)obj);
 		}
 	
 	public static bool Equals(FinishingParams item1, FinishingParams item2)

@@ -26,13 +26,12 @@ namespace Dorriria.GeometryUtility.Types
 		private bool m_ClockwiseRotation;
 
 		/// <summary>
-		/// Unboxes obj directly, so a null argument throws NullReferenceException and a boxed value
-		/// of another type throws InvalidCastException. Neither case returns false.
+		/// A null argument or a boxed value of another type returns false.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			bool result = Equals(this, (SpiralGeometryParams)obj);
+			bool result = obj is SpiralGeometryParams && Equals(this, (SpiralGeometryParams)obj);
 			return result;
 		}
 
@@ -221,7 +220,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			bool result = Equals(this, (HelixGeometryParams)obj);
+			bool result = obj is HelixGeometryParams && Equals(this, (HelixGeometryParams)obj);
 			return result;
 		}
 
@@ -383,7 +382,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			bool result = Equals(this, (LetterCreationData)obj);
+			bool result = obj is LetterCreationData && Equals(this, (LetterCreationData)obj);
 			return result;
 		}
 
@@ -568,7 +567,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			bool result = Equals(this, (BoundingBoxCommonParams)obj);
+			bool result = obj is BoundingBoxCommonParams && Equals(this, (BoundingBoxCommonParams)obj);
 			return result;
 		}
 
@@ -688,7 +687,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			bool result = Equals(this, (BoundingBoxCylindricalParams)obj);
+			bool result = obj is BoundingBoxCylindricalParams && Equals(this, (BoundingBoxCylindricalParams)obj);
 			return result;
 		}
 
@@ -816,7 +815,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			bool result = Equals(this, (BoundingBoxRectangularParams)obj);
+			bool result = obj is BoundingBoxRectangularParams && Equals(this, (BoundingBoxRectangularParams)obj);
 			return result;
 		}
 

@@ -132,8 +132,8 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// The argument is unboxed, so it must be a boxed PolygonCreationParams.
-			return Equals(this, (PolygonCreationParams)obj);
+			// Only a boxed PolygonCreationParams can be equal; anything else returns false.
+			return obj is PolygonCreationParams && Equals(this, (PolygonCreationParams)obj);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

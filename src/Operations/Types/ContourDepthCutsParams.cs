@@ -169,7 +169,7 @@ namespace Dorriria.Operations.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return Equals(this, (ContourDepthCutsParams)obj);
+			return obj is ContourDepthCutsParams && Equals(this, (ContourDepthCutsParams)obj);
 		}
 
 		/// <summary>

@@ -84,12 +84,13 @@ public struct CutterCompParams
 	}
 
 	/// <summary>
-	/// Unboxes obj, so a null argument throws NullReferenceException and a different type throws
-	/// InvalidCastException instead of returning false.
+	/// A null argument or a different type returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
+		if (!(obj is CutterCompParams))
+			return false;
 		CutterCompParams item = (CutterCompParams)obj;
 		return Equals(this, item);
 	}

@@ -116,11 +116,13 @@ public struct DepthCutsParams
 	}
 
 	/// <summary>
-	/// Unboxes obj, so null or a boxed value of another type throws instead of returning false.
+	/// Null or a boxed value of another type returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
+		if (!(obj is DepthCutsParams))
+			return false;
 		DepthCutsParams item = (DepthCutsParams)obj;
 		return Equals(this, item);
 	}

@@ -56,11 +56,13 @@ public struct ExtendShortenContourParams
 	}
 
 	/// <summary>
-	/// Unboxes obj, so a null argument or a foreign type throws rather than yielding false.
+	/// A null argument or a foreign type returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
+		if (!(obj is ExtendShortenContourParams))
+			return false;
 		ExtendShortenContourParams item = (ExtendShortenContourParams)obj;
 		return Equals(this, item);
 	}

@@ -142,11 +142,13 @@ public struct HelicalEntryParams
 	}
 
 	/// <summary>
-	/// Unboxes obj, so null or another type throws rather than returning false.
+	/// Null or another type returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
+		if (!(obj is HelicalEntryParams))
+			return false;
 		HelicalEntryParams item = (HelicalEntryParams)obj;
 		return Equals(this, item);
 	}

@@ -222,11 +222,13 @@ public struct LeadInOutEntryExitParams
 	}
 
 	/// <summary>
-	/// Unboxes obj, so null or a boxed value of another type throws instead of returning false.
+	/// Null or a boxed value of another type returns false.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 	public override bool Equals(object obj)
 	{
+		if (!(obj is LeadInOutEntryExitParams))
+			return false;
 		LeadInOutEntryExitParams item = (LeadInOutEntryExitParams)obj;
 		return Equals(this, item);
 	}

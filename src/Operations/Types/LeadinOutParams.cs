@@ -18,9 +18,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // Passing an object of another type, or null, throws InvalidCastException or
-      // NullReferenceException during the unboxing cast; it never returns false.
-      return Equals(this, (LeadInOutParams)obj);
+      // Passing an object of another type, or null, returns false.
+      return obj is LeadInOutParams && Equals(this, (LeadInOutParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -155,8 +154,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-      // The cast throws for a null argument or one of another type, rather than returning false.
-      return Equals(this, (LeaveStockParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is LeaveStockParams && Equals(this, (LeaveStockParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -226,8 +225,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (BreakThroughParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is BreakThroughParams && Equals(this, (BreakThroughParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -299,8 +298,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (HomePositionParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is HomePositionParams && Equals(this, (HomePositionParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -373,8 +372,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (ReferencePoint)obj);
+      // A null argument or one of another type returns false.
+      return obj is ReferencePoint && Equals(this, (ReferencePoint)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -525,8 +524,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (ReferencePointsParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is ReferencePointsParams && Equals(this, (ReferencePointsParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -573,8 +572,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (ToleranceParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is ToleranceParams && Equals(this, (ToleranceParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -673,8 +672,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (ArcFilterParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is ArcFilterParams && Equals(this, (ArcFilterParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -875,8 +874,8 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for a null argument or one of another type.
-      return Equals(this, (SmoothingParams)obj);
+      // A null argument or one of another type returns false.
+      return obj is SmoothingParams && Equals(this, (SmoothingParams)obj);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1033,9 +1032,9 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for an argument of another type. A null argument is passed on to the
-      // static Equals, which returns false.
-      return Equals(this, (MiscIntegers)obj);
+      // An argument of another type becomes null through the cast. A null argument is passed on
+      // to the static Equals, which returns false.
+      return Equals(this, obj as MiscIntegers);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1119,9 +1118,9 @@ namespace Dorriria.Operations.Types
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(Object obj)
     {
-      // The cast throws for an argument of another type. A null argument reaches the static Equals
-      // and returns false.
-      return Equals(this, (MiscReals)obj);
+      // An argument of another type becomes null through the cast. A null argument reaches the
+      // static Equals and returns false.
+      return Equals(this, obj as MiscReals);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -69,9 +69,9 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // A null obj passes this cast and Equals then returns false. An object of
-      // another type throws on the cast itself.
-      CoolantState state = (CoolantState)obj;
+      // A null obj, or an object of another type, which the cast turns into null, makes Equals
+      // return false.
+      CoolantState state = obj as CoolantState;
 
       b_RetVal = Equals(this, state);
 
@@ -254,9 +254,9 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // A null obj passes this cast and Equals then returns false. An object of
-      // another type throws on the cast itself.
-      CoolantPosition position = (CoolantPosition)obj;
+      // A null obj, or an object of another type, which the cast turns into null, makes Equals
+      // return false.
+      CoolantPosition position = obj as CoolantPosition;
 
       b_RetVal = Equals(this, position);
 
@@ -440,8 +440,9 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // A null obj passes this cast and Equals then returns false.
-      CoolantParams cp = (CoolantParams)obj;
+      // A null obj, or an object of another type, which the cast turns into null, makes Equals
+      // return false.
+      CoolantParams cp = obj as CoolantParams;
 
       b_RetVal = Equals(this, cp);
       

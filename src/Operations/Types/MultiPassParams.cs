@@ -119,7 +119,7 @@ namespace Dorriria.Operations.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return Equals(this, (MultiPassParams)obj);
+			return obj is MultiPassParams && Equals(this, (MultiPassParams)obj);
 		}
 
 		/// <summary>

@@ -47,8 +47,11 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // Only a boxed MultiPassesParams can be compared here. The unboxing cast throws for null or
-      // for any other type instead of returning false.
+      // Only a boxed MultiPassesParams can be compared here. Null or any other type returns
+      // false.
+      if(!(obj is MultiPassesParams))
+        return(false);
+
       MultiPassesParams mpparams = (MultiPassesParams)obj;
 
       b_RetVal = Equals(this, mpparams);

@@ -20,10 +20,10 @@ namespace Dorriria.Operations.Types
         double constantOverlapTolerance;
 
         /// <summary>
-        /// Unboxes obj to this struct and defers to the static overload. All comparison rules live
-        /// there, so Equals and the operators always agree.
+        /// Null or another type returns false; a boxed struct goes to the static overload. All
+        /// comparison rules live there, so Equals and the operators always agree.
         /// </summary>
-        public override bool Equals(object obj) => PocketRoughingParams.Equals(this, (PocketRoughingParams)obj);
+        public override bool Equals(object obj) => obj is PocketRoughingParams && PocketRoughingParams.Equals(this, (PocketRoughingParams)obj);
         /// <summary>
         /// Tolerance matching is not transitive. If the tolerance were 0.001, step-overs of 1.0000
         /// and 1.0009 match, and 1.0009 and 1.0018 match, but 1.0000 and 1.0018 do not.
@@ -108,7 +108,7 @@ namespace Dorriria.Operations.Types
         short numberPasses;
         bool climbCut;
 
-        public override bool Equals(object obj) => ThinWallParams.Equals(this, (ThinWallParams)obj);
+        public override bool Equals(object obj) => obj is ThinWallParams && ThinWallParams.Equals(this, (ThinWallParams)obj);
         public static bool Equals(ThinWallParams item1, ThinWallParams item2)
         {
             bool flag = false;
@@ -169,7 +169,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         public ThinWallParams ThinWall;
 
-        public override bool Equals(object obj) => PocketFinishingParams.Equals(this, (PocketFinishingParams)obj);
+        public override bool Equals(object obj) => obj is PocketFinishingParams && PocketFinishingParams.Equals(this, (PocketFinishingParams)obj);
         public static bool Equals(PocketFinishingParams item1, PocketFinishingParams item2)
         {
             bool flag = false;
@@ -287,7 +287,7 @@ namespace Dorriria.Operations.Types
         public LeadInOutEntryExitParams Entry;
         public LeadInOutEntryExitParams Exit;
 
-        public override bool Equals(object obj) => PocketLeadInOutParams.Equals(this, (PocketLeadInOutParams)obj);
+        public override bool Equals(object obj) => obj is PocketLeadInOutParams && PocketLeadInOutParams.Equals(this, (PocketLeadInOutParams)obj);
         public static bool Equals(PocketLeadInOutParams item1, PocketLeadInOutParams item2)
         {
             bool flag = false;
@@ -322,7 +322,7 @@ namespace Dorriria.Operations.Types
         double loopSpacing;
         double smoothingRadius;
 
-        public override bool Equals(object obj) => TrochoidalCutsParams.Equals(this, (TrochoidalCutsParams)obj);
+        public override bool Equals(object obj) => obj is TrochoidalCutsParams && TrochoidalCutsParams.Equals(this, (TrochoidalCutsParams)obj);
         public static bool Equals(TrochoidalCutsParams item1, TrochoidalCutsParams item2)
         {
             bool flag = false;
@@ -375,7 +375,7 @@ namespace Dorriria.Operations.Types
         double maxDepthVariance;
         public LeaveStockParams LeaveStock;
 
-        public override bool Equals(object obj) => ContourCutParams.Equals(this, (ContourCutParams)obj);
+        public override bool Equals(object obj) => obj is ContourCutParams && ContourCutParams.Equals(this, (ContourCutParams)obj);
         public static bool Equals(ContourCutParams item1, ContourCutParams item2)
         {
             bool flag = false;
@@ -427,7 +427,7 @@ namespace Dorriria.Operations.Types
         double toolTipOffset;
         double depth;
 
-        public override bool Equals(object obj) => ChamferParams.Equals(this, (ChamferParams)obj);
+        public override bool Equals(object obj) => obj is ChamferParams && ChamferParams.Equals(this, (ChamferParams)obj);
         public static bool Equals(ChamferParams item1, ChamferParams item2)
         {
             bool flag = false;
@@ -473,7 +473,7 @@ namespace Dorriria.Operations.Types
         public bool OpenContourOneWayRamping;
         public bool PassAtFinalDepth;
 
-        public override bool Equals(object obj) => RampParams.Equals(this, (RampParams)obj);
+        public override bool Equals(object obj) => obj is RampParams && RampParams.Equals(this, (RampParams)obj);
         public static bool Equals(RampParams item1, RampParams item2)
         {
             bool flag = false;
@@ -500,7 +500,7 @@ namespace Dorriria.Operations.Types
         double remachiningTolerance;
         bool displayStock;
 
-        public override bool Equals(object obj) => ContourRemachiningParams.Equals(this, (ContourRemachiningParams)obj);
+        public override bool Equals(object obj) => obj is ContourRemachiningParams && ContourRemachiningParams.Equals(this, (ContourRemachiningParams)obj);
         public static bool Equals(ContourRemachiningParams item1, ContourRemachiningParams item2)
         {
             bool flag = false;
@@ -555,7 +555,7 @@ namespace Dorriria.Operations.Types
         double maximumDepth;
         double oscillationDistance;
 
-        public override bool Equals(object obj) => OscillateParams.Equals(this, (OscillateParams)obj);
+        public override bool Equals(object obj) => obj is OscillateParams && OscillateParams.Equals(this, (OscillateParams)obj);
         public static bool Equals(OscillateParams item1, OscillateParams item2)
         {
             bool flag = false;

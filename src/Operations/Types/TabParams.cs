@@ -325,13 +325,12 @@ namespace Dorriria.Operations.Types
 		}
 
 		/// <summary>
-		/// Expects obj to be a boxed TabParams, because it is unboxed directly before the
-		/// comparison.
+		/// Only a boxed TabParams can be equal; null or any other type returns false.
 		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			return Equals(this, (TabParams)obj);
+			return obj is TabParams && Equals(this, (TabParams)obj);
 		}
 
 		/// <summary>

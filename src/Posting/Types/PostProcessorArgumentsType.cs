@@ -67,9 +67,8 @@ namespace Dorriria.Posting.Types
         /// <seealso cref="Equals(PostProcessorArgumentsType,PostProcessorArgumentsType)"/>
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is null or is not a
-            // PostProcessorArgumentsType, so this override never returns false for a foreign type.
-            return Equals(this, (PostProcessorArgumentsType)obj);
+            // Returns false when obj is null or is not a PostProcessorArgumentsType.
+            return obj is PostProcessorArgumentsType && Equals(this, (PostProcessorArgumentsType)obj);
         }
         #endregion
 
