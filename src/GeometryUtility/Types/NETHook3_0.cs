@@ -386,10 +386,6 @@ namespace Dorriria.GeometryUtility.Types
 			return result;
 		}
 
-		/// <summary>
-		/// FontFolder and TrueTypeFontName take no part in equality, so two values that differ only
-		/// in those fields compare equal.
-		/// </summary>
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool Equals(LetterCreationData item1, LetterCreationData item2)
 		{
@@ -399,7 +395,7 @@ namespace Dorriria.GeometryUtility.Types
 			string letterText = item2.LetterText;
 			// String == is ordinal and case-sensitive, so "Text" and "text" differ. Two null texts
 			// compare equal.
-			if (item1.LetterText == letterText && item1.FontMode == item2.FontMode && item1.FontAlignment == item2.FontAlignment && Module1.abs(item1.FontHeight - item2.FontHeight) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.FontRadius - item2.FontRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.FontSpacing - item2.FontSpacing) < Dorriria.IO.SettingsManager.SystemTolerance)
+			if (item1.LetterText == letterText && item1.FontMode == item2.FontMode && item1.FontAlignment == item2.FontAlignment && Module1.abs(item1.FontHeight - item2.FontHeight) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.FontRadius - item2.FontRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.FontSpacing - item2.FontSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && item1.FontFolder == item2.FontFolder && item1.TrueTypeFontName == item2.TrueTypeFontName)
 			{
 				startingPoint = item2.StartingPoint;
 				if (item1.StartingPoint == startingPoint)

@@ -240,10 +240,10 @@ public struct LeadInOutEntryExitParams
 		// LineLength, RampHeight, ArcRadius, ArcSweep, HelixHeight and Feedrate are each matched
 		// within SettingsManager.SystemTolerance using a strict less-than. The same absolute
 		// tolerance applies to lengths, the sweep angle and the feedrate alike. For example, with
-		// a tolerance of 0.001, feedrates 100.0000 and 100.0005 count as equal. The other flags
-		// named in the condition must match exactly. Because the tolerance is applied per step,
+		// a tolerance of 0.001, feedrates 100.0000 and 100.0005 count as equal. Every flag must
+		// match exactly. Because the tolerance is applied per step,
 		// this equality is not transitive.
-		if (item1.Enabled == item2.Enabled && item1.Perpendicular == item2.Perpendicular && System.Math.Abs(item1.LineLength - item2.LineLength) < SettingsManager.SystemTolerance && System.Math.Abs(item1.RampHeight - item2.RampHeight) < SettingsManager.SystemTolerance && System.Math.Abs(item1.ArcRadius - item2.ArcRadius) < SettingsManager.SystemTolerance && System.Math.Abs(item1.ArcSweep - item2.ArcSweep) < SettingsManager.SystemTolerance && System.Math.Abs(item1.HelixHeight - item2.HelixHeight) < SettingsManager.SystemTolerance && item1.UsePoint == item2.UsePoint && item1.UsePointDepth == item2.UsePointDepth && item1.EnterFirstOrExitLastOnly == item2.EnterFirstOrExitLastOnly && item1.PlungeAfterFirstOrRetractBeforeLastMove == item2.PlungeAfterFirstOrRetractBeforeLastMove && item1.UseFeedOverride == item2.UseFeedOverride && System.Math.Abs(item1.Feedrate - item2.Feedrate) < SettingsManager.SystemTolerance)
+		if (item1.Enabled == item2.Enabled && item1.Perpendicular == item2.Perpendicular && item1.OneDepth == item2.OneDepth && System.Math.Abs(item1.LineLength - item2.LineLength) < SettingsManager.SystemTolerance && System.Math.Abs(item1.RampHeight - item2.RampHeight) < SettingsManager.SystemTolerance && System.Math.Abs(item1.ArcRadius - item2.ArcRadius) < SettingsManager.SystemTolerance && System.Math.Abs(item1.ArcSweep - item2.ArcSweep) < SettingsManager.SystemTolerance && System.Math.Abs(item1.HelixHeight - item2.HelixHeight) < SettingsManager.SystemTolerance && item1.UsePoint == item2.UsePoint && item1.UsePointDepth == item2.UsePointDepth && item1.EnterFirstOrExitLastOnly == item2.EnterFirstOrExitLastOnly && item1.PlungeAfterFirstOrRetractBeforeLastMove == item2.PlungeAfterFirstOrRetractBeforeLastMove && item1.UseFeedOverride == item2.UseFeedOverride && System.Math.Abs(item1.Feedrate - item2.Feedrate) < SettingsManager.SystemTolerance)
 		{
 			result = true;
 		}

@@ -471,9 +471,9 @@ namespace Dorriria.Operations.Types
       }
 
       // States and Positions are compared through their overloaded == operators, so all ten slots
-      // of each are compared by value, not by reference. OperationCoolant takes no part in this
-      // test.
+      // of each are compared by value, not by reference, and OperationCoolant must match too.
       if((item1.UseValuesFromPost == item2.UseValuesFromPost) &&
+          (item1.OperationCoolant == item2.OperationCoolant) &&
           (item1.States == item2.States) &&
           (item1.Positions == item2.Positions))
       {

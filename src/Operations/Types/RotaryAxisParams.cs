@@ -74,12 +74,12 @@ namespace Dorriria.Operations.Types
     {
       bool b_RetVal = false;
 
-      // Enabled takes no part in this test, so two values that differ only in Enabled compare
-      // equal. Enum and bool fields must match exactly. The three doubles match when their
+      // Enum and bool fields, Enabled among them, must match exactly. The three doubles match when their
       // difference is below SettingsManager.SystemTolerance. With a tolerance of 0.0001, diameters
       // 25.00000 and 25.00004 are equal, while 25.0 and 25.0002 are not. The tolerance test is not
       // transitive: a can equal b and b can equal c while a and c differ.
-      if((item1.Type == item2.Type) &&
+      if((item1.Enabled == item2.Enabled) &&
+         (item1.Type == item2.Type) &&
          (item1.Axis == item2.Axis) &&
          (System.Math.Abs(item1.Diameter - item2.Diameter) < SettingsManager.SystemTolerance) &&
          (item1.Direction == item2.Direction) &&
