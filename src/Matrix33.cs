@@ -22,7 +22,7 @@ internal struct Matrix33
     [SpecialName]
     public static unsafe void Reset(Matrix33* matrix)
     {
-        Module1.kbc(matrix);
+        Module1.ResetMatrix33(matrix);
     }
 
     #endregion

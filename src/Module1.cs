@@ -882,7 +882,7 @@ internal partial class Module1
 
     internal static unsafe void ConstructTypedNode(std.Sink* sink, std.TypedNode* _Ptr, ATL.NodeHandle* b)
     {
-        gti(_Ptr, kad((ATL.NodeSource*)PassNodeHandle(b)));
+        gti(_Ptr, GetNodeSourceText((ATL.NodeSource*)PassNodeHandle(b)));
     }
 
     internal static unsafe void ConstructPairNode(std.PairAllocator* allocator, std.PairNode* _Ptr, std.PairValue* b)

@@ -13,7 +13,7 @@ internal struct NativePoint3D
     [SpecialName]
     public static unsafe void Initialize(NativePoint3D* point)
     {
-        Module1.kdc(point);
+        Module1.InitNativePoint3D(point);
     }
 
     #endregion

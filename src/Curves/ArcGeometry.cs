@@ -27,11 +27,11 @@ namespace Dorriria.Curves
             {
                 Arc3D arcd = new Arc3D(CenterPoint, Radius, StartAngleDegrees, EndAngleDegrees);
                 this.Data = arcd;
-                // A null view, or one that neither validates nor commits, gets the number from
-                // Module1.kax(Module1.kaw(), 0). Commit is tried only after Validate fails.
+                // A null view, or one that neither validates nor commits, gets the construction
+                // plane's view number. Commit is tried only after Validate fails.
                 if (View == null)
                 {
-                    this.m_ViewNumber = (short)Module1.kax(Module1.kaw(), 0);
+                    this.m_ViewNumber = (short)Module1.GetConstructionViewNumber(Module1.GetPlanesManager(), 0);
                 }
                 else
                 {
@@ -46,7 +46,7 @@ namespace Dorriria.Curves
                     }
                     else
                     {
-                        this.m_ViewNumber = (short)Module1.kax(Module1.kaw(), 0);
+                        this.m_ViewNumber = (short)Module1.GetConstructionViewNumber(Module1.GetPlanesManager(), 0);
                     }
                 }
                 // m_View is rebuilt from the chosen number, so it never refers to the caller's
@@ -71,7 +71,7 @@ namespace Dorriria.Curves
                 }
                 else
                 {
-                    this.m_ViewNumber = (short)Module1.kax(Module1.kaw(), 0);
+                    this.m_ViewNumber = (short)Module1.GetConstructionViewNumber(Module1.GetPlanesManager(), 0);
                 }
                 this.m_View = new MCView(this.ViewNumber);
             }
@@ -85,7 +85,7 @@ namespace Dorriria.Curves
                 this.Data = arcd;
                 // Only the view number is set here and in the parameterless constructor. m_View
                 // stays null until View is assigned.
-                this.m_ViewNumber = (short)Module1.kax(Module1.kaw(), 0);
+                this.m_ViewNumber = (short)Module1.GetConstructionViewNumber(Module1.GetPlanesManager(), 0);
                 GC.KeepAlive(this);
             }
         }
@@ -99,7 +99,7 @@ namespace Dorriria.Curves
                 pointd = new Point3D();
                 Arc3D arcd = new Arc3D(pointd, 1.0, 0.0, 360.0);
                 this.Data = arcd;
-                this.m_ViewNumber = (short)Module1.kax(Module1.kaw(), 0);
+                this.m_ViewNumber = (short)Module1.GetConstructionViewNumber(Module1.GetPlanesManager(), 0);
                 GC.KeepAlive(this);
             }
         }
@@ -125,7 +125,7 @@ namespace Dorriria.Curves
                     }
                     if (!flag)
                     {
-                        value = new MCView((short)Module1.kax(Module1.kaw(), 0));
+                        value = new MCView((short)Module1.GetConstructionViewNumber(Module1.GetPlanesManager(), 0));
                     }
                     this.m_View = value;
                 }

@@ -383,17 +383,17 @@ namespace Dorriria.Database
 
         internal bool ToolIsMill()
         {
-            // The classification comes from Module1.kcq on the type id as a short. KeepAlive keeps
-            // this object reachable until the call has returned.
-            bool isMill = Module1.kcq((short) this.ToolTypeID) == true;
+            // The classification comes from Module1.IsMillToolType on the type id as a short.
+            // KeepAlive keeps this object reachable until the call has returned.
+            bool isMill = Module1.IsMillToolType((short) this.ToolTypeID) == true;
             GC.KeepAlive(this);
             return isMill;
         }
 
         internal bool ToolIsDrill()
         {
-            // Same pattern as ToolIsMill, using Module1.kcp.
-            bool isDrill = Module1.kcp((short) this.ToolTypeID) == true;
+            // Same pattern as ToolIsMill, using Module1.IsDrillToolType.
+            bool isDrill = Module1.IsDrillToolType((short) this.ToolTypeID) == true;
             GC.KeepAlive(this);
             return isDrill;
         }

@@ -215,13 +215,13 @@ namespace Dorriria.IO
             get
             {
                 // Reads the current view axes state from the application each time.
-                return MCAMAPI.kfd();
+                return MCAMAPI.GetViewAxesOn();
             }
             // U1 makes the incoming bool a single byte for the native setter.
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                MCAMAPI.kfc(value);
+                MCAMAPI.SetViewAxesOn(value);
             }
         }
 
@@ -236,13 +236,13 @@ namespace Dorriria.IO
             get
             {
                 // Reads the current WCS axes state from the application each time.
-                return MCAMAPI.kfb();
+                return MCAMAPI.GetWCSAxesOn();
             }
             // U1 makes the incoming bool a single byte for the native setter.
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                MCAMAPI.kfa(value);
+                MCAMAPI.SetWCSAxesOn(value);
             }
         }
 
@@ -278,14 +278,14 @@ namespace Dorriria.IO
 			get
 			{
 				// Reads the current hardcopy state from the application each time.
-				return MCAMAPI.kez();
+				return MCAMAPI.GetInHardcopy();
 			}
 			// U1 makes the incoming bool a single byte for the native setter.
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
 				// Writes the state straight through, with no repaint triggered here.
-				MCAMAPI.kex(value);
+				MCAMAPI.SetInHardcopy(value);
 			}
 		}
 
@@ -299,14 +299,14 @@ namespace Dorriria.IO
 			get
 			{
 				// Reads the current print preview state from the application each time.
-				return MCAMAPI.kew();
+				return MCAMAPI.GetInPrintPreview();
 			}
 			// U1 makes the incoming bool a single byte for the native setter.
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
 				// Writes the state straight through, with no repaint triggered here.
-				MCAMAPI.kev(value);
+				MCAMAPI.SetInPrintPreview(value);
 			}
 		}
     }

@@ -762,7 +762,7 @@ namespace msclr.interop
 
 		private void FreeNative()
 		{
-			Module1.kar(_ptr);
+			Module1.FreeHostMemory(_ptr);
 			// Keeps this holder reachable until after the native call, so it cannot be collected
 			// while _ptr is in use.
 			GC.KeepAlive(this);

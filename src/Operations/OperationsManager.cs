@@ -14,33 +14,33 @@ namespace Dorriria.Operations
 		/// </summary>
 		public class ImportOptions
 		{
-			private string ltg;
+			private string m_FilePath;
 
-			private string lth;
+			private string m_OperationName;
 
-			private int lti;
+			private int m_OperationID;
 
-			private bool ltj;
+			private bool m_SetOpViewsToCurrentSystemViews;
 
-			private bool ltk;
+			private bool m_ImportOperationGeometry;
 
-			private bool ltl;
+			private bool m_ImportOperationGroups;
 
-			private bool ltm;
+			private bool m_DisableDuplicateToolCheck;
 
-			private bool ltn;
+			private bool m_CalcFeedsAndSpeed;
 
-			private bool lto;
+			private bool m_CaseSensitiveNameMatch;
 
 			public string FilePath
 			{
 				get
 				{
-					return ltg;
+					return m_FilePath;
 				}
 				set
 				{
-					ltg = value;
+					m_FilePath = value;
 				}
 			}
 
@@ -48,11 +48,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return lth;
+					return m_OperationName;
 				}
 				set
 				{
-					lth = value;
+					m_OperationName = value;
 				}
 			}
 
@@ -60,11 +60,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return lti;
+					return m_OperationID;
 				}
 				set
 				{
-					lti = value;
+					m_OperationID = value;
 				}
 			}
 
@@ -72,11 +72,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return ltj;
+					return m_SetOpViewsToCurrentSystemViews;
 				}
 				set
 				{
-					ltj = value;
+					m_SetOpViewsToCurrentSystemViews = value;
 				}
 			}
 
@@ -84,11 +84,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return ltk;
+					return m_ImportOperationGeometry;
 				}
 				set
 				{
-					ltk = value;
+					m_ImportOperationGeometry = value;
 				}
 			}
 
@@ -96,11 +96,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return ltl;
+					return m_ImportOperationGroups;
 				}
 				set
 				{
-					ltl = value;
+					m_ImportOperationGroups = value;
 				}
 			}
 
@@ -108,11 +108,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return ltm;
+					return m_DisableDuplicateToolCheck;
 				}
 				set
 				{
-					ltm = value;
+					m_DisableDuplicateToolCheck = value;
 				}
 			}
 
@@ -120,11 +120,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return ltn;
+					return m_CalcFeedsAndSpeed;
 				}
 				set
 				{
-					ltn = value;
+					m_CalcFeedsAndSpeed = value;
 				}
 			}
 
@@ -132,11 +132,11 @@ namespace Dorriria.Operations
 			{
 				get
 				{
-					return lto;
+					return m_CaseSensitiveNameMatch;
 				}
 				set
 				{
-					lto = value;
+					m_CaseSensitiveNameMatch = value;
 				}
 			}
 

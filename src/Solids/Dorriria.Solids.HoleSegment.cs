@@ -10,7 +10,7 @@ namespace Dorriria.Solids
         private unsafe void DisposeNativeSegment()
         {
             NativeHoleSegment* holeSegmentPtr = m_holeSegmentPtr;
-            void* param = ((holeSegmentPtr != null) ? Module1.hkm(holeSegmentPtr, 1u) : null);
+            void* param = ((holeSegmentPtr != null) ? Module1.DestroyHoleSegment(holeSegmentPtr, 1u) : null);
             m_holeSegmentPtr = null;
             // Keeps this object reachable until the native release returns, since only the raw
             // pointer is passed.

@@ -18,7 +18,7 @@ namespace Dorriria.Support
         /// </summary>
         internal static unsafe op_group* GetGroupNode(int GroupNumber)
 		{
-            op_group* groupNode = Module1.ked(GroupNumber);
+            op_group* groupNode = Module1.OMgetGroup(GroupNumber);
 			return groupNode;
 		}
 

@@ -102,7 +102,7 @@ namespace Dorriria.Support
 
                 // new string copies the native characters into managed memory, so the returned
                 // path does not depend on the native buffer afterwards.
-                directory = new string(Module1.kad((NodeSource*)Module1.NCPrefix(CurOpNode)));
+                directory = new string(Module1.GetNodeSourceText((NodeSource*)Module1.NCPrefix(CurOpNode)));
             }
             else
             {

@@ -12,21 +12,21 @@ namespace Dorriria.Surfaces
 	/// </summary>
 	public sealed class DraftSurface : SurfaceGeometry
 	{
-		private Point3D lzk;
+		private Point3D m_CylinderLine;
 
-		private double lzl;
+		private double m_LineAngleTimesSin;
 
-		private Geometry lzm;
+		private Geometry m_GeneratingCurve;
 
 		public Point3D CylinderLine
 		{
 			get
 			{
-				return lzk;
+				return m_CylinderLine;
 			}
 			set
 			{
-				lzk = value;
+				m_CylinderLine = value;
 			}
 		}
 
@@ -34,11 +34,11 @@ namespace Dorriria.Surfaces
 		{
 			get
 			{
-				return lzl;
+				return m_LineAngleTimesSin;
 			}
 			set
 			{
-				lzl = value;
+				m_LineAngleTimesSin = value;
 			}
 		}
 
@@ -46,11 +46,11 @@ namespace Dorriria.Surfaces
 		{
 			get
 			{
-				return lzm;
+				return m_GeneratingCurve;
 			}
 			set
 			{
-				lzm = value;
+				m_GeneratingCurve = value;
 			}
 		}
 
@@ -62,18 +62,18 @@ namespace Dorriria.Surfaces
 		internal sealed override unsafe bool Commit(ent* Ent)
 		{
 			Ent->kind = ent_kind.DRAFT_SURFACE;
-			lzk.ConvertDorriria(&Ent->direction);
-			Ent->value = lzl;
-			Ent->geometry1 = MadeFromID(lzm);
+			m_CylinderLine.ConvertDorriria(&Ent->direction);
+			Ent->value = m_LineAngleTimesSin;
+			Ent->geometry1 = MadeFromID(m_GeneratingCurve);
 			return base.Commit(Ent);
 		}
 
 		internal sealed override unsafe void LoadDefaults(ent* Ent)
 		{
 			base.LoadDefaults(Ent);
-			lzk = new Point3D(&Ent->direction);
-			lzl = Ent->value;
-			lzm = MadeFrom(Ent->geometry1);
+			m_CylinderLine = new Point3D(&Ent->direction);
+			m_LineAngleTimesSin = Ent->value;
+			m_GeneratingCurve = MadeFrom(Ent->geometry1);
 		}
 	}
 }

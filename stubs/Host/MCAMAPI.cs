@@ -221,45 +221,45 @@ internal static unsafe class MCAMAPI
     }
 
     /// <summary>View axes shown.</summary>
-    internal static bool kfd()
+    internal static bool GetViewAxesOn()
     {
         return ViewAxes;
     }
 
-    internal static void kfc(bool on)
+    internal static void SetViewAxesOn(bool on)
     {
         ViewAxes = on;
     }
 
     /// <summary>WCS axes shown.</summary>
-    internal static bool kfb()
+    internal static bool GetWCSAxesOn()
     {
         return WCSAxes;
     }
 
-    internal static void kfa(bool on)
+    internal static void SetWCSAxesOn(bool on)
     {
         WCSAxes = on;
     }
 
     /// <summary>Making a hard copy.</summary>
-    internal static bool kez()
+    internal static bool GetInHardcopy()
     {
         return Hardcopy;
     }
 
-    internal static void kex(bool on)
+    internal static void SetInHardcopy(bool on)
     {
         Hardcopy = on;
     }
 
     /// <summary>In print preview.</summary>
-    internal static bool kew()
+    internal static bool GetInPrintPreview()
     {
         return PrintPreview;
     }
 
-    internal static void kev(bool on)
+    internal static void SetInPrintPreview(bool on)
     {
         PrintPreview = on;
     }

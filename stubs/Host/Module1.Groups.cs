@@ -7,7 +7,7 @@ using Dorriria.Database;
 internal unsafe partial class Module1
 {
     /// <summary>The group with the number, or null.</summary>
-    internal static op_group* ked(int groupnum)
+    internal static op_group* OMgetGroup(int groupnum)
     {
         return HostPart.Groups.Find(groupnum);
     }
@@ -85,7 +85,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The characters of a text kept in a record.</summary>
-    internal static char* kad(NodeSource* text)
+    internal static char* GetNodeSourceText(NodeSource* text)
     {
         return text->text;
     }

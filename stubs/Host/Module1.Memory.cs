@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 internal unsafe partial class Module1
 {
     /// <summary>Releases memory that the host handed out; null releases nothing.</summary>
-    internal static void kar(sbyte* memory)
+    internal static void FreeHostMemory(sbyte* memory)
     {
         Marshal.FreeHGlobal((IntPtr)memory);
     }

@@ -3,7 +3,7 @@
 internal unsafe partial class Module1
 {
     /// <summary>Resets a matrix to the identity: its first nine doubles are the 3 by 3 rows, the rest is cleared.</summary>
-    internal static void kbc(Matrix33* matrix)
+    internal static void ResetMatrix33(Matrix33* matrix)
     {
         double* values = (double*)matrix;
         for (int i = 0; i < sizeof(Matrix33) / sizeof(double); i++)
@@ -13,7 +13,7 @@ internal unsafe partial class Module1
     }
 
     /// <summary>Initialises a point to the origin, clearing the whole record.</summary>
-    internal static void kdc(NativePoint3D* point)
+    internal static void InitNativePoint3D(NativePoint3D* point)
     {
         byte* bytes = (byte*)point;
         for (int i = 0; i < sizeof(NativePoint3D); i++)

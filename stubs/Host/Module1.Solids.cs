@@ -11,7 +11,7 @@ internal struct NativeHoleSegment
 internal unsafe partial class Module1
 {
     /// <summary>The hole segment's destructor: frees its memory when bit 1 of flags is set; returns the segment.</summary>
-    internal static void* hkm(NativeHoleSegment* segment, uint flags)
+    internal static void* DestroyHoleSegment(NativeHoleSegment* segment, uint flags)
     {
         if ((flags & 1u) != 0)
         {

@@ -55,18 +55,18 @@ internal unsafe partial class Module1
         t->length = 3.0 * unit;
         t->flute_length = 1.0 * unit;
         t->shoulder_length = 1.25 * unit;
-        t->flutes = (short)(kcp(type) ? 2 : 4);
-        t->tip_angle = kcp(type) ? 118.0 : 0.0;
+        t->flutes = (short)(IsDrillToolType(type) ? 2 : 4);
+        t->tip_angle = IsDrillToolType(type) ? 118.0 : 0.0;
     }
 
     /// <summary>True for a mill tool's type.</summary>
-    internal static bool kcq(short type)
+    internal static bool IsMillToolType(short type)
     {
-        return type != (short)ToolType.Undefined && !kcp(type);
+        return type != (short)ToolType.Undefined && !IsDrillToolType(type);
     }
 
     /// <summary>True for a drill tool's type.</summary>
-    internal static bool kcp(short type)
+    internal static bool IsDrillToolType(short type)
     {
         switch ((ToolType)type)
         {

@@ -58,13 +58,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>The planes manager.</summary>
-    internal static DorririaPlanes* kaw()
+    internal static DorririaPlanes* GetPlanesManager()
     {
         return HostPart.Planes;
     }
 
     /// <summary>The view number that new geometry is made in: the construction plane's.</summary>
-    internal static int kax(DorririaPlanes* planes, int reserved)
+    internal static int GetConstructionViewNumber(DorririaPlanes* planes, int reserved)
     {
         return planes->view_of[(int)PlaneType.CONSTRUCTION];
     }

@@ -11,31 +11,31 @@ namespace Dorriria.GeometryUtility.Types
 	/// </summary>
 	public struct PolygonCreationParams
 	{
-		private Point3D lzn;
+		private Point3D m_CenterPoint;
 
-		private int lzo;
+		private int m_NumberSides;
 
-		private double lzp;
+		private double m_Radius;
 
-		private double lzq;
+		private double m_FilletRadius;
 
-		private double lzr;
+		private double m_RotationAngle;
 
-		private bool lzs;
+		private bool m_MeasureCorner;
 
-		private bool lzt;
+		private bool m_TrimmedSurface;
 
-		private bool lzu;
+		private bool m_ShowCenter;
 
 		public Point3D CenterPoint
 		{
 			get
 			{
-				return lzn;
+				return m_CenterPoint;
 			}
 			set
 			{
-				lzn = value;
+				m_CenterPoint = value;
 			}
 		}
 
@@ -43,11 +43,11 @@ namespace Dorriria.GeometryUtility.Types
 		{
 			get
 			{
-				return lzo;
+				return m_NumberSides;
 			}
 			set
 			{
-				lzo = value;
+				m_NumberSides = value;
 			}
 		}
 
@@ -55,11 +55,11 @@ namespace Dorriria.GeometryUtility.Types
 		{
 			get
 			{
-				return lzp;
+				return m_Radius;
 			}
 			set
 			{
-				lzp = value;
+				m_Radius = value;
 			}
 		}
 
@@ -67,11 +67,11 @@ namespace Dorriria.GeometryUtility.Types
 		{
 			get
 			{
-				return lzq;
+				return m_FilletRadius;
 			}
 			set
 			{
-				lzq = value;
+				m_FilletRadius = value;
 			}
 		}
 
@@ -79,11 +79,11 @@ namespace Dorriria.GeometryUtility.Types
 		{
 			get
 			{
-				return lzr;
+				return m_RotationAngle;
 			}
 			set
 			{
-				lzr = value;
+				m_RotationAngle = value;
 			}
 		}
 
@@ -92,12 +92,12 @@ namespace Dorriria.GeometryUtility.Types
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				return lzs;
+				return m_MeasureCorner;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				lzs = value;
+				m_MeasureCorner = value;
 			}
 		}
 
@@ -106,12 +106,12 @@ namespace Dorriria.GeometryUtility.Types
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				return lzt;
+				return m_TrimmedSurface;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				lzt = value;
+				m_TrimmedSurface = value;
 			}
 		}
 
@@ -120,12 +120,12 @@ namespace Dorriria.GeometryUtility.Types
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				return lzu;
+				return m_ShowCenter;
 			}
 			[param: MarshalAs(UnmanagedType.U1)]
 			set
 			{
-				lzu = value;
+				m_ShowCenter = value;
 			}
 		}
 
