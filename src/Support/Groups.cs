@@ -49,10 +49,10 @@ namespace Dorriria.Support
         {
             // The group number is read through the node pointer straight away, and only the int is
             // kept.
-            op_group* CurOpNode = GroupManager.GetGroupNode(GroupNameToMatch);
-            if (CurOpNode != null)
+            op_group* groupNode = GroupManager.GetGroupNode(GroupNameToMatch);
+            if (groupNode != null)
             {
-                return CurOpNode->groupnum;
+                return groupNode->groupnum;
             }
             return -1;
         }
@@ -60,8 +60,8 @@ namespace Dorriria.Support
         private static unsafe string NameFromNumber(int GroupNumberToMatch)
         {
             // Called only once IsIDValid has found the node, so it is not checked for null here.
-            op_group* CurOpNode = GroupManager.GetGroupNode(GroupNumberToMatch);
-            return new string(CurOpNode->name);
+            op_group* groupNode = GroupManager.GetGroupNode(GroupNumberToMatch);
+            return new string(groupNode->name);
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace Dorriria.Support
         /// </summary>
         public unsafe bool IsMachineGroup()
         {
-            op_group* CurOpNode = GroupManager.GetGroupNode(GroupID);
-            return CurOpNode != null && CurOpNode->parent == 0;
+            op_group* groupNode = GroupManager.GetGroupNode(GroupID);
+            return groupNode != null && groupNode->parent == 0;
         }
 
         /// <summary>
@@ -94,15 +94,15 @@ namespace Dorriria.Support
                 // The node is looked up by ID on every call, because the group may have been
                 // removed after this object was built. A missing node throws instead of being
                 // dereferenced.
-                op_group* CurOpNode = GroupManager.GetGroupNode(GroupID);
-                if (CurOpNode == null)
+                op_group* groupNode = GroupManager.GetGroupNode(GroupID);
+                if (groupNode == null)
                 {
                     throw new Dorriria.App.Exceptions.IDNotFoundException(Dorriria.NETHook.ResourceStrings.ApplicationStrings.GetString("GroupsError1"));
                 }
 
                 // new string copies the native characters into managed memory, so the returned
                 // path does not depend on the native buffer afterwards.
-                directory = new string(Module1.GetNodeSourceText((NodeSource*)Module1.NCPrefix(CurOpNode)));
+                directory = new string(Module1.GetNodeSourceText((NodeSource*)Module1.NCPrefix(groupNode)));
             }
             else
             {

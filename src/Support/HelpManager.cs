@@ -37,11 +37,11 @@ namespace Dorriria.Support
             {
                 // Allocates an unmanaged copy of the string; it must be released after the host
                 // call returns.
-                char* errorText = ConversionUtil.ToChar(helpFileName);
-                UIManager.get_dialog_help(errorText, helpID);
+                char* nativeHelpFileName = ConversionUtil.ToChar(helpFileName);
+                UIManager.get_dialog_help(nativeHelpFileName, helpID);
                 // Freed only after get_dialog_help returns; if that call throws, this line is
                 // skipped and the buffer stays allocated.
-                ConversionUtil.FreeChar(errorText);
+                ConversionUtil.FreeChar(nativeHelpFileName);
             }
         }
 
@@ -70,11 +70,11 @@ namespace Dorriria.Support
         {
             // Converts the URL to a native string pointer the host expects; it is owned here until
             // freed below.
-            char* LPCTSTR = ConversionUtil.ToLPCTSTR(htmlHelpUrl);
-            UIManager.DisplayHtmlHelp(LPCTSTR);
+            char* nativeUrl = ConversionUtil.ToLPCTSTR(htmlHelpUrl);
+            UIManager.DisplayHtmlHelp(nativeUrl);
             // Released with FreeString, the counterpart to ToLPCTSTR, not FreeChar; an exception
             // in DisplayHtmlHelp would skip this release.
-            ConversionUtil.FreeString(LPCTSTR);
+            ConversionUtil.FreeString(nativeUrl);
         }
 
 
