@@ -2,6 +2,7 @@
 // lines and arcs lying flat in a view: joining, filleting, breaking at the midpoint, the extents
 // of entities, duplicate entities and combining views.
 using System.Collections.Generic;
+using Dorriria.GeometryUtility.Types;
 
 public static unsafe partial class HostPart
 {
@@ -259,7 +260,7 @@ public static unsafe partial class HostPart
             Point2D2 t1 = RunTangent(a, chain->view, true), t2 = RunTangent(b, chain->view, false);
             double turn = t1.x * t2.y - t1.y * t2.x;
             Point3D2 corner = LinkEnd(a);
-            if ((direction == 1 && turn <= 0) || (direction == 2 && turn >= 0))
+            if ((direction == (int)FilletDirectionType.OnlyCCW && turn <= 0) || (direction == (int)FilletDirectionType.OnlyCW && turn >= 0))
             {
                 continue;
             }

@@ -19,7 +19,7 @@ public static unsafe partial class HostPart
     {
         ent e = new ent();
         e.kind = (ent_kind)Enum.Parse(typeof(ent_kind), kind);
-        e.color = Settings->colors[0];
+        e.color = Settings->colors[(int)Dorriria.Support.Colors.ColorId.Wireframe];
         e.level = Settings->main_level;
         e.line_width = 1.0;
         e.direction = direction;

@@ -66,7 +66,7 @@ public static unsafe partial class HostPart
         settings->metric = 0;
         settings->tolerance = 0.00005;
         settings->plane_color = 12;
-        settings->gradient_direction = 1;
+        settings->gradient_direction = (short)Dorriria.IO.Types.GradientOption.TopToBottom;
         byte[] colors = { 10, 11, 14, 124, 0, 15, 9, 13, 12, 9, 0 };
         for (int slot = 0; slot < colors.Length; slot++)
         {
@@ -214,7 +214,7 @@ public static unsafe partial class HostPart
     {
         StringBuilder text = new StringBuilder();
         text.AppendLine("Part:");
-        text.AppendLine("  settings: main level " + Settings->main_level + ", " + (Settings->metric != 0 ? "metric" : "inch") + ", tolerance " + Settings->tolerance + ", main colour " + Settings->colors[0]);
+        text.AppendLine("  settings: main level " + Settings->main_level + ", " + (Settings->metric != 0 ? "metric" : "inch") + ", tolerance " + Settings->tolerance + ", main colour " + Settings->colors[(int)Dorriria.Support.Colors.ColorId.Wireframe]);
         foreach (int id in Entities.Ids)
         {
             text.AppendLine("  entity " + id + ": " + Describe(Entities.Find(id)));
@@ -229,7 +229,7 @@ public static unsafe partial class HostPart
             }
         }
         text.AppendLine("  graphics window: (" + N(MCAMAPI.Window[0]) + "," + N(MCAMAPI.Window[1]) + ")-(" + N(MCAMAPI.Window[2]) + "," + N(MCAMAPI.Window[3]) + ")");
-        text.AppendLine("  planes: graphics " + Planes->view_of[0] + ", construction " + Planes->view_of[1] + ", tool " + Planes->view_of[2] + ", WCS " + Planes->view_of[3]);
+        text.AppendLine("  planes: graphics " + Planes->view_of[(int)PlaneType.GRAPHICS] + ", construction " + Planes->view_of[(int)PlaneType.CONSTRUCTION] + ", tool " + Planes->view_of[(int)PlaneType.TOP] + ", WCS " + Planes->view_of[(int)PlaneType.WCS]);
         DescribeTools(text);
         DescribeOperations(text);
         DescribeGroups(text);

@@ -18,7 +18,7 @@ internal unsafe partial class Module1
     internal static void ChangeConfiguration(bool metric, short changeType, bool regenerateSolids)
     {
         HostPart.Settings->metric = (byte)(metric ? 1 : 0);
-        if (changeType == 1)
+        if (changeType == (short)Dorriria.Support.Types.ConfigurationChangeType.Permanent)
         {
             ConfiguredMetric = metric;
         }

@@ -1,5 +1,7 @@
 // The host's stand-in: Dorriria's Operations Manager flags of an operation, set on the operation
 // record of HostPart.
+using Dorriria.Support;
+
 internal unsafe partial class Module1
 {
     /// <summary>
@@ -16,11 +18,11 @@ internal unsafe partial class Module1
         }
         switch (flag)
         {
-            case 0: op->dirty = value; return true;
-            case 1: op->locked = value; return true;
-            case 2: op->selected = value; return true;
-            case 3: op->tool_display = value; return true;
-            case 4: op->ghosted = value; return true;
+            case (int)OpManagerSettings.OpStatusFlag.Dirty: op->dirty = value; return true;
+            case (int)OpManagerSettings.OpStatusFlag.Locked: op->locked = value; return true;
+            case (int)OpManagerSettings.OpStatusFlag.Selected: op->selected = value; return true;
+            case (int)OpManagerSettings.OpStatusFlag.Visible: op->tool_display = value; return true;
+            case (int)OpManagerSettings.OpStatusFlag.Ghosted: op->ghosted = value; return true;
         }
         return false;
     }
