@@ -130,8 +130,7 @@ namespace Dorriria.GeometryUtility
         /// <returns>Array containing arcs that were created</returns>
         public static ArcGeometry[] FilletChain(Chain Chain, double FilletRadius, int Color, int Level, FilletDirectionType FilletDirecton)
         {
-            ArcGeometry[] Result = null;
-            Result = new ArcGeometry[0];
+            ArcGeometry[] Result;
             FilletChain(Chain, FilletRadius, Color, Level, out Result, FilletDirecton);
             return Result;
         }
@@ -146,8 +145,7 @@ namespace Dorriria.GeometryUtility
         /// <returns>Array containing arcs that were created</returns>
         public static ArcGeometry[] FilletChain(Chain Chain, double FilletRadius, int Color, int Level)
         {
-            ArcGeometry[] Result = null;
-            Result = new ArcGeometry[0];
+            ArcGeometry[] Result;
             // This overload always fillets with OnlyCCW.
             FilletDirectionType FilletDirecton = FilletDirectionType.OnlyCCW;
             FilletChain(Chain, FilletRadius, Color, Level, out Result, FilletDirecton); 
@@ -162,11 +160,10 @@ namespace Dorriria.GeometryUtility
         /// <returns>Boolean indicating success or failure</returns>
         unsafe public static bool FilletChain(Chain Chain, double FilletRadius)
         {
-            ArcGeometry[] gArcArray = null;
-            gArcArray = FilletChain(Chain, FilletRadius, main_color, main_level);
+            ArcGeometry[] gArcArray = FilletChain(Chain, FilletRadius, main_color, main_level);
             // Success means at least one arc was created. A chain where no fillet could be made
             // counts as failure.
-            return gArcArray.GetLength(0) > 0 ? true : false;
+            return gArcArray.GetLength(0) > 0;
         }
 
         /// <summary>

@@ -76,9 +76,9 @@ namespace Dorriria.Math
             // Angles are compared as given, so end angles of 0 and 360 do not match. With a
             // tolerance of 0.0001, radii 1.00005 and 1.0 are equal.
             return Point3D.Equals(Arc1.CenterPoint, Arc2.CenterPoint)
-                && (Module1.abs((double)(Arc1.Radius - Arc2.Radius)) < SettingsManager.SystemTolerance)
-                && (Module1.abs((double)(Arc1.StartAngleDegrees - Arc2.StartAngleDegrees)) < SettingsManager.SystemTolerance)
-                && (Module1.abs((double)(Arc1.EndAngleDegrees - Arc2.EndAngleDegrees)) < SettingsManager.SystemTolerance);
+                && (Module1.abs(Arc1.Radius - Arc2.Radius) < SettingsManager.SystemTolerance)
+                && (Module1.abs(Arc1.StartAngleDegrees - Arc2.StartAngleDegrees) < SettingsManager.SystemTolerance)
+                && (Module1.abs(Arc1.EndAngleDegrees - Arc2.EndAngleDegrees) < SettingsManager.SystemTolerance);
         }
 
         public static bool operator ==(Arc3D Arc1, Arc3D Arc2)

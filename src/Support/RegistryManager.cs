@@ -49,7 +49,7 @@ namespace Dorriria.Support
             {
                 // A missing value gives the fallback text; a value that is not a string gives
                 // null.
-                dorririaVersion = localMachine.GetValue("LastInstalledVersion",(object) "Dorriria not installed") as String ;
+                dorririaVersion = localMachine.GetValue("LastInstalledVersion", "Dorriria not installed") as String ;
             }
 
             return dorririaVersion;

@@ -35,7 +35,7 @@ namespace Dorriria.Database.Types
 		public GroupSelectionMask([MarshalAs(UnmanagedType.U1)] bool Group, [MarshalAs(UnmanagedType.U1)] bool Result)
 		{
 			// All is set only when both Group and Result are true.
-			m_All = ((Group && Result) ? true : false);
+			m_All = Group && Result;
 			m_Group = Group;
 			m_Result = Result;
 		}

@@ -76,17 +76,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(SpiralGeometryParams item1, SpiralGeometryParams item2)
 		{
-			int different;
-			if (!Equals(item1, item2))
-			{
-				different = 1;
-			}
-			else
-			{
-				different = 0;
-			}
-			bool result = different != 0;
-			return result;
+			return !Equals(item1, item2);
 		}
 
 		public double HorizontalInnerPitch
@@ -250,17 +240,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(HelixGeometryParams item1, HelixGeometryParams item2)
 		{
-			int different;
-			if (!Equals(item1, item2))
-			{
-				different = 1;
-			}
-			else
-			{
-				different = 0;
-			}
-			bool result = different != 0;
-			return result;
+			return !Equals(item1, item2);
 		}
 
 		public Point3D CenterPoint
@@ -417,17 +397,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(LetterCreationData item1, LetterCreationData item2)
 		{
-			int different;
-			if (!Equals(item1, item2))
-			{
-				different = 1;
-			}
-			else
-			{
-				different = 0;
-			}
-			bool result = different != 0;
-			return result;
+			return !Equals(item1, item2);
 		}
 
 		public string LetterText
@@ -591,17 +561,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(BoundingBoxCommonParams item1, BoundingBoxCommonParams item2)
 		{
-			int different;
-			if (!Equals(item1, item2))
-			{
-				different = 1;
-			}
-			else
-			{
-				different = 0;
-			}
-			bool result = different != 0;
-			return result;
+			return !Equals(item1, item2);
 		}
 
 		public bool CreateLinesArcs
@@ -711,17 +671,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(BoundingBoxCylindricalParams item1, BoundingBoxCylindricalParams item2)
 		{
-			int different;
-			if (!Equals(item1, item2))
-			{
-				different = 1;
-			}
-			else
-			{
-				different = 0;
-			}
-			bool result = different != 0;
-			return result;
+			return !Equals(item1, item2);
 		}
 
 		public double ExpandRadius
@@ -837,17 +787,7 @@ namespace Dorriria.GeometryUtility.Types
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool operator !=(BoundingBoxRectangularParams item1, BoundingBoxRectangularParams item2)
 		{
-			int different;
-			if (!Equals(item1, item2))
-			{
-				different = 1;
-			}
-			else
-			{
-				different = 0;
-			}
-			bool result = different != 0;
-			return result;
+			return !Equals(item1, item2);
 		}
 
 		public double ExpandXMinus

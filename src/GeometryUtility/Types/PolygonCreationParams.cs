@@ -164,7 +164,7 @@ namespace Dorriria.GeometryUtility.Types
 		public static bool operator !=(PolygonCreationParams item1, PolygonCreationParams item2)
 		{
 			// This is exactly the negation of Equals, with the same tolerance rules.
-			return ((!Equals(item1, item2)) ? 1 : 0) != 0;
+			return !Equals(item1, item2);
 		}
 	}
 }

@@ -21,7 +21,7 @@ namespace Dorriria.NETHook.ResourceStrings
             {
                 // Created on first use. Access has no lock, so two threads starting at once may
                 // each build a manager, and the last one assigned is kept.
-                if (object.ReferenceEquals((object)resourceManager, null))
+                if (object.ReferenceEquals(resourceManager, null))
                 {
                     ResourceManager manager = new ResourceManager("NetHookAPI.ApplicationStrings", Assembly.GetExecutingAssembly());
                     ApplicationStrings.resourceManager = manager;
@@ -37,7 +37,7 @@ namespace Dorriria.NETHook.ResourceStrings
                 // Captured once from the UI culture of the first thread that asks. Later changes
                 // to a thread's CurrentUICulture have no effect unless the setter is used.
                 // Assigning null makes the next read capture the current culture again.
-                if (object.ReferenceEquals((object)resourceCulture, null))
+                if (object.ReferenceEquals(resourceCulture, null))
                 {
                     resourceCulture = Thread.CurrentThread.CurrentUICulture;
                 }

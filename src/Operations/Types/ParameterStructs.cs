@@ -114,7 +114,7 @@ namespace Dorriria.Operations.Types
             bool flag = false;
             // The widening casts to int leave the result unchanged. Pass counts must match
             // exactly.
-            if (item1.Enabled == item2.Enabled && (int)item1.NumberPasses == (int)item2.NumberPasses && item1.ClimbCut == item2.ClimbCut)
+            if (item1.Enabled == item2.Enabled && item1.NumberPasses == item2.NumberPasses && item1.ClimbCut == item2.ClimbCut)
                 flag = true;
             return flag;
         }
@@ -176,7 +176,7 @@ namespace Dorriria.Operations.Types
             // FeedRate is compared within tolerance and SpindleSpeed exactly, regardless of
             // OverrideFeedrate and OverrideSpindleSpeed. Two sets that differ only in an override
             // value that is switched off still compare unequal.
-            if (item1.Enabled == item2.Enabled && (int)item1.FinishNumberPasses == (int)item2.FinishNumberPasses && Module1.abs(item1.FinishPassSpacing - item2.FinishPassSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && (int)item1.SpringNumberPasses == (int)item2.SpringNumberPasses && item1.FinishOuterBounday == item2.FinishOuterBounday && item1.StartFinishAtClosest == item2.StartFinishAtClosest && item1.KeepToolDown == item2.KeepToolDown && item1.OptimizeCutterComp == item2.OptimizeCutterComp && item1.CutterComp == item2.CutterComp && item1.FinishOnlyAtFinalDepth == item2.FinishOnlyAtFinalDepth && item1.FinishAfterAllPockets == item2.FinishAfterAllPockets && item1.OverrideFeedrate == item2.OverrideFeedrate && item1.OverrideSpindleSpeed == item2.OverrideSpindleSpeed && Module1.abs(item1.FeedRate - item2.FeedRate) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpindleSpeed == item2.SpindleSpeed && item1.ThinWall == item2.ThinWall)
+            if (item1.Enabled == item2.Enabled && item1.FinishNumberPasses == item2.FinishNumberPasses && Module1.abs(item1.FinishPassSpacing - item2.FinishPassSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpringNumberPasses == item2.SpringNumberPasses && item1.FinishOuterBounday == item2.FinishOuterBounday && item1.StartFinishAtClosest == item2.StartFinishAtClosest && item1.KeepToolDown == item2.KeepToolDown && item1.OptimizeCutterComp == item2.OptimizeCutterComp && item1.CutterComp == item2.CutterComp && item1.FinishOnlyAtFinalDepth == item2.FinishOnlyAtFinalDepth && item1.FinishAfterAllPockets == item2.FinishAfterAllPockets && item1.OverrideFeedrate == item2.OverrideFeedrate && item1.OverrideSpindleSpeed == item2.OverrideSpindleSpeed && Module1.abs(item1.FeedRate - item2.FeedRate) < Dorriria.IO.SettingsManager.SystemTolerance && item1.SpindleSpeed == item2.SpindleSpeed && item1.ThinWall == item2.ThinWall)
                 flag = true;
             return flag;
         }
@@ -329,7 +329,7 @@ namespace Dorriria.Operations.Types
             // Mode must match exactly. The three radii and spacings each match within
             // SystemTolerance on their own, so every one must be within it for the sets to be
             // equal.
-            if ((int)item1.Mode == (int)item2.Mode && Module1.abs(item1.LoopRadius - item2.LoopRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.LoopSpacing - item2.LoopSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.SmoothingRadius - item2.SmoothingRadius) < Dorriria.IO.SettingsManager.SystemTolerance)
+            if (item1.Mode == item2.Mode && Module1.abs(item1.LoopRadius - item2.LoopRadius) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.LoopSpacing - item2.LoopSpacing) < Dorriria.IO.SettingsManager.SystemTolerance && Module1.abs(item1.SmoothingRadius - item2.SmoothingRadius) < Dorriria.IO.SettingsManager.SystemTolerance)
                 flag = true;
             return flag;
         }

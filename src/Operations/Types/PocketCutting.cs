@@ -56,7 +56,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketCutParams && Equals((PocketCutParams)this, (PocketCutParams)obj);
+            obj is PocketCutParams && Equals(this, (PocketCutParams)obj);
 
         
         /// <summary>
@@ -206,7 +206,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketFacingParams && Equals((PocketFacingParams)this, (PocketFacingParams)obj);
+            obj is PocketFacingParams && Equals(this, (PocketFacingParams)obj);
 
         
         /// <summary>
@@ -285,7 +285,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketRemachiningParams && Equals((PocketRemachiningParams)this, (PocketRemachiningParams)obj);
+            obj is PocketRemachiningParams && Equals(this, (PocketRemachiningParams)obj);
 
         
         /// <summary>
@@ -346,7 +346,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is OpenPocketParams && Equals((OpenPocketParams)this, (OpenPocketParams)obj);
+            obj is OpenPocketParams && Equals(this, (OpenPocketParams)obj);
 
         
         /// <summary>
@@ -451,7 +451,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketDepthCutsParams && Equals((PocketDepthCutsParams)this, (PocketDepthCutsParams)obj);
+            obj is PocketDepthCutsParams && Equals(this, (PocketDepthCutsParams)obj);
 
         
         /// <summary>
@@ -726,7 +726,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketRoughEntryHelixParams && Equals((PocketRoughEntryHelixParams)this, (PocketRoughEntryHelixParams)obj);
+            obj is PocketRoughEntryHelixParams && Equals(this, (PocketRoughEntryHelixParams)obj);
 
         
         /// <summary>
@@ -1025,7 +1025,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketRoughEntryRampParams && Equals((PocketRoughEntryRampParams)this, (PocketRoughEntryRampParams)obj);
+            obj is PocketRoughEntryRampParams && Equals(this, (PocketRoughEntryRampParams)obj);
 
         
         /// <summary>
@@ -1262,7 +1262,7 @@ namespace Dorriria.Operations.Types
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) => 
-            obj is PocketRoughEntryParams && Equals((PocketRoughEntryParams)this, (PocketRoughEntryParams)obj);
+            obj is PocketRoughEntryParams && Equals(this, (PocketRoughEntryParams)obj);
 
         
         /// <summary>
