@@ -23,11 +23,7 @@ namespace Dorriria.Operations
 		public override
 		bool Equals(object obj)
 		{
-			{
-				var withBlock = (CircleMillCutParams)obj;
-				bool returnFunctionConstant = Equals(this, withBlock);
-				return returnFunctionConstant;
-			}
+			return obj is CircleMillCutParams && Equals(this, (CircleMillCutParams)obj);
 		}
 		
 		

@@ -22,11 +22,7 @@ namespace Dorriria.Operations
 		public override
 		bool Equals(object obj)
 		{
-			{
-				var withBlock = (CircleMillRoughingParams)obj;
-				bool returnFunctionConstant = Equals(this, withBlock);
-				return returnFunctionConstant;
-			}
+			return obj is CircleMillRoughingParams && Equals(this, (CircleMillRoughingParams)obj);
 		}
 		
 		
