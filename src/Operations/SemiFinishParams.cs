@@ -25,13 +25,7 @@ namespace Dorriria.Operations
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			{
-				if (!(obj is SemiFinishParams))
-					return false;
-				var withBlock = (SemiFinishParams)obj;
-				bool returnFunctionConstant = Equals(this, withBlock);
-				return returnFunctionConstant;
-			}
+			return obj is SemiFinishParams && Equals(this, (SemiFinishParams)obj);
 		}
 		
 		

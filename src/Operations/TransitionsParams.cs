@@ -27,13 +27,7 @@ namespace Dorriria.Operations
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			{
-				if (!(obj is TransitionsParams))
-					return false;
-				var withBlock = (TransitionsParams)obj;
-				bool returnFunctionConstant = Equals(this, withBlock);
-				return returnFunctionConstant;
-			}
+			return obj is TransitionsParams && Equals(this, (TransitionsParams)obj);
 		}
 		
 		

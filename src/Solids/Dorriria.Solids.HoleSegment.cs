@@ -10,7 +10,10 @@ namespace Dorriria.Solids
         private unsafe void DisposeNativeSegment()
         {
             NativeHoleSegment* holeSegmentPtr = m_holeSegmentPtr;
-            void* param = ((holeSegmentPtr != null) ? Module1.DestroyHoleSegment(holeSegmentPtr, 1u) : null);
+            if (holeSegmentPtr != null)
+            {
+                Module1.DestroyHoleSegment(holeSegmentPtr, 1u);
+            }
             m_holeSegmentPtr = null;
             // Keeps this object reachable until the native release returns, since only the raw
             // pointer is passed.
