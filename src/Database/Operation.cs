@@ -130,13 +130,13 @@ namespace Dorriria.Database
       }
       
       // display the dialog
-      ChainManager.ManageChains(this,
+      bool b_RetVal = ChainManager.ManageChains(this,
         ref chains,
         ChainManagerMode.DisplayDialog,
         ChainTypes.AllChains);
       ((ChainBasedOperation)this).m_Chains = chains;
 
-      return(true);
+      return(b_RetVal);
     }
 
     /// <summary>

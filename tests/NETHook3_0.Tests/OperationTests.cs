@@ -158,6 +158,8 @@ namespace NETHook3_0.Tests
             Assert.Equal(new object[] { 250.0, "edited" }, new object[] { contour.FeedRate, contour.Name });
             Assert.Equal(DialogReturnType.Okay, DialogManager.EditOperationGeometry(contour));
             Assert.Equal(new[] { 13 }, Curves(contour));
+            Assert.Equal(DialogReturnType.Cancel, DialogManager.EditOperationGeometry(contour));
+            Assert.Equal(new[] { 13 }, Curves(contour));
 
             int colour = 10;
             HostInput.Give("42", "300");
