@@ -435,10 +435,8 @@ namespace Dorriria.Database
         [SuppressMessage("Microsoft.Usage", "CA2208:InstantiateArgumentExceptionsCorrectly")]
         internal virtual unsafe bool Retrieve(ent* Ent)
         {
-            if (m_Valid == true)
+            if (m_Valid == true && GetEntity(Ent))
             {
-                // The result of GetEntity is ignored; defaults are loaded from Ent regardless.
-                GetEntity(Ent);
                 LoadDefaults(Ent);
                 return true;
             }

@@ -189,11 +189,8 @@ namespace Dorriria.Database
         [SuppressMessage("Microsoft.Usage", "CA2208:InstantiateArgumentExceptionsCorrectly")]
         internal virtual unsafe bool Retrieve(view_ent* ViewEnt)
         {
-            if (m_Valid == true)
+            if (m_Valid == true && GetView(ViewEnt))
             {
-                // The result of GetView is ignored here; defaults are loaded from ViewEnt either
-                // way.
-                GetView(ViewEnt);
                 LoadDefaults(ViewEnt);
                 return true;
             }

@@ -359,12 +359,9 @@ namespace Dorriria.Database
     {
       bool b_RetVal;
 
-      if(m_Valid)
+      // && short-circuits, so GetOp is not called for an operation that is not valid.
+      if((m_Valid) && (GetOp(Op)))
       {
-        // GetOp receives Op before the same pointer is passed to LoadDefaults. The result depends
-        // only on m_Valid.
-        GetOp(Op);
-
         LoadDefaults(Op);
 
         b_RetVal = true;

@@ -119,12 +119,11 @@ namespace Dorriria.Database
 
         internal unsafe bool Retrieve(tp_tool* Tl)
         {
-            // The result depends only on m_Valid. Tl is read only when the tool is valid.
-            if (!this.m_Valid)
+            // Tl is read only when the tool is valid and the part still holds it.
+            if (!this.m_Valid || !this.GetTool(Tl))
             {
                 return false;
             }
-            this.GetTool(Tl);
             this.LoadDefaults(Tl);
             return true;
         }

@@ -58,6 +58,8 @@ namespace NETHook3_0.Tests
 
             Assert.True(point.Delete());
             Assert.False(point.Retrieve());
+            Assert.True(line.Delete());
+            Assert.False(lineBack.Retrieve());
             Assert.Null(Stored(id + 4));
             Assert.Throws<TypeCasterException>(() => Typecaster.GeometryCaster(new IntPtr(999), true));
         }
@@ -125,6 +127,8 @@ namespace NETHook3_0.Tests
             MCView clash = new MCView { ViewName = "Turned" };
             Assert.Equal("NETHOOK VIEW [1]", clash.ViewName);
             Assert.True(Typecaster.ViewCaster(1).IsLockedView);
+            Assert.True(view.Delete());
+            Assert.False(back.Retrieve());
         }
     }
 }

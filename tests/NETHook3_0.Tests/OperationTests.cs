@@ -75,6 +75,7 @@ namespace NETHook3_0.Tests
             Assert.True(contour.Delete());
             Assert.False(contour.Delete());
             Assert.False(back.Validate());
+            Assert.False(back.Retrieve());
             Assert.False(ById<ContourOperation>(id).Validate());
         }
 

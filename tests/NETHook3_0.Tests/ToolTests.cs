@@ -45,6 +45,7 @@ namespace NETHook3_0.Tests
             Assert.False(tap.Retrieve());
             Assert.Null(SearchManager.GetMillTool(tapBack.Slot));
             Assert.False(tapBack.Validate());
+            Assert.False(tapBack.Retrieve());
         }
 
         [Fact]
